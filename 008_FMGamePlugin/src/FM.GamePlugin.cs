@@ -1,0 +1,277 @@
+namespace FM.GamePlugin
+{
+    /// <summary>
+    /// Identifiers for the actions a user can pick on competitions, clubs, teams, people and
+    /// nations. The underlying type is uint, so every value must lie between 0 and 4294967295; none
+    /// here is negative. Each member carries an explicit number rather than a position, so members
+    /// can be reordered, grouped or inserted anywhere without changing any value. The numbers
+    /// themselves are what identify an action, so changing one breaks any stored or exchanged value
+    /// that used the old number.
+    /// </summary>
+    public enum ActionID : uint
+    {
+        /// <summary>
+        /// Zero is what default(ActionID) and a freshly zeroed field hold, so it stands for "no
+        /// action". Giving another member zero would make an unset value indistinguishable from
+        /// that action.
+        /// </summary>
+        None = 0,
+        /// <summary>
+        /// Values are not sequential and do not follow the order of declaration, so comparisons
+        /// such as greater than or less than carry no meaning between actions. Test for a member by
+        /// equality only.
+        /// </summary>
+        ScoutTeam = 1279735655,
+        NewsLink = 963664216,
+        Editor = 1227976564,
+        BecomeUnsackable = 1718707249,
+        /// <summary>
+        /// Competition actions share the Competition prefix only by name. Their numbers are not
+        /// grouped, so a range check cannot select the competition actions.
+        /// </summary>
+        CompetitionFixturesLink = 1830836336,
+        CompetitionTransferRumoursLink = 1164661572,
+        CompetitionTeamStatsLink = 1952544113,
+        CompetitionPlayerStatsLink = 1815176241,
+        CompetitionAwardsLink = 1734431545,
+        CompetitionDebug = 1934775918,
+        /// <summary>
+        /// The TeamContainer members parallel the Team members further down, such as ApplyForJob,
+        /// DeclareInterest, PickForFriendly, ProposeFriendly and Export, yet each has its own
+        /// distinct number. Handling one does not handle the other.
+        /// </summary>
+        TeamContainerApplyForJob = 1180986945,
+        TeamContainerDeclareInterest = 1497918515,
+        TeamContainerPickForFriendly = 1853454137,
+        TeamContainerProposeFriendly = 1865959495,
+        TeamContainerExport = 1313828961,
+        ClubRequestAffiliateLink = 1229607543,
+        ClubBudgetAdjustmentTransfersAndWages = 1885623898,
+        ClubBudgetAdjustmentTransfers = 894198379,
+        ClubBudgetAdjustmentScouting = 1332374646,
+        ClubBudgetAdjustmentWages = 1249469745,
+        ClubFinanceLink = 2050311236,
+        ClubMlsTradeLink = 1348691027,
+        ClubMlsEnquiryLink = 1751267396,
+        ClubAffiliatedClubLink = 1144223046,
+        ClubDebug = 844320081,
+        ClubPickAsFavourite = 1682125672,
+        PlaceJobAdvert = 880036918,
+        ClubRequestManagerNewContract = 896087905,
+        ClubRequestIncreaseBudgets = 1497974126,
+        TeamContainerAllowLicensedKits = 1314546250,
+        TeamContainerAllowSquadRegistrationAnytime = 1466782261,
+        TeamContainerAllowSquadNumbersAnytime = 1832146535,
+        TeamContainerShowAllPlayersInSearch = 1768059002,
+        TeamContainerShowAllStaffInSearch = 1967421518,
+        ClubRemoveBoardObjective = 913722977,
+        ClubRemoveSupporterObjective = 1365792585,
+        /// <summary>
+        /// When adding a member, pick a number not already used in this enum. C# accepts duplicate
+        /// values silently. Enum.ToString and Enum.Parse round trips then become ambiguous for the
+        /// pair, and a switch with both as case labels fails to compile.
+        /// </summary>
+        PersonOfferContract = 2000111204,
+        PersonOfferVirtualContract = 1768435766,
+        PersonApproachToSign = 1749837424,
+        PersonWithdrawContractOffer = 1633109825,
+        PersonOfferToClubs = 1164992875,
+        PersonDeclareInterestInPlayer = 1882487373,
+        PersonInternalOfferForTrades = 1867724083,
+        PersonMutualTerminationContract = 1632134254,
+        PersonReleaseClubFreeTransfer = 1214855239,
+        PersonReleaseNationFreeTransfer = 829059169,
+        PersonChangePlayersClubSquad = 1516726887,
+        PersonChangeHumanTeam = 1345938506,
+        PersonMoveToChildTeamAffiliate = 829841985,
+        PersonRequestTrainingReport = 1681151065,
+        PersonMakePlayersAvailableForReserves = 1245135978,
+        PersonMovePlayersToAffiliates = 1348090160,
+        PersonRestTrainingSchedule = 1265842037,
+        PersonCancelRestTrainingSchedule = 2000254752,
+        PersonScoutPlayersNational = 1346975862,
+        PersonScoutPlayersClub = 1467054661,
+        PersonAssignScoutToPlayersClub = 1363818831,
+        PersonStopScoutPlayersClub = 1198281291,
+        PersonKeepScoutReport = 1899055449,
+        PersonDiscardScoutReport = 1212444778,
+        PersonAddPlayersToShortlist = 1097488485,
+        PersonAddNonPlayersToShortlist = 2016504392,
+        PersonMoveToClubShortlistPlayer = 1447974220,
+        PersonMoveToClubShortlistNonPlayer = 926102344,
+        PersonRemovePlayersFromShortlist = 1500280650,
+        PersonRemoveNonPlayersFromShortlist = 1798789238,
+        PersonTrainingNewPreferredMove = 911493462,
+        PersonTrainingNewPosition = 1799516016,
+        PersonAddPlayersToClubSquadPlanner = 2002351944,
+        PersonAddPlayersToNationSquadPlanner = 1366191945,
+        PersonTogglePlayerFirstTeamTraining = 1766475058,
+        PersonFreezeAttributes = 1734561602,
+        PersonHasWorkPermit = 911306359,
+        PersonTerminateContract = 1701671793,
+        PersonAddPlayersAsTransferTargets = 1230532153,
+        PersonAddPlayersToClubDiscardList = 2053984359,
+        PersonAddPlayersToNationalTeamDiscardList = 1380870704,
+        PersonRemovePlayersAsTransferTargets = 1313370439,
+        PersonRemovePlayersFromClubDiscardList = 1231121764,
+        PersonRemovePlayersFromNationalTeamDiscardList = 808873784,
+        PersonGetPlayersMatchReports = 862144371,
+        PersonGetPlayersInternationalMatchReports = 1730179148,
+        PersonComparePlayer = 2018001773,
+        PersonCompareStaff = 1716797765,
+        PersonCreateFilterFromPlayer = 1446003280,
+        PersonCreateFilterFromStaff = 544430200,
+        PersonAddPlayersToNationShortlist = 1867863883,
+        PersonRemovePlayersToNationShortlist = 842168695,
+        PersonCallUpToNationalSquad = 1450137705,
+        PersonOfferStaffNationalJob = 963262574,
+        PersonPrivateNationalConversation = 1765898833,
+        PersonMakeOfferForPlayer = 1933656696,
+        PersonOfferTrialToPlayer = 1749513580,
+        PersonImmediateTransfer = 812546394,
+        PersonOfferExtendLoan = 1768114263,
+        PersonLoanForOneMatch = 1953320022,
+        PersonEnquireAboutPlayer = 1179743264,
+        PersonAskPlayerAgentAboutClientAvailability = 1999843434,
+        PersonRespondToPlayerAgentAboutClientAvailability = 1196114259,
+        /// <summary>
+        /// This member lacks the Person prefix its neighbours use. Code that selects person actions
+        /// by name prefix will not find it.
+        /// </summary>
+        PersuadePlayerAgentToDisregardFailedContractNegotiations = 1462780538,
+        PersonAskAgentAboutClientContractRenewal = 1882353528,
+        PersonAskAgentToOfferClientToClubs = 1415861840,
+        PersonAskIntermediariesToOfferPlayerToClubs = 1517175660,
+        PersonClaimPlayersFromWaiverList = 912811333,
+        PersonWithdrawPlayerTransferOffer = 1951493231,
+        PersonChangePlayerTransferOffer = 1295532622,
+        PersonPickPlayerFromDraft = 1112821076,
+        PersonSendOnIntensiveLanguageCourse = 844776261,
+        PersonRecallPlayerFromLoan = 1917875764,
+        PersonRequestInjuryRiskUpdate = 1884122488,
+        PersonRequestPhysioReport = 1768890488,
+        PersonSetPlayersTransferStatus = 1766943801,
+        PersonRemovePlayersFromTransferList = 860959573,
+        PersonRemovePlayersFromLoanList = 862601504,
+        PersonSetPlayersPlayingTime = 1714897475,
+        PersonAllowAbsenceOfLeave = 1162375510,
+        PersonRecallPlayerFromHoliday = 909145423,
+        PersonDisciplinePlayer = 2048932173,
+        PersonNickname = 1295398490,
+        PersonTerminateTrial = 1299399024,
+        PersonAskForConfirmation = 2018398280,
+        PersonTrainingFocus = 1816226680,
+        PersonTrainingOOPRole = 1380077924,
+        PersonTrainingIntensityRest = 895695220,
+        PersonCoachingCourse = 1900504944,
+        PersonLeadershipCourse = 1297173097,
+        PersonDebug = 1985104756,
+        PersonKeepRetiredPersonData = 1683049067,
+        PersonAskNotToRetire = 1986213738,
+        PersonApplyForWorkPermit = 1936343881,
+        PersonApplyForAllJobs = 1330989891,
+        PersonAskReconsiderInternationalRetirement = 1127499106,
+        PersonSuggestNationalSquad = 2018930027,
+        PersonCoachReportsLink = 1379160184,
+        PersonNationalReportsLink = 1400000367,
+        PersonScoutAssignmentsLink = 1847613032,
+        PlayerMakeCaptain = 1349150752,
+        PlayerMakeViceCaptain = 944393847,
+        PersonPlaceMlsPlayerOnInjuryList = 2001955957,
+        /// <summary>
+        /// SetForReleasePlayer and SetForDofContractRenewalPlayer use their own naming pattern. Any
+        /// lookup by name must use the exact spelling declared here.
+        /// </summary>
+        SetForReleasePlayer = 1299390547,
+        SetForDofContractRenewalPlayer = 1819821377,
+        PersonTriggerAutoExtendContractClause = 911374935,
+        PlayerConcerned = 1146172753,
+        PlayerAdvice = 1398364259,
+        PlayerReduceWageDemands = 2032161092,
+        PlayerAmbassadorial = 1128743496,
+        PraisePlayerPerformance = 1517112644,
+        PraisePlayerTrainingDevelopment = 1800548932,
+        PraisePlayerLoanSpell = 1311993451,
+        PraisePlayerConduct = 961772120,
+        PraisePlayerInternational = 1114919768,
+        LoanPlayerFeedback = 1127369846,
+        PersonPromoteClubToAnotherPlayerByTalkingWithThePress = 1917742444,
+        WarnPlayerPerformance = 1684630650,
+        WarnPlayerTrainingDevelopment = 544892514,
+        WarnPlayerLoanSpell = 1129935460,
+        WarnPlayerConduct = 1684493637,
+        WarnPlayerRemoveCaptaincy = 1313297476,
+        TalkToOtherClubManager = 1263234889,
+        PersonRetire = 1299075670,
+        PersonGoOnHoliday = 1718053957,
+        HumanClubResign = 1196634484,
+        RestPlayerConversation = 1329025354,
+        PersonAssignPersonContractRenewalHandling = 1328903712,
+        TalkToPlayerAboutInjury = 1968202070,
+        TalkToPlayerAboutMissingCutForRoster = 1512077638,
+        AddOwnPlayerPressPraiseToCurrentTopTarget = 1648585013,
+        TalkToUnhappyTeammate = 1799508555,
+        TrialUntilFutureTransfer = 2037009741,
+        CommitToNation = 1366706789,
+        PlayerBuyDownMlsSalaryCapImpact = 2001367621,
+        SetPreemptivePlayingTimePathwayTarget = 1483424364,
+        PlayerUnhappinessRelatedTeamMeetings = 1162950521,
+        TeamApplyForJob = 1801935176,
+        TeamDeclareInterest = 1983989850,
+        TeamPickAsFavourite = 1466386546,
+        TeamPickForFriendly = 1346454593,
+        TeamDebug = 1516402720,
+        TeamProposeFriendly = 1363750991,
+        TeamExport = 1719039301,
+        TeamResolveGroupUnhappiness = 894785614,
+        TeamSelectCaptain = 1112887921,
+        TeamSelectViceCaptain = 859991371,
+        TeamResolvePlayerConcerns = 1781610574,
+        TeamHoldTeamMeeting = 1950955128,
+        TeamRemoveAllInjuries = 1297509697,
+        TeamRemoveAllBans = 909134161,
+        TeamRemoveAllUnhappiness = 1800429932,
+        TeamSetRecommendedMentoringGroups = 1882280514,
+        TeamImproveTeamCohesion = 1714639460,
+        TeamMaximiseExistingTacticalFamiliarity = 1431582056,
+        TeamSetRecommendedTrainingIntensity = 2037149489,
+        TeamChangeAllMorale = 1131305292,
+        NationDebug = 1750360641,
+        PersonNetworkGameOptions = 1431458868,
+        MakeBuyBackOffer = 1215788663,
+        /// <summary>
+        /// ObjectLink and TeamSquadLink are generic link actions, distinct from the entity-specific
+        /// links such as NewsLink and ClubFinanceLink.
+        /// </summary>
+        ObjectLink = 1917865550,
+        TeamSquadLink = 2035108722,
+        PlayerFootednessTraitTraining = 1783658362,
+        ClubVisionDebug = 1902273328,
+        PlaceCoachingJobAdvert = 1951295084,
+        PlaceScoutingJobAdvert = 1852196152,
+        PlaceMedicalJobAdvert = 1816937269,
+        PlayerAskStaffToSuggestPlayerTraitTraining = 1263235426,
+        PlayerViewTransferClauses = 1399614518,
+        PlayerCancelFutureTransfer = 2018451575,
+        PersonMoveToMyTeam = 1132098422,
+        PersonMoveToOtherTeam = 1934316104,
+        PersonMoveToMyTeamOnLoan = 1767273522,
+        PersonMoveToOtherTeamOnLoan = 2004504427,
+        ClubRequestSeniorAffiliateLink = 1349411447,
+        PlayerQuickScoutClub = 943026793,
+        PersonViewPlayerTransferOffers = 1633829191,
+        PlayerSetInternationalInstructions = 812597624,
+        PlayerNotifyUpcomingMatchForInternationalManager = 543704888,
+        HumanEditManager = 1970423653,
+        PlayerRemoveAllUnhappiness = 1160786767,
+        PlayerRemoveAllBans = 1232033903,
+        PlayerRemoveAllInjuries = 1229680218,
+        HumanNationResign = 1919244642,
+        PlayerAttendNextMatch = 1364552055,
+        /// <summary>
+        /// The last member has no trailing comma. Adding a member after it needs one placed here
+        /// first.
+        /// </summary>
+        PlayerQuickScoutNation = 1215054667
+    }
+}

@@ -1,0 +1,6 @@
+using BRARARIO.Core;
+
+namespace FM.UI;
+
+/// <noinheritdoc />
+public class CancelColourPreferencesEvent : EventBase<CancelColourPreferencesEvent> { }

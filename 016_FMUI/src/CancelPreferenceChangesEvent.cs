@@ -1,0 +1,6 @@
+using BRARARIO.Core;
+
+namespace FM.UI;
+
+/// <noinheritdoc />
+public class CancelPreferenceChangesEvent : EventBase<CancelPreferenceChangesEvent> { }

@@ -1,0 +1,67 @@
+using BRARARIO.Bindable;
+using BRARARIO.Bindable.Bindings;
+using System;
+using UnityEngine;
+using UnityEngine.AddressableAssets;
+
+namespace FM.UI
+{
+	public sealed partial class EmbeddedDataHandler : ScriptableObject
+	{
+		[Serializable]
+		public sealed class GenericClickedHandler : DataReferenceHandlerBase
+		{
+			public AssetReferenceT<PanelID>? m_panelRef;
+
+			public string? m_bindingParamName;
+
+			public GenericStyleData? m_styleData;
+		}
+
+		[Serializable]
+		public sealed class NationalTeamReferenceStyleData : Il2CppSystem.Object
+		{
+			/// <summary>
+			/// Read-only views of the serialized colours below; the fields stay public so Unity can
+			/// serialize and edit them.
+			/// </summary>
+			public Color NationalTeamColour => m_nationalTeamColour;
+
+			/// <summary>
+			/// The male and female focus colours are picked separately from the base national team
+			/// colour.
+			/// </summary>
+			public Color NationalTeamMaleFocus => m_nationalTeamColourMaleFocus;
+
+			public Color NationalTeamFemaleFocus => m_nationalTeamColourFemaleFocus;
+
+			public Color m_nationalTeamColour;
+
+			public Color m_nationalTeamColourMaleFocus;
+
+			public Color m_nationalTeamColourFemaleFocus;
+		}
+
+		[Serializable]
+		public sealed class NationalTeamContainerReferenceDataHandler : DataReferenceHandlerBase
+		{
+			/// <summary>
+			/// Unlike GenericClickedHandler, these members are auto-properties rather than fields,
+			/// so Unity's serializer does not store their values.
+			/// </summary>
+			public AssetReferenceT<PanelID>? m_nationSitePanelRef { get; set; }
+
+			public AssetReferenceT<PanelID>? m_nationProfileInMatchPanelRef { get; set; }
+
+			public string? m_nationParamName { get; set; }
+
+			public string? m_nationalTeamContainerParamName { get; set; }
+
+			public NationalTeamReferenceStyleData? m_styleData { get; set; }
+
+			public Key m_rootKey { get; set; }
+
+			public Key m_teamContainerHandlerKey { get; set; }
+		}
+	}
+}

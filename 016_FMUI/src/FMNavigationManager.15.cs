@@ -1,0 +1,28 @@
+using UnityEngine;
+using Newtonsoft.Json.Linq;
+using FM.Input;
+using FM.Graphics;
+using SI.Graphics;
+using BRARARIO.UI;
+using SI.MatchHUD;
+using SI.Debug;
+using static BRARARIO.UI.InterfaceUtilities;
+using SI.Services;
+using SI.VisualScripting;
+using UnityEngine.EventSystems;
+using SI.Extensions;
+using UnityEngine.UI;
+using static UnityEngine.UI.Selectable;
+using FM.Hub;
+using SI.Input;
+using static UnityEngine.UI.Navigation;
+
+namespace FM.UI;
+
+/// <summary>
+/// A MonoBehaviour component for managing the navigation between
+/// different game UIs.
+/// </summary>
+public sealed partial class FMNavigationManager : MonoBehaviour
+{
+}

@@ -1,0 +1,48 @@
+using BRARARIO.Bindable;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using UnityEngine.UIElements;
+using UnityEngine;
+
+namespace FM.UI;
+
+public partial class FMTacticsPanel : PitchDrawing
+{
+    public sealed partial class PositionInfo : Il2CppSystem.ValueType
+    {
+        public DynamicReference Data { get; set; }
+        public HorizontalPositionAdjustmentType HorizontalPositionAdjustment { get; }
+        public VerticalPositionAdjustmentType VerticalPositionAdjustment { get; }
+        public FMPitchIndicator PitchIndicatorSlot { get; set; }
+        public ContentInfo m_content;
+        public VisualElement ContentTarget { get; set; }
+        public bool DataIsValid { get; }
+        public ContentInfo FilledContent { get; set; }
+        public ContentInfo EmptyContent { get; set; }
+        /// <summary>
+        /// Reads and writes go straight to the public m_content field, so assigning either one
+        /// changes what the other returns.
+        /// </summary>
+        public ContentInfo Content { get => m_content; set => m_content = value; }
+        public Rect CentralUIPosition
+        {
+            get;
+        }
+        public sealed partial class ContentInfo : Il2CppSystem.ValueType
+        {
+            public VisualElement Root;
+
+            /// <summary>
+            /// May be null.
+            /// </summary>
+            public VisualElement? BindingRoot;
+
+            public VisualElement? ContextShortcutsElement;
+
+            /// <summary>
+            /// A content counts as valid only once Root is set; BindingRoot and
+            /// ContextShortcutsElement may stay null without affecting this.
+            /// </summary>
+            public bool IsValid => Root != null;
+        }
+    }
+}

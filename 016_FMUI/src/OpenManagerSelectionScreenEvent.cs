@@ -1,0 +1,27 @@
+using FM.Graphics;
+using FM.Input;
+using Il2CppInterop.Runtime.Attributes;
+using BRARARIO.Bindable;
+using BRARARIO.Bindable.Bindings;
+using BRARARIO.Bindable.Events;
+using BRARARIO.Bindable.Observables;
+using BRARARIO.Core;
+using SI.Input;
+using SI.Match;
+using BRARARIO.UI;
+using UnityEngine;
+
+namespace FM.UI
+{
+    public sealed class OpenManagerSelectionScreenEvent : EventBase<OpenManagerSelectionScreenEvent>
+    {
+        /// <summary>
+        /// Both flags hold binding keys copied in by
+        /// OpenManagerSelectionScreenEventContext.FillEvent, not resolved values.
+        /// </summary>
+        public Key IsQuickStart { get; set; }
+        public Key IsOnlyEdit { get; set; }
+
+        protected override void Reset() => base.Reset();
+    }
+}

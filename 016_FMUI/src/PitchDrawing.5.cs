@@ -1,0 +1,125 @@
+namespace FM.UI;
+
+using System;
+using System.Runtime.CompilerServices;
+using SI.Bindings;
+using SI.Extensions;
+using SI.GamePlugin;
+using SI.Match;
+using UnityEngine;
+using UnityEngine.UIElements;
+
+/// <summary>
+/// Represents a visual element for rendering a pitch.
+/// </summary>
+[UxmlElement]
+public partial class PitchDrawing : VisualElement {
+    [UxmlAttribute("draw-goal-line")] private bool DrawGoalLine;
+    
+    /// <summary>
+    /// Plain int field with no range check here, so zero or negative counts reach the drawing code
+    /// unchanged.
+    /// </summary>
+    [UxmlAttribute("grass-stripes-count")]
+    private int GrassStripesCount;
+    
+    [UxmlAttribute("grass-orientation")]
+    private Orientation GrassOrientation;
+    
+    [UxmlAttribute("grass-wrapping")]
+    private Wrapping GrassWrapping;
+
+
+    /// <summary>
+    /// Specifies whether the initial dimensions should be set from the bindings.
+    /// </summary>
+    [UxmlAttribute("set-initial-dimensions-from-bindings")]
+    public bool SetInitialDimensionsFromBindings {
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        get;
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        set;
+    }
+
+    /// <summary>
+    /// Represents a boolean value indicating whether to ignore the picking mode when interacting with the widget.
+    /// </summary>
+    [UxmlAttribute("set-ignore-picking-mode")]
+    public bool SetIgnorePickingMode {
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        get;
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        set;
+    }
+    
+    /// <summary>
+    /// Represents the binding path for the orientation of the pitch drawing.
+    /// See: <see cref="Orientation"/>
+    /// </summary>
+    [UxmlAttribute("orientation-binding-path")]
+    public string OrientationBindingPath {
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        get;
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        set;
+    }
+
+    /// <summary>
+    /// Represents the binding path for the zone of the pitch drawing.
+    /// See: <see cref="Zone"/>
+    /// </summary>
+    [UxmlAttribute("zone-binding-path")]
+    public string ZoneBindingPath {
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        get;
+        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
+        set;
+    }
+
+    /// <summary>
+    /// Private but still set from markup through the attribute, alongside the public binding path.
+    /// </summary>
+    [UxmlAttribute("orientation")]
+    private PitchOrientation Orientation { get; set; }
+
+    [UxmlAttribute("zone")]
+    private PitchZone Zone { get; set; }
+
+    /// <summary>
+    /// Represents the pending setup events for a pitch drawing.
+    /// This enum is used to track which setup event is yet to be completed for a pitch drawing.
+    /// </summary>
+    [Flags]
+    public enum PendingSetup : byte {
+        /// <summary>
+        /// None means no stage is still pending, so an empty set tests equal to zero.
+        /// </summary>
+        None        = 0,
+        Bind        = 1,
+        Orientation = 2,
+        Zone        = 4,
+        PitchLength = 8,
+        PitchWidth  = 16,
+    }
+
+    /// <summary>Represents the orientation of a pitch drawing.</summary>
+    public enum PitchOrientation {
+        /// <summary>
+        /// Invalid sits outside the valid range at -1, so a default-constructed value of 0 reads as
+        /// Vertical, not Invalid.
+        /// </summary>
+        Invalid    = -1,
+        Vertical   = 0,
+        Horizontal = 1,
+    }
+
+    /// <summary>Represents the zone of a pitch drawing.</summary>
+    public enum PitchZone {
+        /// <summary>
+        /// As with the orientation, the default value of 0 is Full rather than Invalid.
+        /// </summary>
+        Invalid  = -1,
+        Full     = 0,
+        HalfTwo  = 1,
+    }
+}

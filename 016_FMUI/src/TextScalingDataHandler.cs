@@ -1,0 +1,44 @@
+using System;
+using UnityEngine;
+using BRARARIO.Bindable;
+using BRARARIO.Core;
+
+namespace FM.UI
+{
+    public sealed class TextScalingDataHandler : LookupDataHandler
+    {
+        /// <summary>
+        /// Built once and shared by every instance, so entries reach instance state only through
+        /// the handler argument.
+        /// </summary>
+        public static StringDictionary<PropertyHandler> s_handlers = CreatePropertyLookup();
+
+        public FontManager m_fontManager;
+        public Action<int> m_textScalingCallback;
+
+        public override IDataHandler.HandlerPriority Priority => IDataHandler.HandlerPriority.Highest;
+
+        protected override StringDictionary<PropertyHandler> Handlers => s_handlers;
+
+        private static StringDictionary<PropertyHandler> CreatePropertyLookup()
+        {
+            // Each bound tree adds a listener to m_textScalingCallback, so one scale change
+            // resyncs every bound key; the new value is cast to IntReference, so a non-int value
+            // throws.
+            return new StringDictionary<PropertyHandler>
+            {
+                {
+                    "Font.Scaling",
+                    new PropertyHandler(
+                        (handler, tree, value, key) =>
+                        {
+                            ((TextScalingDataHandler)handler).m_textScalingCallback += _ => tree.controller.Sync(key,true);
+                        },
+                        (tree, key, oldValue, newValue) => tree.controller.UpdateController<TextScalingController>(key,
+                            (s, _) => { s.m_percentage = ((IntReference)newValue.value).value; }),
+                        (tree,key,_) => tree.controller.CloseAllChannels(key))
+                }
+            };
+        }
+    }
+}
