@@ -19,6 +19,14 @@ public static class LightExtensions {
     /// Native method handle for the forwarded call.
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_GetUniversalAdditionalLightData_Public_Static_UniversalAdditionalLightData_Light_0;
+
+    static LightExtensions() {
+        // A static class can't be a type argument, so its class pointer is kept here only for
+        // the lookups below.
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Universal.Runtime.dll", "UnityEngine.Rendering.Universal", "LightExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_GetUniversalAdditionalLightData_Public_Static_UniversalAdditionalLightData_Light_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100664321);
+    }
     
     [CachedScanResults(RefRangeStart = 636478, RefRangeEnd = 636482, XrefRangeStart = 636473, XrefRangeEnd = 636478, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(4)]

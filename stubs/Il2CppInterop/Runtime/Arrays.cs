@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
@@ -55,7 +56,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStructArray(long size) : base(AllocateArray(size, sizeof(T), typeof(T).Name)) { }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -74,7 +75,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
         public Il2CppReferenceArray(long size) : base(AllocateArray(size, IntPtr.Size, typeof(T).Name)) { }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -93,7 +94,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStringArray(long size) : base(AllocateArray(size, IntPtr.Size, "String")) { }
 
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }

@@ -44,7 +44,9 @@ namespace Il2CppInterop.Runtime
             public int Slot;
             public IntPtr StaticStorage;
             int size;
-            public int Size => size != 0 ? size : (size = FieldSize(this));
+            bool isReference;
+            public int Size => size != 0 ? size : (size = FieldSize(this, out isReference));
+            public bool IsReference => Size > 0 && isReference;
         }
 
         internal sealed class MethodRec
@@ -183,13 +185,15 @@ namespace Il2CppInterop.Runtime
                 if (c.ManagedType != null) RuntimeHelpers.RunClassConstructor(c.ManagedType.TypeHandle);
         }
 
-        static int FieldSize(FieldRec f)
+        static int FieldSize(FieldRec f, out bool isReference)
         {
+            isReference = true;
             for (var t = f.Owner.ManagedType; t != null; t = t.BaseType)
             {
                 const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
                 Type ft = t.GetProperty(f.Name, all)?.PropertyType ?? t.GetField(f.Name, all)?.FieldType;
                 if (ft == null) continue;
+                isReference = !ft.IsValueType;
                 return SizeOf(ft);
             }
             return IntPtr.Size;
@@ -246,9 +250,11 @@ namespace Il2CppInterop.Runtime
             Buffer.MemoryCopy((void*)StaticStorage(f), value, f.Size, Math.Min(f.Size, FieldSlotSize));
         }
 
+        /// <summary>As IL2CPP does: a reference-type field takes the object pointer itself, a value field a pointer to the value.</summary>
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
             var f = FindField(field);
+            if (f.IsReference) { *(IntPtr*)StaticStorage(f) = (IntPtr)value; return; }
             if (value == null) { new Span<byte>((void*)StaticStorage(f), FieldSlotSize).Clear(); return; }
             Buffer.MemoryCopy(value, (void*)StaticStorage(f), FieldSlotSize, Math.Min(f.Size, FieldSlotSize));
         }
@@ -257,12 +263,6 @@ namespace Il2CppInterop.Runtime
         {
             var f = FindField(field);
             Buffer.MemoryCopy((byte*)obj + il2cpp_field_get_offset(field), value, f.Size, Math.Min(f.Size, FieldSlotSize));
-        }
-
-        public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
-        {
-            var f = FindField(field);
-            Buffer.MemoryCopy(value, (byte*)obj + il2cpp_field_get_offset(field), FieldSlotSize, Math.Min(f.Size, FieldSlotSize));
         }
 
         /// <summary>A field's value as an object: reference fields give their pointer, value fields a box.</summary>

@@ -47,6 +47,24 @@ namespace Il2CppInterop.Runtime
                 .GetProperty("NativeClassPtr", BindingFlags.Public | BindingFlags.Static).GetValue(null);
     }
 
+    public class Il2CppException : Exception
+    {
+        public readonly IntPtr Il2CppExceptionPtr;
+
+        public Il2CppException(IntPtr exception) : base("IL2CPP exception 0x" + exception.ToString("x"))
+        {
+            Il2CppExceptionPtr = exception;
+        }
+
+        public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+        {
+            if (returnedException != IntPtr.Zero) throw new Il2CppException(returnedException);
+        }
+    }
+}
+
+namespace Il2CppInterop.Runtime.Runtime
+{
     public static class Il2CppObjectPool
     {
         static readonly ConcurrentDictionary<IntPtr, Il2CppObjectBase> Pool = new();
@@ -76,21 +94,6 @@ namespace Il2CppInterop.Runtime
             var ctor = Ctors.GetOrAdd(type, t => t.GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntPtr) }, null)
                 ?? throw new MissingMethodException(t.FullName + " has no IntPtr constructor"));
             return ctor.Invoke(new object[] { ptr });
-        }
-    }
-
-    public class Il2CppException : Exception
-    {
-        public readonly IntPtr Il2CppExceptionPtr;
-
-        public Il2CppException(IntPtr exception) : base("IL2CPP exception 0x" + exception.ToString("x"))
-        {
-            Il2CppExceptionPtr = exception;
-        }
-
-        public static void RaiseExceptionIfNecessary(IntPtr returnedException)
-        {
-            if (returnedException != IntPtr.Zero) throw new Il2CppException(returnedException);
         }
     }
 }
