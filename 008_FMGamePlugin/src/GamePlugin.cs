@@ -27,7 +27,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 			// A managed exception thrown inside the call is written into zero rather than
 			// propagating, so the next line must run before the result is used or the failure is
 			// silently lost.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelDataPool_Public_Static_get_Pool_1_List_1_ChannelData_0, IntPtr.Zero, null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChannelDataPool_Public_Static_get_Pool_1_List_1_ChannelData_0, IntPtr.Zero, null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr2 = intPtr;
 			// A null native pointer maps to null instead of a wrapper; any other pointer is
@@ -71,7 +71,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr zero = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -106,7 +106,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 			// null pointer before the invoke is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__17_0_Internal_List_1_ChannelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__17_0_Internal_List_1_ChannelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			IntPtr intPtr2 = intPtr;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ChannelData>>(intPtr2);
@@ -204,7 +204,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 		// reference-type arguments go in as their object pointers.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnChannelDataChange_Internal_add_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnChannelDataChange_Internal_add_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -217,7 +217,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 		IntPtr zero = IntPtr.Zero;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnChannelDataChange_Internal_rem_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnChannelDataChange_Internal_rem_Void_ValueChangedWithSizeCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -227,7 +227,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GamePlugin>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -237,7 +237,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -250,7 +250,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(actions);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(batchedRequestDataUpdate);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PerformChannelActions_Internal_Void_List_1_ChannelAction_List_1_ValueTuple_4_Int32_TypedValue_InteropReference_List_1_ChannelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PerformChannelActions_Internal_Void_List_1_ChannelAction_List_1_ValueTuple_4_Int32_TypedValue_InteropReference_List_1_ChannelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -263,7 +263,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(reference);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(channels);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenChannels_Private_Void_InteropReference_List_1_ChannelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenChannels_Private_Void_InteropReference_List_1_ChannelData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -273,7 +273,7 @@ public sealed class GamePlugin : SI.Marshalling.Plugin
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

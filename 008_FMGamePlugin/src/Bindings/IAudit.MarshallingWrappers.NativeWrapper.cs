@@ -63,7 +63,7 @@ public abstract partial class MarshallingWrappers
             *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(instance);
             // Static call, so the target is zero. A null instance reaches the native side as a
             // zero pointer.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IAudit_0, (IntPtr)0, arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IAudit_0, (IntPtr)0, arguments, out exception);
             // Raises the native exception as a managed one before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the boxed ObjectRef out by value.
@@ -78,7 +78,7 @@ public abstract partial class MarshallingWrappers
             IntPtr exception = (IntPtr)0;
             // Parameterless native method, so no argument array is passed.
             void** arguments = (void**)0;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Services_IAudit_GetInstance_Private_Static_ObjectRef_0, (IntPtr)0, arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Services_IAudit_GetInstance_Private_Static_ObjectRef_0, (IntPtr)0, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed struct is copied out. The returned value does not depend on the box
             // afterwards.

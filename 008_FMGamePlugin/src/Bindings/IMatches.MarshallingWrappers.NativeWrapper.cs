@@ -80,7 +80,7 @@ public abstract partial class MarshallingWrappers
             {
                 // The offset is relative to the start of the native object, header included. So it
                 // is added to the object pointer, not to a data pointer.
-                IntPtr fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance);
+                IntPtr fieldOffset = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance);
                 // Throws when this wrapper has no native object behind it, instead of reading
                 // through a zero address.
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)fieldOffset);
@@ -90,7 +90,7 @@ public abstract partial class MarshallingWrappers
             {
                 // Same address calculation as the getter. The write goes straight into native
                 // memory, with no write barrier.
-                IntPtr fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance);
+                IntPtr fieldOffset = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_instance);
                 IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)fieldOffset);
                 *(IntPtr*)fieldAddress = value;
             }
@@ -108,7 +108,7 @@ public abstract partial class MarshallingWrappers
             *arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr(instance);
             // Static method, so the target object is zero. A null managed instance is passed as a
             // zero pointer and left to the native side to handle.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IMatches_0, (IntPtr)0, arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IMatches_0, (IntPtr)0, arguments, out exception);
             // Checked before the result is used. When the call threw, the result is never unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // ObjectRef is a value type, so the native result comes back boxed. Dereferencing
@@ -125,7 +125,7 @@ public abstract partial class MarshallingWrappers
             // No parameters, so no argument array is passed.
             void** arguments = (void**)0;
             // Static call with a zero target. It returns a boxed ObjectRef.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Match_Anim_IMatches_GetInstance_Private_Static_ObjectRef_0, (IntPtr)0, arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SI_Match_Anim_IMatches_GetInstance_Private_Static_ObjectRef_0, (IntPtr)0, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Copies the struct out of the box. The caller's copy does not keep the box alive.
             return *(Marshalling.Structs.ObjectRef*)IL2CPP.il2cpp_object_unbox(result);
@@ -139,7 +139,7 @@ public abstract partial class MarshallingWrappers
             IntPtr exception = (IntPtr)0;
             void** arguments = (void**)0;
             // Returns a native object pointer, not a boxed value, so nothing is unboxed here.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, (IntPtr)0, arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, (IntPtr)0, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero native result becomes null instead of a wrapper around a zero pointer.
             // Non-zero results go through the pool, which can hand back an existing wrapper for

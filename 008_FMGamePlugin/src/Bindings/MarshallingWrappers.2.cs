@@ -26,7 +26,7 @@ namespace FM.GamePlugin.Bindings
             {
                 IntPtr exc = IntPtr.Zero;
                 // A static call passes no target object and no argument array.
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_SI_Core_ISIDeviceInfoInterface_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_SI_Core_ISIDeviceInfoInterface_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**) null, out exc);
                 // A native exception is stored in exc rather than thrown, so this check turns it
                 // into a managed exception before the return value is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +40,7 @@ namespace FM.GamePlugin.Bindings
             public static Il2CppSystem.Object GetInstance()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer maps to null. Any other pointer goes through the object pool,
                 // which hands back a managed wrapper for that native object.
@@ -61,7 +61,7 @@ namespace FM.GamePlugin.Bindings
             public virtual string GetApplicationDocumentsFolder()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetApplicationDocumentsFolder_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetApplicationDocumentsFolder_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime string is converted to a managed string here, so callers never hold
                 // the native string.
@@ -78,7 +78,7 @@ namespace FM.GamePlugin.Bindings
                 // matching the single parameter.
                 __args[0] = IL2CPP.ManagedStringToIl2Cpp(content);
                 IntPtr exc = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_ShowAndWaitNativeErrorDialog_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref exc);
+                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_ShowAndWaitNativeErrorDialog_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -153,7 +153,7 @@ namespace FM.GamePlugin.Bindings
                 // zero pointer.
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IDebugDrawPlugin_0, IntPtr.Zero, (void**) __args, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IDebugDrawPlugin_0, IntPtr.Zero, (void**) __args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // As with GetInstance, the ObjectRef comes back boxed and is copied out by value
                 // after unboxing.
@@ -166,7 +166,7 @@ namespace FM.GamePlugin.Bindings
             public static SI.Marshalling.MarshallingHelpers.Structs.ObjectRef SI_Debug_IDebugDrawPlugin_GetInstance()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_SI_Debug_IDebugDrawPlugin_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_SI_Debug_IDebugDrawPlugin_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(SI.Marshalling.MarshallingHelpers.Structs.ObjectRef*)IL2CPP.il2cpp_object_unbox( retval ); }
 
@@ -177,7 +177,7 @@ namespace FM.GamePlugin.Bindings
             public static Il2CppSystem.Object GetInstance()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return retval == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(retval);
             }
@@ -191,7 +191,7 @@ namespace FM.GamePlugin.Bindings
             public virtual Unity.Collections.NativeArray<byte> GetFontTextureAlpha8()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetFontTextureAlpha8_Public_Virtual_Final_New_NativeArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetFontTextureAlpha8_Public_Virtual_Final_New_NativeArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned pointer is wrapped as a NativeArray of bytes without copying here.
                 // How long the data stays valid depends on the native side, so the array should be
@@ -208,7 +208,7 @@ namespace FM.GamePlugin.Bindings
             public virtual Unity.Mathematics.int2 GetFontTextureSize()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetFontTextureSize_Public_Virtual_Final_New_int2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetFontTextureSize_Public_Virtual_Final_New_int2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int2 comes back boxed, so it is unboxed and copied; x is the width and y the
                 // height used to read the alpha bytes.
@@ -223,7 +223,7 @@ namespace FM.GamePlugin.Bindings
             public virtual Unity.Collections.NativeArray<SI.Debug.Vertex2d> GetLines2d()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetLines2d_Public_Virtual_Final_New_NativeArray_1_Vertex2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetLines2d_Public_Virtual_Final_New_NativeArray_1_Vertex2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Like the font data, this wraps the native result without taking a copy in the
                 // shown code.
@@ -239,7 +239,7 @@ namespace FM.GamePlugin.Bindings
             public virtual Unity.Collections.NativeArray<SI.Debug.Vertex2d> GetTris2d()
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetTris2d_Public_Virtual_Final_New_NativeArray_1_Vertex2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, ref exc);
+                IntPtr retval = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetTris2d_Public_Virtual_Final_New_NativeArray_1_Vertex2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new Unity.Collections.NativeArray<SI.Debug.Vertex2d>(retval);
             }

@@ -43,7 +43,7 @@ namespace FM.GamePlugin.Bindings
 				// The target is static, so the instance pointer is IntPtr.Zero. The single
 				// argument is passed as a pointer to a local that holds the object pointer, which
 				// is how runtime_invoke expects an argument array.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IRecPlugin_0, IntPtr.Zero, (void**)(&argument), ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_IRecPlugin_0, IntPtr.Zero, (void**)(&argument), out exception);
 				// Must run before the result is touched: when an exception was raised, the
 				// returned value is not a usable boxed struct.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ namespace FM.GamePlugin.Bindings
 			{
 				IntPtr exception = default;
 				// Takes no arguments, so the argument array is null.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_SI_Match_Rec_IRecPlugin_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, null, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_SI_Match_Rec_IRecPlugin_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(global::SI.Marshalling.MarshallingHelpers.Structs.ObjectRef*)(void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
 			}
@@ -67,7 +67,7 @@ namespace FM.GamePlugin.Bindings
 			public static unsafe global::Il2CppSystem.Object GetInstance()
 			{
 				IntPtr exception = default;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, null, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The pointer is kept in its own local because the pool lookup below is only
 				// reached on the non-zero branch.
@@ -101,7 +101,7 @@ namespace FM.GamePlugin.Bindings
 				IntPtr value = IL2CPP.ManagedStringToIl2Cpp(path);
 				// The instance is passed as the receiver, and the string pointer is passed through
 				// the address of a local as a one-element argument array.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_SetRecPlayPath_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(SI_Match_Rec_IRecPlugin_NativeWrapper.NativeMethodInfoPtr_SetRecPlayPath_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 			public SI_Match_Rec_IRecPlugin_NativeWrapper(IntPtr pointer) : base(pointer)

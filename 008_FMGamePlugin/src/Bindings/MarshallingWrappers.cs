@@ -109,7 +109,7 @@ namespace FM.GamePlugin.Bindings
               // because the runtime reads it synchronously.
               nint** param_arr_8b0fa = stackalloc nint*[1];
               *param_arr_8b0fa = (nint*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) instance);
-              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_ITranslator_0, IntPtr.Zero, (void**) param_arr_8b0fa, ref intPtr);
+              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_ITranslator_0, IntPtr.Zero, (void**) param_arr_8b0fa, out intPtr);
               // A native exception is reported through the out pointer rather than thrown, so this
               // check must run before the return value is touched; reading or unboxing a result
               // after a failed call would dereference whatever the runtime left in it.
@@ -128,7 +128,7 @@ namespace FM.GamePlugin.Bindings
               // il2cpp_runtime_invoke.
               nint** param_arr_cb920 = (nint**) null;
               // Static methods are invoked with a zero instance pointer.
-              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_SI_Translation_Marshalling_ITranslator_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**) param_arr_cb920, ref intPtr);
+              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_SI_Translation_Marshalling_ITranslator_GetInstance_Private_Static_ObjectRef_0, IntPtr.Zero, (void**) param_arr_cb920, out intPtr);
               Il2CppException.RaiseExceptionIfNecessary(intPtr);
               return *(SI.Marshalling.MarshallingHelpers.Structs.ObjectRef*) IL2CPP.il2cpp_object_unbox(num);
             }
@@ -139,7 +139,7 @@ namespace FM.GamePlugin.Bindings
             {
               nint intPtr = 0;
               nint** param_arr_f26e1 = (nint**) null;
-              nint num1 = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**) param_arr_f26e1, ref intPtr);
+              nint num1 = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_GetInstance_Public_Static_Object_0, IntPtr.Zero, (void**) param_arr_f26e1, out intPtr);
               Il2CppException.RaiseExceptionIfNecessary(intPtr);
               nint objectPointer = num1;
               Il2CppSystem.Object instance;
@@ -172,7 +172,7 @@ namespace FM.GamePlugin.Bindings
               nint** param_arr_25c61 = stackalloc nint*[2];
               *param_arr_25c61 = (nint*) param_text;
               param_arr_25c61[1] = (nint*) num1;
-              nint num2 = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_GetTranslationFromString_Public_Virtual_Final_New_String_String_Span_1_AddVariableData_0, objectHandle, (void**) param_arr_25c61, ref intPtr);
+              nint num2 = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_GetTranslationFromString_Public_Virtual_Final_New_String_String_Span_1_AddVariableData_0, objectHandle, (void**) param_arr_25c61, out intPtr);
               Il2CppException.RaiseExceptionIfNecessary(intPtr);
               // The returned runtime string is converted back to a managed string; a zero result
               // comes back as null.
@@ -197,7 +197,7 @@ namespace FM.GamePlugin.Bindings
               param_arr_bafc6[2] = (nint*) param_tag;
               // The method returns void, so the invoke result is ignored and only the exception
               // pointer matters.
-              nint num2 = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_RegisterFormatter_Public_Virtual_Final_New_Void_IFormatter_String_String_0, objectHandle, (void**) param_arr_bafc6, ref intPtr);
+              nint num2 = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_RegisterFormatter_Public_Virtual_Final_New_Void_IFormatter_String_String_0, objectHandle, (void**) param_arr_bafc6, out intPtr);
               Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -209,7 +209,7 @@ namespace FM.GamePlugin.Bindings
               nint intPtr = 0;
               nint** param_arr_b3e2d = stackalloc nint*[1];
               *param_arr_b3e2d = (nint*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) embeddedDataCallback);
-              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_RegisterEmbeddedDataCallback_Public_Virtual_Final_New_Void_IEmbeddedDataCallback_0, objectHandle, (void**) param_arr_b3e2d, ref intPtr);
+              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_RegisterEmbeddedDataCallback_Public_Virtual_Final_New_Void_IEmbeddedDataCallback_0, objectHandle, (void**) param_arr_b3e2d, out intPtr);
               Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -224,7 +224,7 @@ namespace FM.GamePlugin.Bindings
               nint intPtr = 0;
               nint** param_arr_2d910 = stackalloc nint*[1];
               *param_arr_2d910 = (nint*) param_str;
-              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_RemoveEmbeddedData_Public_Virtual_Final_New_String_String_0, objectHandle, (void**) param_arr_2d910, ref intPtr);
+              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Translation_Marshalling_ITranslator_NativeWrapper.NativeMethodInfoPtr_RemoveEmbeddedData_Public_Virtual_Final_New_String_String_0, objectHandle, (void**) param_arr_2d910, out intPtr);
               Il2CppException.RaiseExceptionIfNecessary(intPtr);
               return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -269,7 +269,7 @@ namespace FM.GamePlugin.Bindings
               nint intPtr = 0;
               nint** param_arr_77b0e = stackalloc nint*[1];
               *param_arr_77b0e = (nint*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) instance);
-              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Core_ISIDeviceInfoInterface_NativeWrapper.NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_ISIDeviceInfoInterface_0, IntPtr.Zero, (void**) param_arr_77b0e, ref intPtr);
+              nint num = IL2CPP.il2cpp_runtime_invoke(SI_Core_ISIDeviceInfoInterface_NativeWrapper.NativeMethodInfoPtr_Marshal_ToNative_Public_Static_ObjectRef_ISIDeviceInfoInterface_0, IntPtr.Zero, (void**) param_arr_77b0e, out intPtr);
               Il2CppException.RaiseExceptionIfNecessary(intPtr);
               // As with the translator, ObjectRef comes back boxed and is copied out of the box by
               // value.
