@@ -20,6 +20,10 @@ namespace FM.Graphics.Environment
     [DisallowMultipleComponent]
     public sealed class EnvironmentRenderer : MonoBehaviour
     {
+        public EnvironmentRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
 #pragma warning disable CS0649
 
         // A struct to group all the inputs required for setting up the renderer.. This is a mega-struct (lots of fields).. But it avoids adding a tonne of parameters to methods...

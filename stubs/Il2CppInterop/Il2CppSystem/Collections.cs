@@ -81,7 +81,7 @@ namespace Il2CppSystem.Collections.Generic
         public static implicit operator IReadOnlyList<T>(List<T> list) => list == null ? null : new IReadOnlyList<T>(list.Pointer);
     }
 
-    public partial class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>>
+    public partial class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
     {
         static Dictionary() { Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2<" + typeof(TKey).FullName + "," + typeof(TValue).FullName + ">"); }
         public Dictionary(IntPtr pointer) : base(pointer) { }
@@ -96,7 +96,7 @@ namespace Il2CppSystem.Collections.Generic
         public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
         public bool Remove(TKey key) => Items.Remove(key);
         public void Clear() => Items.Clear();
-        public System.Collections.Generic.IEnumerator<KeyValuePair<TKey, TValue>> GetEnumerator() => Items.GetEnumerator();
+        public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => Items.GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-namespace VALMEBEX.Graphics.Environment;
+namespace FM.Graphics.Environment;
 
 public sealed partial class EnvironmentRecolouring : MonoBehaviour
 {

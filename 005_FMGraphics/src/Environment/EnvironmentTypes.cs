@@ -1,0 +1,6 @@
+namespace FM.Graphics.Environment;
+
+public enum EnvironmentTypes
+{
+    Stadium
+}

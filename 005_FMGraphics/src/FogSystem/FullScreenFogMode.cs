@@ -1,0 +1,9 @@
+namespace FM.Graphics.FogSystem;
+
+public enum FullScreenFogMode
+{
+}
+
+public enum FullScreenFogNoiseMode
+{
+}
