@@ -37,7 +37,7 @@ namespace FM.UI
                 IntPtr nativeMethodInfo = ActionButtonReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0;
                 IntPtr value = IntPtr.Zero;
                 // A static method has no instance, so IntPtr.Zero is passed in its place.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IntPtr.Zero, (void**)null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IntPtr.Zero, (void**)null, out value);
                 // The exception check comes before the unbox, so a failed call surfaces as a
                 // managed exception instead of a read through an empty result.
                 Il2CppException.RaiseExceptionIfNecessary(value);
@@ -57,7 +57,7 @@ namespace FM.UI
                 IntPtr value = IntPtr.Zero;
                 // The method is resolved against this object's runtime class, so a native override
                 // of ID runs rather than the base implementation.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionButtonReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionButtonReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -76,7 +76,7 @@ namespace FM.UI
             // This uses the same virtual resolution as ID, so a subclass's GetProperties runs. The
             // native list itself is passed, so whatever the native method adds shows up in the
             // caller's list.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionButtonReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionButtonReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -88,7 +88,7 @@ namespace FM.UI
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
             IntPtr value = IntPtr.Zero;
             // This is a static call, so it passes no instance and only the list argument.
-            IL2CPP.il2cpp_runtime_invoke(ActionButtonReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(ActionButtonReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -97,7 +97,7 @@ namespace FM.UI
         {
             IntPtr nativeMethodInfo = ActionButtonReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0;
             IntPtr value = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IntPtr.Zero, (void**)null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IntPtr.Zero, (void**)null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The count comes back boxed and is unboxed to an int.
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -109,7 +109,7 @@ namespace FM.UI
         {
             IntPtr nativeMethodInfo = ActionButtonReference.NativeMethodInfoPtr_GetInstance_Public_Static_ActionButtonReference_0;
             IntPtr value = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IntPtr.Zero, (void**)null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IntPtr.Zero, (void**)null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             IntPtr intPtr2 = intPtr;
             ActionButtonReference actionButtonReference;
@@ -133,7 +133,7 @@ namespace FM.UI
             IntPtr nativeMethodInfo = ActionButtonReference.NativeMethodInfoPtr__ctor_Public_Void_0;
             IntPtr value = IntPtr.Zero;
             IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

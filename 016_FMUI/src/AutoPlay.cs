@@ -15,7 +15,7 @@ using BRARARIO.Bindable;
 using SI.Services;
 using UnityEngine.InputSystem.LowLevel;
 using FM;
-using FM.Input;
+using VALMEBEX.Input;
 using UInput = UnityEngine.InputSystem.InputSystem;
 using static FM.UI.UIUtils;
 

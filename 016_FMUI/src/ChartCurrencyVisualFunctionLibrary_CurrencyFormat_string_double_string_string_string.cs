@@ -11,7 +11,7 @@ using SI.VisualScripting;
 using Il2CppSystem.Collections.Generic;
 using SI.Debug;
 using SI.Input;
-using FM.Input;
+using VALMEBEX.Input;
 using FM.GamePlugin;
 
 namespace FM.UI

@@ -5,7 +5,7 @@ using UnityEngine.Localization.Settings;
 using UnityEngine.InputSystem;
 using UnityAction = UnityEngine.Events.UnityAction;
 using BRARARIO.Input;
-using FM.Input;
+using VALMEBEX.Input;
 using BRARARIO.Services.Contracts;
 using BRARARIO.Services.Operations;
 using BRARARIO.UI;

@@ -1,6 +1,6 @@
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using BRARARIO.Core;
 using SI.VisualScripting;
 using SI.Input;
@@ -35,7 +35,7 @@ namespace FM.UI
 
         #region Methods
 
-        protected override void Setup()
+        public override void Setup()
         {
             m_execInExecInput = new InputExecSocket(this);
             m_execOutExecOutput = new OutputExecSocket(this);
@@ -132,7 +132,7 @@ namespace FM.UI
 
         public List<IOutputDataSocket> m_dataOutputs;
 
-        protected override void ExecuteInternal(Blackboard<DataID> context)
+        public override void ExecuteInternal(Blackboard<DataID> context)
         {
             // Only forwards execution to the single exec output; this node does no work of its own
             // when run.

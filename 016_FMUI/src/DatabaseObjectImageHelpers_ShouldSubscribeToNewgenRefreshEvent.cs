@@ -214,7 +214,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 			// The native call writes a thrown exception's pointer into this out value and leaves
 			// it zero on success.
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			// This check has to come before the result is used: on failure it raises the native
 			// exception as a managed one, and the return value is not meaningful.
 			Il2CppException.RaiseExceptionIfNecessary(num2);
@@ -235,7 +235,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		get
 		{
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputExecute_Public_Virtual_get_IInputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return num == 0 ? null : Il2CppObjectPool.Get<IInputExecSocket>(num);
 		}
@@ -248,7 +248,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		get
 		{
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return num == 0 ? null : Il2CppObjectPool.Get<IInputDelegateSocket>(num);
 		}
@@ -264,7 +264,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		get
 		{
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return num == 0 ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputExecSocket>>(num);
 		}
@@ -276,7 +276,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		get
 		{
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return num == 0 ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputAsyncExecSocket>>(num);
 		}
@@ -289,7 +289,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		get
 		{
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return num == 0 ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputDelegateSocket>>(num);
 		}
@@ -302,7 +302,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		get
 		{
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return num == 0 ? null : Il2CppObjectPool.Get<IReadOnlyList<IInputDataSocket>>(num);
 		}
@@ -314,7 +314,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		get
 		{
 			nint num2 = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num2);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num2);
 			Il2CppException.RaiseExceptionIfNecessary(num2);
 			return num == 0 ? null : Il2CppObjectPool.Get<IReadOnlyList<IOutputDataSocket>>(num);
 		}
@@ -331,7 +331,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEvent>.NativeClassPtr))
 	{
 		nint num = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -344,7 +344,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 	public unsafe override void Setup()
 	{
 		nint num = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -357,7 +357,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 	public unsafe void ValidateSockets()
 	{
 		nint num = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateSockets_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -366,7 +366,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 	public unsafe void AssignSocketInfo()
 	{
 		nint num = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -375,7 +375,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 	public unsafe void AssignSocketAccessors()
 	{
 		nint num = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignSocketAccessors_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -392,7 +392,7 @@ public sealed class DatabaseObjectImageHelpers_ShouldSubscribeToNewgenRefreshEve
 		// because the native side receives the pointer value, not the slot.
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(context);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref num2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteInternal_Protected_Virtual_Void_Blackboard_1_DataID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num2);
 		Il2CppException.RaiseExceptionIfNecessary(num2);
 	}
 

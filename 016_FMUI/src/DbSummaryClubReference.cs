@@ -27,7 +27,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 		IntPtr num = default(IntPtr);
 		// A native exception comes back through num, not as a managed throw. The next line turns a
 		// nonzero num into a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -41,7 +41,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 		// and it is left to the native constructor to handle it.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ids);
-		IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -53,7 +53,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 		{
 			IntPtr num = default(IntPtr);
 			// Static native methods are invoked with a zero instance pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr)0, (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (IntPtr)0, (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The runtime returns value types boxed, so the ReferenceID struct is copied out of
 			// the box.
@@ -73,7 +73,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 			IntPtr num = default(IntPtr);
 			// The method is looked up on the object's runtime class, so an override in a native
 			// subclass is the one that runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), DbSummaryClubReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), DbSummaryClubReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -88,7 +88,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 		IntPtr num = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), DbSummaryClubReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), DbSummaryClubReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -100,7 +100,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties);
 		// Same as GetProperties, but static and not dispatched virtually.
-		IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr)0, (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (IntPtr)0, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -108,7 +108,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 	public unsafe static int GetPropertyCountInternal()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr)0, (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (IntPtr)0, (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The int result also arrives boxed and is unboxed here.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -119,7 +119,7 @@ public class DbSummaryClubReference : SI.Interop.InteropReference
 	public unsafe static DbSummaryClubReference GetInstance()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_GetInstance_Public_Static_DbSummaryClubReference_0, (IntPtr)0, (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DbSummaryClubReference.NativeMethodInfoPtr_GetInstance_Public_Static_DbSummaryClubReference_0, (IntPtr)0, (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr2 = intPtr;
 		DbSummaryClubReference obj;

@@ -1,5 +1,5 @@
 using FM.UI;
-using FM.Input;
+using VALMEBEX.Input;
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;

@@ -1,7 +1,7 @@
 using FM.UI;
 using FM.GamePlugin;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

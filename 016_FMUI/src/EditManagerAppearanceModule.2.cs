@@ -6,7 +6,7 @@ namespace FM.UI;
 /// <summary>
 /// Manages field change events for the selected Manager appearance
 /// </summary>
-public class EditManagerAppearanceModule : ManualSingleton<EditManagerAppearanceModule>
+public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAppearanceModule>
 {
     ///<summary>
     /// Stores the Manager's customised appearance when the user is in content creation

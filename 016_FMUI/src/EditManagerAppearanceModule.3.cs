@@ -9,7 +9,7 @@ namespace FM.UI
     /// <summary>
     /// There is a single shared instance, obtained through ManualSingleton.
     /// </summary>
-    public class EditManagerAppearanceModule : ManualSingleton<EditManagerAppearanceModule>
+    public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAppearanceModule>
     {
         public void SetPreset(SetPresetEvent evt)
         {

@@ -1,4 +1,4 @@
-using FM.GamePlugin.GameInteropSubsystem;
+using static FM.GamePlugin.GameInteropSubsystem;
 #if !MONO_MODULES
 using UnityEngine.AddressableAssets;
 using FM.GamePlugin.GameBootstrap;

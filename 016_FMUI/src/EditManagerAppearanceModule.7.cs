@@ -12,16 +12,6 @@ namespace FM.UI
 {
     public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAppearanceModule>
     {
-        /// <summary>
-        /// Chosen separately for save and for close, so one panel can end a round on save yet
-        /// merely close when dismissed.
-        /// </summary>
-        public enum PanelOnCloseBehaviour
-        {
-            None,
-            CloseOnly,
-            QuitRoundAndClose
-        }
         public BindingSubsystem m_bindings;
         public VisualElement m_editorPanel;
         public Dictionary<string, Key> m_propertyKeys;

@@ -470,7 +470,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
 			IntPtr intPtr = default(IntPtr);
 			// The native constructor takes no arguments, so the argument array is null. Any
 			// managed exception it throws is returned through intPtr, not thrown directly.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 			// Rethrows a native exception as a managed one. Without this call, a failed native
 			// constructor would leave a half-built object with no error.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

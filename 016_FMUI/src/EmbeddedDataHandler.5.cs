@@ -108,7 +108,6 @@ namespace FM.UI {
         }
 
 
-        [Serializable]
         public sealed partial class ClubReferenceStyleData { 
 
             public Color ClubColour => m_clubColour;

@@ -13,16 +13,6 @@ using BRARARIO.Bindable;
 
 public sealed partial class EmbeddedDataHandler : ScriptableObject
 {
-    public sealed partial class CompReferenceStyleData
-    {
-        /// <summary>
-        /// Default colour; the male and female focus variants below cover the two game focus modes.
-        /// </summary>
-        public Color m_compColour;
-        public Color m_compColourMaleFocus;
-        public Color m_compColourFemaleFocus;
-    }
-    
     [Serializable]
     public sealed partial class CompReferenceDataHandler : DataReferenceHandlerBase
     {

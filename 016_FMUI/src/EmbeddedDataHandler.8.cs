@@ -8,8 +8,7 @@ namespace FM.UI
 {
 	public sealed partial class EmbeddedDataHandler : ScriptableObject
 	{
-		[Serializable]
-		public sealed class GenericClickedHandler : DataReferenceHandlerBase
+		public sealed partial class GenericClickedHandler : DataReferenceHandlerBase
 		{
 			public AssetReferenceT<PanelID>? m_panelRef;
 
@@ -42,26 +41,5 @@ namespace FM.UI
 			public Color m_nationalTeamColourFemaleFocus;
 		}
 
-		[Serializable]
-		public sealed class NationalTeamContainerReferenceDataHandler : DataReferenceHandlerBase
-		{
-			/// <summary>
-			/// Unlike GenericClickedHandler, these members are auto-properties rather than fields,
-			/// so Unity's serializer does not store their values.
-			/// </summary>
-			public AssetReferenceT<PanelID>? m_nationSitePanelRef { get; set; }
-
-			public AssetReferenceT<PanelID>? m_nationProfileInMatchPanelRef { get; set; }
-
-			public string? m_nationParamName { get; set; }
-
-			public string? m_nationalTeamContainerParamName { get; set; }
-
-			public NationalTeamReferenceStyleData? m_styleData { get; set; }
-
-			public Key m_rootKey { get; set; }
-
-			public Key m_teamContainerHandlerKey { get; set; }
-		}
 	}
 }

@@ -1,7 +1,7 @@
 using FM.GamePlugin;
 using FM.Generated;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;

@@ -250,7 +250,7 @@ public sealed partial class ColourSettingsDataRequestHandler : LookupDataHandler
 			IntPtr intPtr2 = default(IntPtr);
 			// Any native exception is returned through the last argument rather than thrown, and
 			// must be checked before the result is used.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Virtual_get_HandlerPriority_0, intPtr, null, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Priority_Public_Virtual_get_HandlerPriority_0, intPtr, null, out intPtr2);
 			// Raises the native exception as a managed one; without this a failed call would go on
 			// to unbox an invalid result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -272,7 +272,7 @@ public sealed partial class ColourSettingsDataRequestHandler : LookupDataHandler
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handlers_Protected_Virtual_get_StringDictionary_1_PropertyHandler_0, intPtr, null, ref intPtr2);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handlers_Protected_Virtual_get_StringDictionary_1_PropertyHandler_0, intPtr, null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			return (ptr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(ptr);
 		}
@@ -290,7 +290,7 @@ public sealed partial class ColourSettingsDataRequestHandler : LookupDataHandler
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(colourPresetDataHandler);
 		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The native constructor's return value is unused; only the exception slot matters.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIColourPresetsDataHandler_0, intPtr2, (void**)ptr, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UIColourPresetsDataHandler_0, intPtr2, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -299,7 +299,7 @@ public sealed partial class ColourSettingsDataRequestHandler : LookupDataHandler
 	public unsafe static StringDictionary<PropertyHandler> CreatePropertyLookup()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePropertyLookup_Private_Static_StringDictionary_1_PropertyHandler_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePropertyLookup_Private_Static_StringDictionary_1_PropertyHandler_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<StringDictionary<PropertyHandler>>(intPtr2);
 	}

@@ -16,7 +16,6 @@ namespace FM.UI;
 
 public partial class PitchDrawing : VisualElement
 {
-	[StructLayout(LayoutKind.Explicit)]
 	public partial struct PitchConfig
 	{
 		/// <summary>

@@ -32,7 +32,7 @@ public class RosterSalaryCapReference : Il2CppSystem.Object
 			nint exc = default(nint);
 			nint* args = null;
 			// A static native method is invoked with a zero instance pointer and no arguments.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (nint)0, (void**)args, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, (nint)0, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the struct boxed. Dereferencing the unboxed pointer copies
 			// it out.
@@ -55,7 +55,7 @@ public class RosterSalaryCapReference : Il2CppSystem.Object
 			nint* args = null;
 			// The override is resolved on the actual native object, so a native subclass's ID is
 			// returned rather than this class's.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -82,7 +82,7 @@ public class RosterSalaryCapReference : Il2CppSystem.Object
 		// The argument array lives on the stack only for this call. A reference argument is passed
 		// as its native pointer.
 		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(properties) };
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -98,7 +98,7 @@ public class RosterSalaryCapReference : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(properties) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (nint)0, (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, (nint)0, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -113,7 +113,7 @@ public class RosterSalaryCapReference : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* args = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (nint)0, (void**)args, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, (nint)0, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The int comes back boxed and is copied out after unboxing.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -133,7 +133,7 @@ public class RosterSalaryCapReference : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* args = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_RosterSalaryCapReference_0, (nint)0, (void**)args, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_RosterSalaryCapReference_0, (nint)0, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer means the native side has no instance, which maps to null. Otherwise the
 		// pool supplies the managed wrapper.
@@ -154,7 +154,7 @@ public class RosterSalaryCapReference : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		nint* args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,7 +1,7 @@
 using FM.UI;
 using FM.GamePlugin;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -73,7 +73,7 @@ public class StaffMeetingSuggestionReference : Il2CppSystem.Object
 		{
 			nint value = default(nint);
 			// The getter is static, so there is neither an instance pointer nor an argument array.
-			nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, ref value);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, out value);
 			// Checked before unboxing, since the result cannot be relied on once the native call
 			// has thrown.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -93,7 +93,7 @@ public class StaffMeetingSuggestionReference : Il2CppSystem.Object
 			nint exc = default(nint);
 			// The override is resolved for the object's real native class, so a derived native
 			// type reports its own ID.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -111,7 +111,7 @@ public class StaffMeetingSuggestionReference : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties);
 		// Dispatches virtually. The native side writes into the given list, and nothing is
 		// returned.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -124,7 +124,7 @@ public class StaffMeetingSuggestionReference : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties);
 		// The call is static, so IntPtr.Zero stands in for the instance.
-		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -132,7 +132,7 @@ public class StaffMeetingSuggestionReference : Il2CppSystem.Object
 	public unsafe static int GetPropertyCountInternal()
 	{
 		nint value = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref value);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The count is returned boxed and copied out as an int.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -143,7 +143,7 @@ public class StaffMeetingSuggestionReference : Il2CppSystem.Object
 	public unsafe static StaffMeetingSuggestionReference GetInstance()
 	{
 		nint value = default(nint);
-		nint value2 = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetInstance_Public_Static_StaffMeetingSuggestionReference_0, IntPtr.Zero, (void**)null, ref value);
+		nint value2 = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr_GetInstance_Public_Static_StaffMeetingSuggestionReference_0, IntPtr.Zero, (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// No shared native instance yields null. A nonzero pointer is wrapped through the object
 		// pool instead of a new construction.
@@ -160,7 +160,7 @@ public class StaffMeetingSuggestionReference : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StaffMeetingSuggestionReference>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,7 +1,7 @@
 using FM.UI;
 using FM.GamePlugin;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
@@ -73,7 +73,7 @@ public class StaffMeetingSuggestionSubjectReference : Il2CppSystem.Object
 		{
 			nint value = default(nint);
 			// Identifier is static, so the instance is IntPtr.Zero and the argument array is null.
-			nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, ref value);
+			nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, out value);
 			// The exception slot is checked before unboxing, because the returned box cannot be
 			// relied on once the native call has thrown.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -93,7 +93,7 @@ public class StaffMeetingSuggestionSubjectReference : Il2CppSystem.Object
 			nint exc = default(nint);
 			// Looks up the override for the object's actual native class, so a native subclass
 			// answers with its own ID.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -111,7 +111,7 @@ public class StaffMeetingSuggestionSubjectReference : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties);
 		// Dispatches virtually, as ID does. The native method writes into the caller's list and
 		// returns nothing.
-		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -125,7 +125,7 @@ public class StaffMeetingSuggestionSubjectReference : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)properties);
 		// The method is static, so no instance pointer is passed.
-		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -134,7 +134,7 @@ public class StaffMeetingSuggestionSubjectReference : Il2CppSystem.Object
 	public unsafe static int GetPropertyCountInternal()
 	{
 		nint value = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref value);
+		nint num = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The count arrives as a boxed Int32 and is copied out.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
@@ -145,7 +145,7 @@ public class StaffMeetingSuggestionSubjectReference : Il2CppSystem.Object
 	public unsafe static StaffMeetingSuggestionSubjectReference GetInstance()
 	{
 		nint value = default(nint);
-		nint value2 = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetInstance_Public_Static_StaffMeetingSuggestionSubjectReference_0, IntPtr.Zero, (void**)null, ref value);
+		nint value2 = IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr_GetInstance_Public_Static_StaffMeetingSuggestionSubjectReference_0, IntPtr.Zero, (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// A zero native result means there is no shared instance, and it becomes null. Otherwise
 		// the wrapper comes from the object pool, not from a new construction.
@@ -162,7 +162,7 @@ public class StaffMeetingSuggestionSubjectReference : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StaffMeetingSuggestionSubjectReference>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(StaffMeetingSuggestionSubjectReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

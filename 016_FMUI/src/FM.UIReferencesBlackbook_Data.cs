@@ -69,7 +69,7 @@ namespace FM.UI
 			{
 				IntPtr __exception = default(IntPtr);
 				IntPtr* __args = default(IntPtr*);
-				var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)__args, ref __exception);
+				var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)__args, out __exception);
 				// Raises any native exception as a managed one before the boxed result is touched.
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				// Unboxes the returned object and copies the ReferenceID value out of it.
@@ -91,7 +91,7 @@ namespace FM.UI
 				IntPtr* __args = default(IntPtr*);
 				// il2cpp_object_get_virtual_method picks the override for this object's class, so
 				// a derived class returns its own ID.
-				var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), this.Pointer, (void**)__args, ref __exception);
+				var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), this.Pointer, (void**)__args, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				return *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*) IL2CPP.il2cpp_object_unbox(__retval);
 			}
@@ -109,7 +109,7 @@ namespace FM.UI
 			// list the caller holds.
 			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr __exception = default(IntPtr);
-			var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), this.Pointer, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), this.Pointer, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -124,7 +124,7 @@ namespace FM.UI
 			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr __exception = default(IntPtr);
 			// Passes IntPtr.Zero as the instance because the target method is static.
-			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -137,7 +137,7 @@ namespace FM.UI
 		{
 			IntPtr __exception = default(IntPtr);
 			IntPtr* __args = default(IntPtr*);
-			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 			return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__retval);
 		}
@@ -148,7 +148,7 @@ namespace FM.UI
 		{
 			IntPtr __exception = default(IntPtr);
 			IntPtr* __args = default(IntPtr*);
-			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetInstance_Public_Static_LeaguePositionHistoryReference_0, IntPtr.Zero, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr_GetInstance_Public_Static_LeaguePositionHistoryReference_0, IntPtr.Zero, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 			// Null from the native side stays null. A non-null pointer is wrapped through the
 			// object pool.
@@ -165,7 +165,7 @@ namespace FM.UI
 			// base call. Its return value carries nothing and is not kept.
 			IntPtr __exception = default(IntPtr);
 			IntPtr* __args = default(IntPtr*);
-			IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, ref __exception);
+			IL2CPP.il2cpp_runtime_invoke(FM.UI.LeaguePositionHistoryReference.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 

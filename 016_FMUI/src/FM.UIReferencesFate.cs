@@ -70,7 +70,7 @@ namespace FM.UI
 				IntPtr __exception = default(IntPtr);
 				IntPtr* __args = default(IntPtr*);
 				// There are no arguments, so the null argument pointer is passed as it is.
-				var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)__args, ref __exception);
+				var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)__args, out __exception);
 				// Turns a native exception into a managed one before the result is unboxed, so a
 				// failed call never reads __retval.
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -90,7 +90,7 @@ namespace FM.UI
 				IntPtr* __args = default(IntPtr*);
 				// Looks up the override on the object's actual native class, so a derived
 				// reference type answers with its own ID rather than this class's.
-				var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeagueFateReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), this.Pointer, (void**)__args, ref __exception);
+				var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeagueFateReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), this.Pointer, (void**)__args, out __exception);
 				Il2CppException.RaiseExceptionIfNecessary(__exception);
 				return *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*) IL2CPP.il2cpp_object_unbox(__retval);
 			}
@@ -110,7 +110,7 @@ namespace FM.UI
 			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr __exception = default(IntPtr);
 			// Dispatched virtually like ID. The void result in __retval is not used.
-			var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), this.Pointer, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), this.Pointer, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -124,7 +124,7 @@ namespace FM.UI
 			System.IntPtr* __args = stackalloc System.IntPtr[1];
 			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr __exception = default(IntPtr);
-			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -138,7 +138,7 @@ namespace FM.UI
 			// after the exception check.
 			IntPtr __exception = default(IntPtr);
 			IntPtr* __args = default(IntPtr*);
-			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 			return *(System.Int32*) IL2CPP.il2cpp_object_unbox(__retval);
 		}
@@ -149,7 +149,7 @@ namespace FM.UI
 		{
 			IntPtr __exception = default(IntPtr);
 			IntPtr* __args = default(IntPtr*);
-			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetInstance_Public_Static_LeagueFateReference_0, IntPtr.Zero, (void**)__args, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr_GetInstance_Public_Static_LeagueFateReference_0, IntPtr.Zero, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 			// A null native result maps to null. Anything else is wrapped through Il2CppObjectPool
 			// rather than with a fresh wrapper each time.
@@ -166,7 +166,7 @@ namespace FM.UI
 			// constructor on it. Allocation alone does not run constructor code.
 			IntPtr __exception = default(IntPtr);
 			IntPtr* __args = default(IntPtr*);
-			IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, ref __exception);
+			IL2CPP.il2cpp_runtime_invoke(FM.UI.LeagueFateReference.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)__args, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 

@@ -46,7 +46,7 @@ public sealed class FMClubTransfersPieChart : SIPieChart
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 IntPtr exception = default(IntPtr);
                 void* args = null;
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DataPoint.NativeMethodInfoPtr_get_PersonName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DataPoint.NativeMethodInfoPtr_get_PersonName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
@@ -61,7 +61,7 @@ public sealed class FMClubTransfersPieChart : SIPieChart
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
                 IntPtr exception = default(IntPtr);
                 void* args = null;
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DataPoint.NativeMethodInfoPtr_get_SellingClub_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DataPoint.NativeMethodInfoPtr_get_SellingClub_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
             }
@@ -77,7 +77,7 @@ public sealed class FMClubTransfersPieChart : SIPieChart
                 IntPtr exception = default(IntPtr);
                 void* args = null;
                 // A long result comes back boxed from il2cpp_runtime_invoke.
-                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DataPoint.NativeMethodInfoPtr_get_TransferFee_Public_get_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, ref exception);
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DataPoint.NativeMethodInfoPtr_get_TransferFee_Public_get_Int64_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unboxes the result and reads its 8 bytes as the fee.
                 return *(long*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);

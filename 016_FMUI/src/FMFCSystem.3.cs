@@ -213,7 +213,7 @@ namespace FM.UI{
 				var returnWithoutException = IntPtr.Zero;
 				// The native constructor takes no arguments, so a null argument array is passed.
 				var returnWithoutException1 = (IntPtr*) null;
-				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass79_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnWithoutException1, ref returnWithoutException);
+				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass79_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnWithoutException1, out returnWithoutException);
 				// A native exception comes back through the out pointer rather than being thrown;
 				// this turns it into a managed throw, so callers see the failure.
 				Il2CppException.RaiseExceptionIfNecessary(returnWithoutException);
@@ -230,7 +230,7 @@ namespace FM.UI{
 				var returnWithoutException1 = stackalloc IntPtr[1];
 				// A null operation is passed as a zero pointer, not rejected here.
 				returnWithoutException1[0] = IL2CPP.Il2CppObjectBaseToPtr(asyncOperation);
-				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass79_0.NativeMethodInfoPtr__RequestClientToken_b__0_Internal_Void_AsyncOperation_0, thisPtr, (void**) returnWithoutException1, ref returnWithoutException);
+				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass79_0.NativeMethodInfoPtr__RequestClientToken_b__0_Internal_Void_AsyncOperation_0, thisPtr, (void**) returnWithoutException1, out returnWithoutException);
 				// Raises any exception from the native callback in managed code after the call
 				// returns.
 				Il2CppException.RaiseExceptionIfNecessary(returnWithoutException);
@@ -328,7 +328,7 @@ namespace FM.UI{
 			{
 				var returnWithoutException = IntPtr.Zero;
 				var returnWithoutException1 = (IntPtr*) null;
-				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass80_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnWithoutException1, ref returnWithoutException);
+				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass80_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnWithoutException1, out returnWithoutException);
 				Il2CppException.RaiseExceptionIfNecessary(returnWithoutException);
 			}
 
@@ -340,7 +340,7 @@ namespace FM.UI{
 				var returnWithoutException = IntPtr.Zero;
 				var returnWithoutException1 = stackalloc IntPtr[1];
 				returnWithoutException1[0] = IL2CPP.Il2CppObjectBaseToPtr(asyncOperation);
-				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass80_0.NativeMethodInfoPtr__RequestRegisterAccount_b__0_Internal_Void_AsyncOperation_0, thisPtr, (void**) returnWithoutException1, ref returnWithoutException);
+				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass80_0.NativeMethodInfoPtr__RequestRegisterAccount_b__0_Internal_Void_AsyncOperation_0, thisPtr, (void**) returnWithoutException1, out returnWithoutException);
 				// Rethrows any native exception as a managed one, so a failed callback does not
 				// pass unnoticed.
 				Il2CppException.RaiseExceptionIfNecessary(returnWithoutException);
@@ -381,7 +381,7 @@ namespace FM.UI{
 			{
 				var returnWithoutException = IntPtr.Zero;
 				var returnWithoutException1 = (IntPtr*) null;
-				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass81_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnWithoutException1, ref returnWithoutException);
+				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass81_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) returnWithoutException1, out returnWithoutException);
 				Il2CppException.RaiseExceptionIfNecessary(returnWithoutException);
 			}
 
@@ -393,7 +393,7 @@ namespace FM.UI{
 				var returnWithoutException = IntPtr.Zero;
 				var returnWithoutException1 = stackalloc IntPtr[1];
 				returnWithoutException1[0] = IL2CPP.Il2CppObjectBaseToPtr(asyncOperation);
-				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass81_0.NativeMethodInfoPtr__RequestLoginUser_b__0_Internal_Void_AsyncOperation_0, thisPtr, (void**) returnWithoutException1, ref returnWithoutException);
+				IL2CPP.il2cpp_runtime_invoke(FMFCSystem.__c__DisplayClass81_0.NativeMethodInfoPtr__RequestLoginUser_b__0_Internal_Void_AsyncOperation_0, thisPtr, (void**) returnWithoutException1, out returnWithoutException);
 				// Native exceptions from the login callback are raised here as managed ones.
 				Il2CppException.RaiseExceptionIfNecessary(returnWithoutException);
 			}

@@ -1,6 +1,6 @@
 using System;
 using UnityEngine.UIElements;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -77,9 +77,9 @@ public unsafe sealed partial class FMInputRebinder : VisualElement
         set { var il2cppptr___ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);  IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppptr___, (IntPtr)((byte*)il2cppptr___ + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_bindingID)), IL2CPP.ManagedStringToIl2Cpp(value)); }
     }
 
-    public FM.Input.InputRebindingData m_inputRebindingData
+    public VALMEBEX.Input.InputRebindingData m_inputRebindingData
     {
-        get { var obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputRebindingData)); return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<FM.Input.InputRebindingData>(obj); }
+        get { var obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputRebindingData)); return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<VALMEBEX.Input.InputRebindingData>(obj); }
         set { var il2cppptr___ = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);  IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppptr___, (IntPtr)((byte*)il2cppptr___ + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inputRebindingData)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
     }
 }

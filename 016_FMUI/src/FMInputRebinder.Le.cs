@@ -1,6 +1,6 @@
 using System;
 using UnityEngine.UIElements;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,5 @@
 using UnityEngine;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
 using SI.VisualScripting;
@@ -66,7 +66,7 @@ namespace FM.UI
 
         public FMLineChartVisualFunctionLibrary_FifaRankingHistoryDataRecordToFMLineChart() : base() { }
 
-        protected override void Setup()
+        public override void Setup()
         {
             // Pass-by-reference, so the record object itself reaches the converter, not a copy.
             m_dataInValue = new InputDataSocket<TypedValue>(this, "Data In", ValueSocketType.PassByReference);
@@ -122,7 +122,7 @@ namespace FM.UI
         {
         }
 
-        protected override void ExecuteInternal(Blackboard<DataID> context)
+        public override void ExecuteInternal(Blackboard<DataID> context)
         {
             // The input is passed through to FMLineChartVisualFunctionLibrary unchanged, so any
             // check on an empty or null ranking history happens there.

@@ -1,6 +1,6 @@
 using UnityEngine;
 using Newtonsoft.Json.Linq;
-using FM.Input;
+using VALMEBEX.Input;
 using FM.Graphics;
 using SI.Graphics;
 using BRARARIO.UI;

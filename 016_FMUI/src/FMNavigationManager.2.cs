@@ -23,7 +23,7 @@ using UnityEngine.UI;
 using UnityEngine.UIElements;
 using FM.GamePlugin;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 
 namespace FM.UI
 {

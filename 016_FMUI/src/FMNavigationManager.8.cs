@@ -54,11 +54,6 @@ namespace FM.UI
         VisualElement m_focusStyleMaskElement;
         Rect m_currentFocusWorldBound;
 
-        /// <summary>
-        /// Only this class can assign the radial menu element; other code can read it.
-        /// </summary>
-        public VisualElement RadialMenuElement { get; private set; }
-
 
 
     }

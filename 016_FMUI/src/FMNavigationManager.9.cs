@@ -1,6 +1,5 @@
-using FM.Input;
+using VALMEBEX.Input;
 using FM.Match;
-using FM.UI.Match;
 using BRARARIO.Bindable;
 using SI.Input;
 using SI.VisualScripting;

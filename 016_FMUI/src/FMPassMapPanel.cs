@@ -508,7 +508,7 @@ namespace FM.UI
             nint exception = 0;
             // Results of value-type methods are boxed objects and callers must unbox them; void
             // methods return a value that is not used.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(target), arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

@@ -521,7 +521,7 @@ public class FMPlayerRating : VisualElement
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UxmlSerializedData>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A native exception is returned through the out pointer instead of unwinding into
 			// managed code. It is checked after each invoke and rethrown as a managed exception.
 			if (exception != IntPtr.Zero)
@@ -539,7 +539,7 @@ public class FMPlayerRating : VisualElement
 		public unsafe override Il2CppSystem.Object CreateInstance()
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstance_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInstance_Public_Virtual_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -577,7 +577,7 @@ public class FMPlayerRating : VisualElement
 			// slot holds the object pointer itself, so the array is simply the address of this
 			// local. The local is on the stack and lives until the call returns.
 			void* arguments = IntPtr.Add(new IntPtr(Unsafe.AsPointer(ref argument)), 0).ToPointer();
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -684,7 +684,7 @@ public class FMPlayerRating : VisualElement
 		{
 			IntPtr exception = default(IntPtr);
 			// The getter has no parameters, so a null argument array is passed.
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RatingBindingPath_Private_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RatingBindingPath_Private_get_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -704,7 +704,7 @@ public class FMPlayerRating : VisualElement
 			IntPtr unboxedValue = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			*arguments = unboxedValue;
 			void* argumentsPointer = arguments;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RatingBindingPath_Private_set_Void_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argumentsPointer, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RatingBindingPath_Private_set_Void_BindingPath_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argumentsPointer, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -721,7 +721,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Discrete_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Discrete_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -740,7 +740,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop1_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop1_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -758,7 +758,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop2_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop2_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -776,7 +776,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop3_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop3_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -794,7 +794,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop4_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop4_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -812,7 +812,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop5_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ColourStop5_Private_get_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -830,7 +830,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueStop1_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueStop1_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -848,7 +848,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueStop2_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueStop2_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -866,7 +866,7 @@ public class FMPlayerRating : VisualElement
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueStop3_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueStop3_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			if (exception != IntPtr.Zero)
 			{
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1033,7 +1033,7 @@ public class FMPlayerRating : VisualElement
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FMPlayerRating>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		if (exception != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1049,7 +1049,7 @@ public class FMPlayerRating : VisualElement
 	public virtual unsafe void BindToData()
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindToData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindToData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		if (exception != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1064,7 +1064,7 @@ public class FMPlayerRating : VisualElement
 	public virtual unsafe void UnbindFromData()
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnbindFromData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		if (exception != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using SI.VisualScripting;
 
 namespace FM.UI
@@ -56,7 +56,7 @@ namespace FM.UI
 			AssignSocketAccessors();
 		}
 
-		protected override void Setup()
+		public override void Setup()
 		{
 			ValidateSockets();
 		}
@@ -81,7 +81,7 @@ namespace FM.UI
 
 		#region Data
 
-		protected override void ExecuteInternal(BRARARIO.Core.Blackboard<DataID> context)
+		public override void ExecuteInternal(BRARARIO.Core.Blackboard<DataID> context)
 		{
 			// The identifier is passed on as read, and the chart is asked to update its properties
 			// from it once, not on every later change.

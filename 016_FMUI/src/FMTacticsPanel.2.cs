@@ -7,7 +7,7 @@ using UnityEngine.UIElements;
 using UnityEngine.Rendering;
 using UnityEngine.UIElements.Experimental;
 using Il2CppSystem.Linq.Expressions;
-using FMInput;
+using VALMEBEX.Input;
 using BRARARIO.Core.Metrics;
 using UnityEngine.AddressableAssets;
 using SI;

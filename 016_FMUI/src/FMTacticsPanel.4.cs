@@ -12,7 +12,6 @@ public partial class FMTacticsPanel : PitchDrawing
         public DynamicReference Data { get; set; }
         public HorizontalPositionAdjustmentType HorizontalPositionAdjustment { get; }
         public VerticalPositionAdjustmentType VerticalPositionAdjustment { get; }
-        public FMPitchIndicator PitchIndicatorSlot { get; set; }
         public ContentInfo m_content;
         public VisualElement ContentTarget { get; set; }
         public bool DataIsValid { get; }
@@ -26,23 +25,6 @@ public partial class FMTacticsPanel : PitchDrawing
         public Rect CentralUIPosition
         {
             get;
-        }
-        public sealed partial class ContentInfo : Il2CppSystem.ValueType
-        {
-            public VisualElement Root;
-
-            /// <summary>
-            /// May be null.
-            /// </summary>
-            public VisualElement? BindingRoot;
-
-            public VisualElement? ContextShortcutsElement;
-
-            /// <summary>
-            /// A content counts as valid only once Root is set; BindingRoot and
-            /// ContextShortcutsElement may stay null without affecting this.
-            /// </summary>
-            public bool IsValid => Root != null;
         }
     }
 }

@@ -1,5 +1,5 @@
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using BRARARIO.Bindable;
 using BRARARIO.UI.VirtualisedList;
 using UnityEngine;

@@ -57,7 +57,6 @@ public partial class FMTacticsPanel : PitchDrawing
         PartnershipScores = 32,
     }
     
-    [System.Serializable]
     public partial class UxmlSerializedData : PitchDrawing.UxmlSerializedData
     {
         public UxmlAttributeFlags DragDropKeyBinding_UxmlAttributeFlags;

@@ -9,7 +9,7 @@ using static BRARARIO.UI.ButtonsAreaStandardVisualElement;
 
 namespace FM.UI
 {
-    public class FMTacticsWithPhases : PitchDrawing
+    public partial class FMTacticsWithPhases : PitchDrawing
     {
 
         #region UXMLSERIALIZEDDATA
@@ -18,8 +18,7 @@ namespace FM.UI
         /// This class handels the information provided in the UXML once the buttons has been placed in the canvas.
         /// IMPORTANT Binding Information and Pitch Configurations.
         /// </summary>
-        [Serializable]
-        public new class UxmlSerializedData : PitchDrawing.UxmlSerializedData
+        public new partial class UxmlSerializedData : PitchDrawing.UxmlSerializedData
         {
             /// <summary>
             /// Declared new because the base data class already has a field of this name. It hides

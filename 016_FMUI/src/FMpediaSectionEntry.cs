@@ -122,7 +122,7 @@ namespace FM.UI
         /// <summary>
         ///  this is used to check referenced Remaps are turned as remarked bindings ( as you can forget to update this manually )
         /// </summary>
-        bool CheckBindingsAreValid( Bindings.Key bindings, List<FMpediaUxmlEntry.RemapInfo> remapInfos)
+        bool CheckBindingsAreValid( Bindings.Key bindings, List<RemapInfo> remapInfos)
         {
             bool isValid = true;
             List<LocalizedStringTable.Assets.Key> keys = bindings.TranslationKeys;

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using FM.Input;
+using VALMEBEX.Input;
 using FM.UI;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;

@@ -57,7 +57,7 @@ namespace FM.UI
 			IntPtr intPtr = default(IntPtr);
 			// The managed wrapper is allocated by the chained constructor before this runs; the
 			// native constructor then initialises that same object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// A native exception comes back through the out pointer, not as a managed throw; this
 			// turns it into a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -71,7 +71,7 @@ namespace FM.UI
 			{
 				IntPtr intPtr = default(IntPtr);
 				// Static members pass a zero instance pointer to the native call.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_GameReference_0, IntPtr.Zero, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_GameReference_0, IntPtr.Zero, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero pointer maps to null; otherwise the pool hands back a wrapper for that
 				// native object.
@@ -84,7 +84,7 @@ namespace FM.UI
 		public static unsafe GameReference GetInstance()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_GameReference_0, IntPtr.Zero, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_GameReference_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameReference>(intPtr2);
 		}
@@ -96,7 +96,7 @@ namespace FM.UI
 			get
 			{
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FM.UI.GameReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FM.UI.GameReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// ReferenceID is a value type, so the native call returns it boxed and the value
 				// is read straight out of the box.
@@ -114,7 +114,7 @@ namespace FM.UI
 				IntPtr intPtr = default(IntPtr);
 				// Resolves the virtual slot on the actual native object first, so a native
 				// subclass override of ID runs instead of this class's method.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPtr, FM.UI.GameReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), thisPtr, null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPtr, FM.UI.GameReference.NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), thisPtr, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -130,7 +130,7 @@ namespace FM.UI
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPtr, NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), thisPtr, (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(thisPtr, NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), thisPtr, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -141,7 +141,7 @@ namespace FM.UI
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -149,7 +149,7 @@ namespace FM.UI
 		public static unsafe int GetPropertyCountInternal()
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native result is a boxed int; unboxing a null result would fault, so this relies
 			// on the native method always returning a value.

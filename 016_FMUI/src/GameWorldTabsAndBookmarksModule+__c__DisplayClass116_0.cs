@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using FM.UI;
 
+namespace FM.UI;
+
 public sealed partial class GameWorldTabsAndBookmarksModule : UnityEngine.ScriptableObject
 {
 	public sealed partial class __c__DisplayClass116_0 : Il2CppSystem.Object

@@ -10,6 +10,8 @@ using UnityEngine.InputSystem;
 
 #nullable disable
 
+namespace FM.UI;
+
 public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 {
 	public unsafe ResourceHandle<PanelID> m_homeRibbonPanelHandle

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using FM.GamePlugin;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
@@ -14,6 +14,8 @@ using SI.VisualScripting;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 
+
+namespace FM.UI;
 
 public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 {

@@ -27,7 +27,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		// The returned pointer is unused because the native method returns void.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTogglePhoneNavigationPanel_Private_Void_TogglePhoneNavigationPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTogglePhoneNavigationPanel_Private_Void_TogglePhoneNavigationPanelEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Turns a native exception into a managed one; without this a failure in native code would
 		// be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +41,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(panel);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandlePhoneNavigationPanelExpanding_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandlePhoneNavigationPanelExpanding_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -53,7 +53,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdateSecondNavigationEvent_Private_Void_UpdateSecondNavigationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdateSecondNavigationEvent_Private_Void_UpdateSecondNavigationEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -65,7 +65,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOpenBookmarkEvent_Private_Void_OpenBookmarkEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOpenBookmarkEvent_Private_Void_OpenBookmarkEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -77,7 +77,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(panel);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBookmarkPanelCallback_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBookmarkPanelCallback_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -91,7 +91,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(panelID);
 		// The panel id is marshalled as an object pointer, so a null id reaches the native method
 		// as zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBookmarkPanel_Private_Void_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenBookmarkPanel_Private_Void_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -103,7 +103,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOpenSubtabEvent_Private_Void_OpenSubtabEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnOpenSubtabEvent_Private_Void_OpenSubtabEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -115,7 +115,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(panel);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenSubtabPanelCallback_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenSubtabPanelCallback_Private_Void_Panel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -127,7 +127,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnToggleBookmarkSelectionEvent_Private_Void_ToggleBookmarkSelectionEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnToggleBookmarkSelectionEvent_Private_Void_ToggleBookmarkSelectionEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -142,7 +142,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		void** param_ = null;
 		// Same forwarding as the event handlers, with no arguments; all selection state stays on
 		// the native object.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitBookmarkSelections_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitBookmarkSelections_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -155,7 +155,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		void** param_ = null;
 		// Takes no arguments and returns nothing; any shortcut state it changes lives on the
 		// native side.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBookmarksShortcuts_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBookmarksShortcuts_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -168,7 +168,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		void** param_ = null;
 		// Takes no arguments; any outcome is visible only through native state or a raised
 		// exception.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AuditSelectedBookmarks_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AuditSelectedBookmarks_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -181,7 +181,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		void** param_ = null;
 		// Takes no arguments; a failure while saving surfaces as a managed exception from the next
 		// line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveSelectedBookmarks_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveSelectedBookmarks_Private_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -194,7 +194,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
 		// A static native method gets a zero instance pointer; passing this object instead would
 		// be read as an extra argument.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendPanelOpenEvent_Private_Static_Void_OpenPanelEventContext_0, default(IntPtr), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendPanelOpenEvent_Private_Static_Void_OpenPanelEventContext_0, default(IntPtr), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -209,7 +209,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		// Two overloads share this name; the method-info field picked here is the one taking an
 		// asset reference, and swapping it with the typed-value overload would marshal the
 		// argument as the wrong native type.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabsList_Private_PanelSubtabsList_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabsList_Private_PanelSubtabsList_AssetReferenceT_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero pointer from the native call means the native method returned null, so it is
 		// passed on as null instead of being wrapped.
@@ -224,7 +224,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabsList_Public_PanelSubtabsList_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabsList_Public_PanelSubtabsList_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero result becomes null, so callers must check before using the list.
 		return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<PanelSubtabsList>(intPtr2);
@@ -238,7 +238,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(subtabsElementsList);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabsDataReference_Public_List_1_TypedValue_List_1_SIDropdownElement_1_PanelSubtabInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSubtabsDataReference_Public_List_1_TypedValue_List_1_SIDropdownElement_1_PanelSubtabInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned list wraps the native list object; a zero pointer comes back as null, not
 		// as an empty list.
@@ -258,7 +258,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		ptr[(nint)1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(subtabHashCodeValue);
 		// Static method, so the instance pointer is zero; the argument order in the buffer must
 		// match the native signature, list first, then the value to look for.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListContainsSubtab_Public_Static_Boolean_List_1_TypedValue_TypedValue_0, default(IntPtr), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ListContainsSubtab_Public_Static_Boolean_List_1_TypedValue_TypedValue_0, default(IntPtr), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns the bool boxed, so the value is read from the unboxed payload; a
 		// null result here would fault, unlike the object-returning wrappers that map a zero
@@ -276,7 +276,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		ptr[(nint)1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(subtabHashCodeValue);
 		// Static like the list check; both values go by pointer and the native side decides
 		// equality, so no managed comparison is done.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSameSubtab_Public_Static_Boolean_TypedValue_TypedValue_0, default(IntPtr), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSameSubtab_Public_Static_Boolean_TypedValue_TypedValue_0, default(IntPtr), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -289,7 +289,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(bookmarksList);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBookmarksDataReference_Public_List_1_TypedValue_BookmarksList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBookmarksDataReference_Public_List_1_TypedValue_BookmarksList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// Null is returned when the native method returns null, so callers cannot assume an empty
 		// list on missing bookmarks.
@@ -304,7 +304,7 @@ public sealed partial class GameWorldTabsAndBookmarksModule : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveOnSubTabsChangedCallback_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveOnSubTabsChangedCallback_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

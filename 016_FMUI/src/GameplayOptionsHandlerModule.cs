@@ -1,5 +1,5 @@
 using FM.GamePlugin;
-using FM.Input;
+using VALMEBEX.Input;
 using FM.UI;
 using Newtonsoft.Json;
 using BRARARIO.Bindable;

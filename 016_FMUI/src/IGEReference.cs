@@ -1,5 +1,5 @@
 using System;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

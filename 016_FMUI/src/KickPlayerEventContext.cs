@@ -2,7 +2,7 @@
 
 using FM.GamePlugin;
 using FM.GamePlugin.Snapshot.Human;
-using FM.Input;
+using VALMEBEX.Input;
 using FM.Reference;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Connectors;

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using FM.UI;
-using FM.Input;
+using VALMEBEX.Input;
 using LiveChartsCore.Measure;
 using UnityEngine.UIElements;
 

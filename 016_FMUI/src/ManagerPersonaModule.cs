@@ -14,7 +14,7 @@ using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Reference.Core;
 using SI.Debug;

@@ -68,7 +68,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
             global::System.IntPtr exception = default(global::System.IntPtr);
             // Calls the native getter on this object. Any managed exception the native code throws
             // comes back through exception instead of unwinding across the boundary.
-            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_Target_Public_get_MatchTacticReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_Target_Public_get_MatchTacticReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows a native exception as a managed one, so a failed call never returns a
             // result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -95,7 +95,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
             // argument, the single slot holds the object pointer itself.
             global::System.IntPtr* value2 = stackalloc global::System.IntPtr[1];
             *value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_Target_Public_set_Void_MatchTacticReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_Target_Public_set_Void_MatchTacticReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -110,7 +110,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
         get
         {
             global::System.IntPtr exception = default(global::System.IntPtr);
-            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_Data_Public_get_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_Data_Public_get_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::System.IntPtr intPtr = native;
             BRARARIO.Core.TypedValue result;
@@ -131,7 +131,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
             global::System.IntPtr exception = default(global::System.IntPtr);
             global::System.IntPtr* value2 = stackalloc global::System.IntPtr[1];
             *value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_Data_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_Data_Public_set_Void_TypedValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -146,7 +146,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
         get
         {
             global::System.IntPtr exception = default(global::System.IntPtr);
-            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_PlayerPanel_Public_get_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_PlayerPanel_Public_get_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::System.IntPtr intPtr = native;
             BRARARIO.Bindable.PanelID result;
@@ -167,7 +167,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
             global::System.IntPtr exception = default(global::System.IntPtr);
             global::System.IntPtr* value2 = stackalloc global::System.IntPtr[1];
             *value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_PlayerPanel_Public_set_Void_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_PlayerPanel_Public_set_Void_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -182,7 +182,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
         get
         {
             global::System.IntPtr exception = default(global::System.IntPtr);
-            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_PlayerInstructionsPanel_Public_get_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            global::System.IntPtr native = IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_get_PlayerInstructionsPanel_Public_get_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             global::System.IntPtr intPtr = native;
             BRARARIO.Bindable.PanelID result;
@@ -203,7 +203,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
             global::System.IntPtr exception = default(global::System.IntPtr);
             global::System.IntPtr* value2 = stackalloc global::System.IntPtr[1];
             *value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_PlayerInstructionsPanel_Public_set_Void_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_set_PlayerInstructionsPanel_Public_set_Void_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value2, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -213,7 +213,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
     public override unsafe void Reset()
     {
         global::System.IntPtr exception = default(global::System.IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -225,7 +225,7 @@ public sealed class MatchPlayerMenuEvent : BRARARIO.Core.EventBase<MatchPlayerMe
         global::System.IntPtr exception = default(global::System.IntPtr);
         // The native constructor runs after the wrapper is bound to the new pointer, because the
         // invoke needs this as its target.
-        IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(MatchPlayerMenuEvent.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

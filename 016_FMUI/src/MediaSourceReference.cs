@@ -4,7 +4,7 @@ using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Reference.Core;
 using SI.Interop;
-using SI.Interop.InteropReference;
+using static SI.Interop.InteropReference;
 using System;
 
 namespace FM.UI

@@ -230,7 +230,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             // This goes through the native getter rather than the raw field, so any logic in the
             // native accessor runs. The m_gameState property reads the stored field directly and
             // skips that logic.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_get_GameState_Public_get_GameState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_get_GameState_Public_get_GameState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             // Must run before the unbox below. If the native getter threw, the returned pointer is
             // not a box to read from.
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -924,7 +924,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // Looks up the override on the object's actual native class before invoking. A native
         // subclass that overrides Awake therefore has its own version run, not this class's
         // method.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerManager.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -936,7 +936,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         IntPtr zero = IntPtr.Zero;
         void* ptr = null;
         // Same virtual lookup as Awake, so a native override of OnDestroy is the one that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerManager.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MultiplayerManager.NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -949,7 +949,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         void* ptr = null;
         // Invoked through the bound method directly, with no virtual lookup, unlike Awake and
         // OnDestroy.
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -970,7 +970,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // throws here, before the native call is made.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_JoinOnlineLobbyConfirm_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_JoinOnlineLobbyConfirm_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -986,7 +986,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(dialogID);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_JoinOnlineLobbyConfirmSaveBefore_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_JoinOnlineLobbyConfirmSaveBefore_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1001,7 +1001,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(dialogID);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(buttonData);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(result);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_JoinOnlineLobbyCancel_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_JoinOnlineLobbyCancel_Private_Void_String_byref_DialogButtonData_byref_DialogResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1015,7 +1015,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // data uses the conversion without the NotNull check, so a null record is forwarded to the
         // native method as a null reference rather than being rejected here.
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_BeginJoinOnlineLobby_Private_Void_Record_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_BeginJoinOnlineLobby_Private_Void_Record_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1029,7 +1029,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // evt is forwarded the same way, so a null event reaches the native method as a null
         // reference.
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_ShowOnlineErrorPanelFromPluginEvent_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_ShowOnlineErrorPanelFromPluginEvent_Private_Void_EventFromPlugin_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1044,7 +1044,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // second. Swapping the writes would swap the dialog texts.
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(title);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(body);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_ShowOnlineErrorDialog_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_ShowOnlineErrorDialog_Private_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1055,7 +1055,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_SendLeaveOnlineLobbyEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_SendLeaveOnlineLobbyEvent_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1066,7 +1066,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_StartJoinOnlineLobbyTimeout_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_StartJoinOnlineLobbyTimeout_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1077,7 +1077,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_StopJoinOnlineLobbyTimeout_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_StopJoinOnlineLobbyTimeout_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1097,7 +1097,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // allows null, and teardown defaults to null when the caller omits it.
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(teardown);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_QueueOnlineActionAndVerifyMultiplayer_Private_Void_Action_Action_1_CheckMultiplayerPrivilegeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_QueueOnlineActionAndVerifyMultiplayer_Private_Void_Action_Action_1_CheckMultiplayerPrivilegeResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1108,7 +1108,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_CheckEventPool_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_CheckEventPool_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1119,7 +1119,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_OnTranslationManagerInitialised_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_OnTranslationManagerInitialised_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1133,7 +1133,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // The dialog ID is converted to a native string on every call and is the method's only
         // argument.
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(dialogID);
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_CloseDialog_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr_CloseDialog_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1150,7 +1150,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
         // in place only after this call.
         IntPtr zero = IntPtr.Zero;
         void* ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -1235,7 +1235,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             // the properties below.
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1333,7 +1333,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
             // The event goes in the only slot. A null event is forwarded as a null reference.
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnInteropEvent, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnInteropEvent, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1345,7 +1345,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
             // Takes no arguments; whatever it runs comes from state the closure already holds.
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_RunCachedAction, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_RunCachedAction, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1357,7 +1357,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnTryOpenOnlinePanel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnTryOpenOnlinePanel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1369,7 +1369,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnJoinOnlineLobby, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnJoinOnlineLobby, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1381,7 +1381,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnJoinOnlineLobbyWithPassword, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnJoinOnlineLobbyWithPassword, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1393,7 +1393,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnReportPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnReportPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1405,7 +1405,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnBlockPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnBlockPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1417,7 +1417,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnKickPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnKickPlayer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1429,7 +1429,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(evt);
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnFilterOnlineLobbies, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeClosure.NativeMethodInfoPtr_OnFilterOnlineLobbies, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -1466,7 +1466,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             // Creates a new native closure with eventCopy and parentClosure unset.
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeEventClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeEventClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1478,7 +1478,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
             // Takes no arguments; it works on the event stored in eventCopy.
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeEventClosure.NativeMethodInfoPtr_HandleEventCopy, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakeEventClosure.NativeMethodInfoPtr_HandleEventCopy, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1572,7 +1572,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             // Creates a new native closure whose builder field is left at its default value.
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakePanelClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakePanelClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1583,7 +1583,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakePanelClosure.NativeMethodInfoPtr_OpenPanel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.AwakePanelClosure.NativeMethodInfoPtr_OpenPanel, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1639,7 +1639,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             // Creates a new native closure with owner and data unset.
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.BeginJoinOnlineLobbyClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.BeginJoinOnlineLobbyClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -1651,7 +1651,7 @@ public class MultiplayerManager : BRARARIO.Core.ManualSingleton<MultiplayerManag
             IntPtr zero = IntPtr.Zero;
             void* ptr = null;
             // Takes no arguments; it works on the owner and data fields stored in the closure.
-            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.BeginJoinOnlineLobbyClosure.NativeMethodInfoPtr_JoinLobby, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(MultiplayerManager.BeginJoinOnlineLobbyClosure.NativeMethodInfoPtr_JoinLobby, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -31,7 +31,7 @@ namespace FM.UI
                 IntPtr* args = null;
                 // Static method: the instance is IntPtr.Zero and, with no parameters, the argument
                 // array is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**) args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**) args, out exc);
                 // A native exception is returned through exc and not thrown, so it must be raised
                 // here before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -58,7 +58,7 @@ namespace FM.UI
                 IntPtr* args = null;
                 // Resolve the override on the object's actual native class, so a native subclass's
                 // ID getter runs instead of this base slot.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(BRARARIO.Bindable.Reference.Core.ReferenceID*) IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -78,7 +78,7 @@ namespace FM.UI
             // One-slot argument array on the stack, holding the list's native pointer; the native
             // method fills that list, so the caller must pass a live list.
             IntPtr* args = stackalloc IntPtr[1]{IL2CPP.Il2CppObjectBaseToPtr(properties)};
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), (System.IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -91,7 +91,7 @@ namespace FM.UI
             // Same one-slot argument layout as GetProperties, but with no instance, because this
             // method is static.
             IntPtr* args = stackalloc IntPtr[1]{IL2CPP.Il2CppObjectBaseToPtr(properties)};
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -101,7 +101,7 @@ namespace FM.UI
         {
             IntPtr exc = default;
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**) args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The count comes back as a boxed Int32, so it is unboxed and read as a plain int.
             return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
@@ -117,7 +117,7 @@ namespace FM.UI
         {
             IntPtr exc = default;
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_NewgenAppearanceDescriptionReference_0, IntPtr.Zero, (void**) args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_NewgenAppearanceDescriptionReference_0, IntPtr.Zero, (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero native pointer maps to null rather than to a wrapper over nothing; any other
             // pointer is wrapped through the object pool.
@@ -133,7 +133,7 @@ namespace FM.UI
             IntPtr* args = null;
             // Pass this object's own native pointer as the instance, so the .ctor initializes the
             // object allocated above.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using FM.GamePlugin;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using LiveChartsCore;
 using BRARARIO.Bindable;
 using BRARARIO.Core;

@@ -33,7 +33,7 @@ public class NonPlayerTendanciesReference : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The native method is static, so the instance argument is a zero pointer and no
 			// argument array is passed.
-			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref exc);
+			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 			// Must run before the unbox below: after a native exception the returned pointer holds
 			// no usable result.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -55,7 +55,7 @@ public class NonPlayerTendanciesReference : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Finds the override for the object's actual native type before invoking, so a derived
 			// class's ID is returned rather than this class's.
-			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NonPlayerTendanciesReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NonPlayerTendanciesReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
 		}
@@ -81,7 +81,7 @@ public class NonPlayerTendanciesReference : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// The call returns nothing, so its results reach the caller only through the list passed
 		// in.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NonPlayerTendanciesReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NonPlayerTendanciesReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -96,7 +96,7 @@ public class NonPlayerTendanciesReference : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// No instance pointer is needed, so this variant works without GetInstance or a
 		// constructed object.
-		IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, nint.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, nint.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -107,7 +107,7 @@ public class NonPlayerTendanciesReference : Il2CppSystem.Object
 	public unsafe static int GetPropertyCountInternal()
 	{
 		IntPtr exc = default(IntPtr);
-		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, nint.Zero, null, ref exc);
+		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, nint.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The count also comes back boxed and has to be unboxed and read through a pointer.
 		return *(int*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
@@ -126,7 +126,7 @@ public class NonPlayerTendanciesReference : Il2CppSystem.Object
 	public unsafe static NonPlayerTendanciesReference GetInstance()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_GetInstance_Public_Static_NonPlayerTendanciesReference_0, nint.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr_GetInstance_Public_Static_NonPlayerTendanciesReference_0, nint.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer from the native side becomes null. Otherwise the pool supplies the
 		// managed wrapper for that native object.
@@ -146,7 +146,7 @@ public class NonPlayerTendanciesReference : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NonPlayerTendanciesReference>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NonPlayerTendanciesReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

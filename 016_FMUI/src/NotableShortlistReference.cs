@@ -32,7 +32,7 @@ public class NotableShortlistReference : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The native method is static, so the instance argument is a zero pointer and there
 			// are no arguments.
-			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref exc);
+			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 			// Raises any native exception before the result is touched, since a failed call
 			// returns no usable value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,7 +53,7 @@ public class NotableShortlistReference : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Dispatches through the override for the object's actual native type, so a derived
 			// class's ID is returned.
-			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NotableShortlistReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NotableShortlistReference.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
 		}
@@ -78,7 +78,7 @@ public class NotableShortlistReference : Il2CppSystem.Object
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// Nothing is returned, so results reach the caller only through the passed list.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NotableShortlistReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NotableShortlistReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -93,7 +93,7 @@ public class NotableShortlistReference : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// No instance pointer is needed, so this works without GetInstance or a constructed
 		// object.
-		IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, nint.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, nint.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -104,7 +104,7 @@ public class NotableShortlistReference : Il2CppSystem.Object
 	public unsafe static int GetPropertyCountInternal()
 	{
 		IntPtr exc = default(IntPtr);
-		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, nint.Zero, null, ref exc);
+		void* intPtr = (void*)IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, nint.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The count also comes back boxed and must be unboxed before it is read.
 		return *(int*)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr);
@@ -123,7 +123,7 @@ public class NotableShortlistReference : Il2CppSystem.Object
 	public unsafe static NotableShortlistReference GetInstance()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_GetInstance_Public_Static_NotableShortlistReference_0, nint.Zero, null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr_GetInstance_Public_Static_NotableShortlistReference_0, nint.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer means no native instance and yields null. Otherwise the pool supplies the
 		// managed wrapper for that native object.
@@ -142,7 +142,7 @@ public class NotableShortlistReference : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotableShortlistReference>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NotableShortlistReference.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

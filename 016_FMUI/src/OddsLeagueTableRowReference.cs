@@ -17,7 +17,7 @@ using SI.Update;
 using SI.Utilities;
 using SI.Utilities.Extensions;
 using FM.Graphics.Scenes;
-using FM.Input;
+using VALMEBEX.Input;
 using FM.Scenes.Data;
 using FM.Posts;
 // ReSharper disable ArrangeAccessorOwnerBody

@@ -1,5 +1,5 @@
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Runtime.Attributes;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;

@@ -46,7 +46,7 @@ namespace FM.UI {
                 IntPtr exception = IntPtr.Zero;
                 // This is a static getter, so there is no instance (IntPtr.Zero) and no argument
                 // array.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exception);
                 // The exception check runs before unboxing, so a failed call never dereferences
                 // its result.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,7 +66,7 @@ namespace FM.UI {
                 IntPtr exception = IntPtr.Zero;
                 // The call is resolved through the object's virtual table, so a native override of
                 // ID is the one that runs.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), self, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -81,7 +81,7 @@ namespace FM.UI {
             IntPtr exception = IntPtr.Zero;
             // Nothing is returned, because the native method writes the property IDs into the list
             // that was passed in.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -92,14 +92,14 @@ namespace FM.UI {
             IntPtr exception = IntPtr.Zero;
             // This is the static counterpart of GetProperties: no instance pointer, and the list
             // is filled the same way.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public static unsafe int GetPropertyCountInternal()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The count arrives as a boxed native int.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -108,7 +108,7 @@ namespace FM.UI {
         public static unsafe PassMapReference GetInstance()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PassMapReference_0, IntPtr.Zero, null, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PassMapReference_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from native means there is no instance and maps to null. Otherwise
             // the pointer is wrapped through the object pool.
@@ -122,7 +122,7 @@ namespace FM.UI {
         public unsafe PassMapReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PassMapReference>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

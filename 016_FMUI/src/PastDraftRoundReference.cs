@@ -45,7 +45,7 @@ namespace FM.UI {
             {
                 IntPtr exception = IntPtr.Zero;
                 // Static call: the instance pointer is IntPtr.Zero and there are no arguments.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exception);
                 // Any native exception is thrown before the result is touched, so a failed call is
                 // never unboxed.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -64,7 +64,7 @@ namespace FM.UI {
                 IntPtr exception = IntPtr.Zero;
                 // Dispatching through the virtual table lets a native subclass's ID be the one
                 // that answers.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), self, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -79,7 +79,7 @@ namespace FM.UI {
             IntPtr exception = IntPtr.Zero;
             // This is a void call, and results come back only through the list the caller
             // supplied.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -89,14 +89,14 @@ namespace FM.UI {
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             IntPtr exception = IntPtr.Zero;
             // The static variant passes no instance but fills the supplied list in the same way.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public static unsafe int GetPropertyCountInternal()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The property count is returned boxed and read here as an int.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -105,7 +105,7 @@ namespace FM.UI {
         public static unsafe PastDraftRoundReference GetInstance()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PastDraftRoundReference_0, IntPtr.Zero, null, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PastDraftRoundReference_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native result becomes null. Any other pointer is turned into a managed
             // wrapper by the object pool.
@@ -119,7 +119,7 @@ namespace FM.UI {
         public unsafe PastDraftRoundReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PastDraftRoundReference>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -74,7 +74,7 @@ public class PersonAwardWinnerReference : Il2CppSystem.Object
 		get
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out num);
 			// The exception slot is checked before unboxing, because the returned pointer is not a
 			// usable boxed value when the native getter threw.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -95,7 +95,7 @@ public class PersonAwardWinnerReference : Il2CppSystem.Object
 			IntPtr num = default(IntPtr);
 			// The method is resolved against this object's runtime class, so a native override of
 			// ID runs instead of the base body.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -112,7 +112,7 @@ public class PersonAwardWinnerReference : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// Dispatch is virtual, as in ID. The void call's return value is not used.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -124,7 +124,7 @@ public class PersonAwardWinnerReference : Il2CppSystem.Object
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// The method is static, so the instance pointer passed is zero.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)intPtr, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -132,7 +132,7 @@ public class PersonAwardWinnerReference : Il2CppSystem.Object
 	public static unsafe int GetPropertyCountInternal()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 	}
@@ -142,7 +142,7 @@ public class PersonAwardWinnerReference : Il2CppSystem.Object
 	public static unsafe PersonAwardWinnerReference GetInstance()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PersonAwardWinnerReference_0, IntPtr.Zero, null, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PersonAwardWinnerReference_0, IntPtr.Zero, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A zero result maps to null. Any other pointer is turned into a wrapper through the
 		// object pool.
@@ -157,7 +157,7 @@ public class PersonAwardWinnerReference : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		// The constructor chain has already allocated the native object. This call runs the native
 		// instance constructor on it, which allocation alone does not do.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -76,7 +76,7 @@ public class PersonContractCompetitionBonusActivatedReference : Il2CppSystem.Obj
 		get
 		{
 			IntPtr num = default(IntPtr);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out num);
 			// A native exception is rethrown as a managed one before the result is touched,
 			// because the result pointer is not meaningful after a throw.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -95,7 +95,7 @@ public class PersonContractCompetitionBonusActivatedReference : Il2CppSystem.Obj
 			IntPtr num = default(IntPtr);
 			// The override is looked up on this object's own runtime class first, so a subclass
 			// defined on the native side supplies the ID.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -110,7 +110,7 @@ public class PersonContractCompetitionBonusActivatedReference : Il2CppSystem.Obj
 		// The argument array has one slot, holding the native pointer of the list passed in.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -123,7 +123,7 @@ public class PersonContractCompetitionBonusActivatedReference : Il2CppSystem.Obj
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// No instance pointer is passed because the native method is static. The list is handed
 		// over as the sole argument.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)intPtr, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -132,7 +132,7 @@ public class PersonContractCompetitionBonusActivatedReference : Il2CppSystem.Obj
 	public static unsafe int GetPropertyCountInternal()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The count arrives boxed and is read as an int through the unboxed pointer.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
@@ -143,7 +143,7 @@ public class PersonContractCompetitionBonusActivatedReference : Il2CppSystem.Obj
 	public static unsafe PersonContractCompetitionBonusActivatedReference GetInstance()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PersonContractCompetitionBonusActivatedReference_0, IntPtr.Zero, null, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PersonContractCompetitionBonusActivatedReference_0, IntPtr.Zero, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// A zero pointer means no native instance and becomes null. Otherwise the object pool
 		// supplies the managed wrapper for that pointer.
@@ -158,7 +158,7 @@ public class PersonContractCompetitionBonusActivatedReference : Il2CppSystem.Obj
 		IntPtr num = default(IntPtr);
 		// The object already exists from the constructor chain, but its native constructor has not
 		// run. Without this call its fields would hold only allocation defaults.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
-using SI.Interop.InteropReference;
+using static SI.Interop.InteropReference;
 using SI.Match;
 
 namespace FM.UI;

@@ -14,33 +14,6 @@ using UnityEngine.UIElements;
 /// </summary>
 [UxmlElement]
 public partial class PitchDrawing : VisualElement {
-    [UxmlAttribute("draw-goal-line")] private bool DrawGoalLine;
-    
-    /// <summary>
-    /// Plain int field with no range check here, so zero or negative counts reach the drawing code
-    /// unchanged.
-    /// </summary>
-    [UxmlAttribute("grass-stripes-count")]
-    private int GrassStripesCount;
-    
-    [UxmlAttribute("grass-orientation")]
-    private Orientation GrassOrientation;
-    
-    [UxmlAttribute("grass-wrapping")]
-    private Wrapping GrassWrapping;
-
-
-    /// <summary>
-    /// Specifies whether the initial dimensions should be set from the bindings.
-    /// </summary>
-    [UxmlAttribute("set-initial-dimensions-from-bindings")]
-    public bool SetInitialDimensionsFromBindings {
-        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
-        get;
-        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
-        set;
-    }
-
     /// <summary>
     /// Represents a boolean value indicating whether to ignore the picking mode when interacting with the widget.
     /// </summary>
@@ -52,39 +25,6 @@ public partial class PitchDrawing : VisualElement {
         set;
     }
     
-    /// <summary>
-    /// Represents the binding path for the orientation of the pitch drawing.
-    /// See: <see cref="Orientation"/>
-    /// </summary>
-    [UxmlAttribute("orientation-binding-path")]
-    public string OrientationBindingPath {
-        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
-        get;
-        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
-        set;
-    }
-
-    /// <summary>
-    /// Represents the binding path for the zone of the pitch drawing.
-    /// See: <see cref="Zone"/>
-    /// </summary>
-    [UxmlAttribute("zone-binding-path")]
-    public string ZoneBindingPath {
-        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
-        get;
-        [MethodImpl(MethodImplOptions.AggressiveOptimization)]
-        set;
-    }
-
-    /// <summary>
-    /// Private but still set from markup through the attribute, alongside the public binding path.
-    /// </summary>
-    [UxmlAttribute("orientation")]
-    private PitchOrientation Orientation { get; set; }
-
-    [UxmlAttribute("zone")]
-    private PitchZone Zone { get; set; }
-
     /// <summary>
     /// Represents the pending setup events for a pitch drawing.
     /// This enum is used to track which setup event is yet to be completed for a pitch drawing.

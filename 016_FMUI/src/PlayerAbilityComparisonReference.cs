@@ -56,7 +56,7 @@ public class PlayerAbilityComparisonReference : global::Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The native getter is static, so IntPtr.Zero is passed as the instance. The
 			// ReferenceID comes back boxed.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 			// This must come before the unbox. When the native side throws, exc is set and obj is
 			// not a usable boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -77,7 +77,7 @@ public class PlayerAbilityComparisonReference : global::Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Looks the override up on the object's runtime class, so a derived native class's ID
 			// is returned rather than this class's.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -95,7 +95,7 @@ public class PlayerAbilityComparisonReference : global::Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// The caller's list is filled in place and nothing is returned. It has to be an
 		// Il2CppSystem list, because a managed System list has no native side.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -108,7 +108,7 @@ public class PlayerAbilityComparisonReference : global::Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// Static twin of GetProperties. It runs with no instance, so no null check on this is
 		// needed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +117,7 @@ public class PlayerAbilityComparisonReference : global::Il2CppSystem.Object
 	public unsafe static int GetPropertyCountInternal()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The count arrives boxed and is read back as a 32-bit int.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -128,7 +128,7 @@ public class PlayerAbilityComparisonReference : global::Il2CppSystem.Object
 	public unsafe static global::FM.UI.PlayerAbilityComparisonReference GetInstance()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PlayerAbilityComparisonReference_0, IntPtr.Zero, null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PlayerAbilityComparisonReference_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer from the runtime becomes null. Callers must handle that case instead of
 		// expecting a shared instance to always exist.
@@ -145,7 +145,7 @@ public class PlayerAbilityComparisonReference : global::Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::FM.UI.PlayerAbilityComparisonReference>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -58,7 +58,7 @@ public class PlayerAnalysisVisualsReference : global::Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// A static native method is invoked with a zero instance pointer and no arguments. A
 			// native exception is written to exc instead of unwinding through this frame.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IntPtr.Zero, null, out exc);
 			// Rethrow before touching the result, because after a native failure the returned
 			// pointer cannot be unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -80,7 +80,7 @@ public class PlayerAnalysisVisualsReference : global::Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The method is looked up on the actual native object, so an override in a native
 			// subclass runs instead of this class's own body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -98,7 +98,7 @@ public class PlayerAnalysisVisualsReference : global::Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -113,7 +113,7 @@ public class PlayerAnalysisVisualsReference : global::Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -123,7 +123,7 @@ public class PlayerAnalysisVisualsReference : global::Il2CppSystem.Object
 	{
 		IntPtr methodInfo = NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The int result is boxed like any value-type return and is read back the same way.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -139,7 +139,7 @@ public class PlayerAnalysisVisualsReference : global::Il2CppSystem.Object
 	{
 		IntPtr methodInfo = NativeMethodInfoPtr_GetInstance_Public_Static_PlayerAnalysisVisualsReference_0;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayerAnalysisVisualsReference>(intPtr);
 	}
@@ -157,7 +157,7 @@ public class PlayerAnalysisVisualsReference : global::Il2CppSystem.Object
 		IntPtr methodInfo = NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(methodInfo, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodInfo, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

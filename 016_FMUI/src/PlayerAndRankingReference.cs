@@ -57,7 +57,7 @@ public class PlayerAndRankingReference : global::Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Static call: it passes no instance and no arguments, and any native exception is
 			// captured in exc.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IntPtr.Zero, null, out exc);
 			// Throw here first, since a failed call leaves nothing valid to unbox.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The struct arrives boxed. Unbox returns its address, and the dereference copies the
@@ -78,7 +78,7 @@ public class PlayerAndRankingReference : global::Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// The virtual method is resolved against the real native object, so a native override
 			// takes effect.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -96,7 +96,7 @@ public class PlayerAndRankingReference : global::Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(obj, intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -111,7 +111,7 @@ public class PlayerAndRankingReference : global::Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -121,7 +121,7 @@ public class PlayerAndRankingReference : global::Il2CppSystem.Object
 	{
 		IntPtr methodInfo = NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The count is returned boxed and unboxed like any other value type.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -136,7 +136,7 @@ public class PlayerAndRankingReference : global::Il2CppSystem.Object
 	{
 		IntPtr methodInfo = NativeMethodInfoPtr_GetInstance_Public_Static_PlayerAndRankingReference_0;
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfo, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayerAndRankingReference>(intPtr);
 	}
@@ -153,7 +153,7 @@ public class PlayerAndRankingReference : global::Il2CppSystem.Object
 		IntPtr methodInfo = NativeMethodInfoPtr__ctor_Public_Void_0;
 		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(methodInfo, obj, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodInfo, obj, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

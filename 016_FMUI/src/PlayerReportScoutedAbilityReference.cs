@@ -53,7 +53,7 @@ namespace FM.UI
                 IntPtr val = default(IntPtr);
                 // Static getter, so no instance pointer and no arguments are passed. The result
                 // comes back as a boxed value that is unboxed and copied out below.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, out val);
                 // Checked before unboxing: when the native call throws, there is no result object
                 // to read.
                 Il2CppException.RaiseExceptionIfNecessary(val);
@@ -75,7 +75,7 @@ namespace FM.UI
                 IntPtr val = default(IntPtr);
                 // The override is looked up on the native object's own class, so a subclass's
                 // version of the getter runs rather than this class's.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
@@ -94,7 +94,7 @@ namespace FM.UI
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)properties);
             // Virtual dispatch as in ID. The list goes in as the single argument slot, and results
             // come back only through that list, since nothing is returned.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -109,7 +109,7 @@ namespace FM.UI
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)properties);
             // Static call: the instance pointer is zero and the list is the only argument.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -121,7 +121,7 @@ namespace FM.UI
         public unsafe static int GetPropertyCountInternal()
         {
             IntPtr val = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // The count arrives boxed, so it is unboxed and read as a 32-bit integer.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -135,7 +135,7 @@ namespace FM.UI
         public unsafe static PlayerReportScoutedAbilityReference GetInstance()
         {
             IntPtr val = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PlayerReportScoutedAbilityReference_0, IntPtr.Zero, (void**)null, ref val);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PlayerReportScoutedAbilityReference_0, IntPtr.Zero, (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // A zero native pointer becomes null instead of a wrapper around nothing, so callers
             // must check for null.
@@ -172,7 +172,7 @@ namespace FM.UI
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerReportScoutedAbilityReference>.NativeClassPtr))
         {
             IntPtr val = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 

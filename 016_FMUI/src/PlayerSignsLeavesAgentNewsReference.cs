@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using FM.Input;
+using VALMEBEX.Input;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -39,6 +39,17 @@ public class PlayingDataFlags : Il2CppSystem.Object
         RightSidedPosition = 2097152u
     }
     
+    public static unsafe string ConvertPositionMaskToString(uint positionMask, bool useShortForm)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&positionMask);
+        args[1] = (IntPtr)(&useShortForm);
+        IntPtr exc;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertPositionMaskToString_Public_Static_String_UInt32_Boolean_0, IntPtr.Zero, (void**)args, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
     public PlayingDataFlags(IntPtr pointer) : base(pointer) {}
     
     static PlayingDataFlags()

@@ -1,7 +1,7 @@
-using FM.Input;
+using VALMEBEX.Input;
 using BRARARIO.Core;
 using SI.VisualScripting;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 
 /// <summary>
 /// Graph node that reads a position mask and a short-form flag from the blackboard, and stores the

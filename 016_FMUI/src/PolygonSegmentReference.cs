@@ -51,7 +51,7 @@ public unsafe class PolygonSegmentReference : Il2CppSystem.Object
 	// Native properties
 	public static ReferenceID Identifier { [CachedScanResults(RefRangeStart = 158629, RefRangeEnd = 158630, XrefRangeStart = 158629, XrefRangeEnd = 158629, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)][CallerCount(1)] get {
 		IntPtr exc = default;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Value-type results come back boxed. The box is unboxed and the ReferenceID is copied out
 		// by the dereference.
@@ -65,7 +65,7 @@ public unsafe class PolygonSegmentReference : Il2CppSystem.Object
 		IntPtr exc = default;
 		// The method is resolved against the object's runtime class, so a native override is the
 		// one invoked.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ret);
 	} }
@@ -82,7 +82,7 @@ public unsafe class PolygonSegmentReference : Il2CppSystem.Object
 		IntPtr* ptrs = stackalloc IntPtr[1];
 		// The native side receives the caller's own list object, not a copy.
 		ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IL2CPP.il2cpp_runtime_invoke(vftable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(vftable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
 		// A native exception reported through exc is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -96,7 +96,7 @@ public unsafe class PolygonSegmentReference : Il2CppSystem.Object
 		IntPtr* ptrs = stackalloc IntPtr[1];
 		ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// This is a static method, so the instance argument is a zero pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptrs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptrs, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CachedScanResults(RefRangeStart = 2409, RefRangeEnd = 2417, XrefRangeStart = 2409, XrefRangeEnd = 2417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -105,7 +105,7 @@ public unsafe class PolygonSegmentReference : Il2CppSystem.Object
 	[CallerCount(8)]
 	public static int GetPropertyCountInternal() {
 		IntPtr exc = default;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The int result is boxed like any value type and is read back through the unboxed
 		// pointer.
@@ -116,7 +116,7 @@ public unsafe class PolygonSegmentReference : Il2CppSystem.Object
 	public static PolygonSegmentReference GetInstance()
 	{
 		IntPtr exc = default;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PolygonSegmentReference_0, IntPtr.Zero, null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PolygonSegmentReference_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result maps to null. Otherwise the wrapper comes from the object pool.
 		return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<PolygonSegmentReference>(ret);
@@ -127,7 +127,7 @@ public unsafe class PolygonSegmentReference : Il2CppSystem.Object
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1400, XrefRangeStart = 1016, XrefRangeEnd = 1400, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(384)]
-	public PolygonSegmentReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PolygonSegmentReference>.NativeClassPtr)) { IntPtr exc = default; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);Il2CppException.RaiseExceptionIfNecessary(exc); }
+	public PolygonSegmentReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PolygonSegmentReference>.NativeClassPtr)) { IntPtr exc = default; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);Il2CppException.RaiseExceptionIfNecessary(exc); }
 	
 	/// <summary>
 	/// Wraps an existing native object, and no native constructor runs here.

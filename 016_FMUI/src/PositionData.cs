@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.UI.Text;
 using UnityEngine;
 using UnityEngine.UIElements;
-using static FM.GamePlugin.PlayingDataFlags;
+using static global::PlayingDataFlags;
 
 namespace FM.UI
 {

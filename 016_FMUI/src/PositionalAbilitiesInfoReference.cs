@@ -51,7 +51,7 @@ public unsafe class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 	// Native properties
 	public static ReferenceID Identifier { [CachedScanResults(RefRangeStart = 158655, RefRangeEnd = 158656, XrefRangeStart = 158655, XrefRangeEnd = 158655, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)][CallerCount(1)] get {
 		IntPtr exc = default;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// ReferenceID is returned boxed. Unboxing gives a pointer into the box, and the
 		// dereference copies the value out.
@@ -64,7 +64,7 @@ public unsafe class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 		IntPtr exc = default;
 		// Looked up on the runtime class so that a native override of the getter is the one
 		// called.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(ret);
 	} }
@@ -81,7 +81,7 @@ public unsafe class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 		IntPtr* ptrs = stackalloc IntPtr[1];
 		// The caller's list object itself is handed over, not a copy.
 		ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IL2CPP.il2cpp_runtime_invoke(vftable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(vftable, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
 		// Converts a native exception captured in exc into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -96,7 +96,7 @@ public unsafe class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 		ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// There is no instance, because static native methods take a zero pointer in place of
 		// this.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptrs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptrs, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CachedScanResults(RefRangeStart = 2409, RefRangeEnd = 2417, XrefRangeStart = 2409, XrefRangeEnd = 2417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -105,7 +105,7 @@ public unsafe class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 	[CallerCount(8)]
 	public static int GetPropertyCountInternal() {
 		IntPtr exc = default;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Even an int result arrives boxed and is read through the unboxed pointer.
 		return *(int*)IL2CPP.il2cpp_object_unbox(ret);
@@ -115,7 +115,7 @@ public unsafe class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 	public static PositionalAbilitiesInfoReference GetInstance()
 	{
 		IntPtr exc = default;
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PositionalAbilitiesInfoReference_0, IntPtr.Zero, null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_PositionalAbilitiesInfoReference_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Null when the native call returns no object. Otherwise the wrapper is obtained through
 		// the object pool.
@@ -127,7 +127,7 @@ public unsafe class PositionalAbilitiesInfoReference : Il2CppSystem.Object
 	/// </summary>
 	[CachedScanResults(RefRangeStart = 1016, RefRangeEnd = 1400, XrefRangeStart = 1016, XrefRangeEnd = 1400, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(384)]
-	public PositionalAbilitiesInfoReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PositionalAbilitiesInfoReference>.NativeClassPtr)) { IntPtr exc = default; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);Il2CppException.RaiseExceptionIfNecessary(exc); }
+	public PositionalAbilitiesInfoReference() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PositionalAbilitiesInfoReference>.NativeClassPtr)) { IntPtr exc = default; IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);Il2CppException.RaiseExceptionIfNecessary(exc); }
 	
 	/// <summary>
 	/// Adopts an existing native object without running any native constructor.

@@ -5,7 +5,7 @@ using System;
 namespace FM.UI;
 
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Bindable.Reference.Core;

@@ -16,7 +16,7 @@ public sealed class RadialMenuControlChangedEvent : EventBase<RadialMenuControlC
     {
         nint intPtr = default(nint);
         nint* intPtr2 = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -53,7 +53,7 @@ public sealed class RadialMenuControlChangedEvent : EventBase<RadialMenuControlC
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint num = default(nint);
             nint* intPtr = null;
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref num);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HoldEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out num);
             // A zero value means no native exception was thrown, so the check is skipped.
             if (num != 0)
             {
@@ -71,7 +71,7 @@ public sealed class RadialMenuControlChangedEvent : EventBase<RadialMenuControlC
         nint* intPtr = null;
         // A direct call, with no virtual lookup. Because the class is sealed, this still reaches
         // this class's own implementation.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)intPtr, out num);
         if (num != 0)
         {
             Il2CppException.RaiseExceptionIfNecessary(num);

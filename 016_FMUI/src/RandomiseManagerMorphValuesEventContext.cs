@@ -181,7 +181,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 			unsafe
 			{
 				// The native call returns a boxed value. Unboxing it gives the uint identity.
-				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				// A native exception is reported through exc instead of unwinding, and is rethrown
 				// here as a managed exception.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -201,7 +201,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
 			// Virtual lookup means an override in a native subclass fills the event instead.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_RandomiseManagerMorphValuesEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_RandomiseManagerMorphValuesEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -215,7 +215,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 		{
 			// The copy is made natively. A zero return maps to null rather than to an empty
 			// wrapper.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint intPtr2 = intPtr;
 			return (BRARARIO.Bindable.Events.EventContextBase)(((long)intPtr == 0L) ? null : Il2CppObjectPool.Get<BRARARIO.Bindable.Events.EventContextBase>(intPtr2));
@@ -232,7 +232,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 			// The stream is passed as the single argument pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -246,7 +246,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 		{
 			// Runs the native setup. That setup is where the two handlers below are tied to the
 			// male and female collections.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -265,7 +265,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 		{
 			// Calls the constructor pointer directly, with no virtual lookup, because constructors
 			// do not dispatch.
-			IL2CPP.il2cpp_runtime_invoke(RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -281,7 +281,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 			// than through virtual lookup, so subclasses cannot redirect it.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(asset);
-			IL2CPP.il2cpp_runtime_invoke(RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr__OnSetup_b__13_0_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr__OnSetup_b__13_0_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -296,7 +296,7 @@ public class RandomiseManagerMorphValuesEventContext : EventContext<RandomiseMan
 			// Same call pattern as the other handler, bound to its own method pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(asset);
-			IL2CPP.il2cpp_runtime_invoke(RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr__OnSetup_b__13_1_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(RandomiseManagerMorphValuesEventContext.NativeMethodInfoPtr__OnSetup_b__13_1_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

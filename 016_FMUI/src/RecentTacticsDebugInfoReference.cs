@@ -51,7 +51,7 @@ public class RecentTacticsDebugInfoReference : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// This is a static member, so the instance is IntPtr.Zero and no argument array is
 			// passed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The value arrives boxed. Unboxing gives a pointer into the box, and the dereference
 			// copies the ReferenceID out.
@@ -71,7 +71,7 @@ public class RecentTacticsDebugInfoReference : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// The slot is resolved on the runtime object, so a native override is the method
 			// invoked, not this class's own body.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -88,7 +88,7 @@ public class RecentTacticsDebugInfoReference : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// The call returns nothing, so any results come back only through the list the caller
 		// supplies.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -100,7 +100,7 @@ public class RecentTacticsDebugInfoReference : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		IntPtr exception = default(IntPtr);
 		// This is a static call, so there is no instance pointer and no virtual dispatch.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -108,7 +108,7 @@ public class RecentTacticsDebugInfoReference : Il2CppSystem.Object
 	public unsafe static int GetPropertyCountInternal()
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The int comes back boxed and is read straight out of the box.
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -119,7 +119,7 @@ public class RecentTacticsDebugInfoReference : Il2CppSystem.Object
 	public unsafe static global::FM.UI.RecentTacticsDebugInfoReference GetInstance()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_RecentTacticsDebugInfoReference_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_RecentTacticsDebugInfoReference_0, IntPtr.Zero, (void**)null, out val);
 		// A native exception is raised only when one was reported. With no exception, a zero
 		// result becomes null below.
 		if (!(val == IntPtr.Zero))
@@ -137,7 +137,7 @@ public class RecentTacticsDebugInfoReference : Il2CppSystem.Object
 	{
 		IntPtr exception = default(IntPtr);
 		// Without this call the native object keeps the zeroed fields it got at allocation.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -17,7 +17,7 @@ namespace FM.UI
                 IntPtr zero = IntPtr.Zero;
                 // There are no arguments, so the argument array is null. A native exception comes
                 // back through zero, and the next line rethrows it as a managed exception.
-                IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Email_Public_get_String_0, intPtr, null, ref zero);
+                IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Email_Public_get_String_0, intPtr, null, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
             }
@@ -29,7 +29,7 @@ namespace FM.UI
                 // before the call.
                 IntPtr* args = stackalloc IntPtr[1];
                 *args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Email_Public_set_Void_String_0, intPtr, (void**)args, ref zero);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Email_Public_set_Void_String_0, intPtr, (void**)args, out zero);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
             }
         }
@@ -53,7 +53,7 @@ namespace FM.UI
         {
             IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, intPtr, null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, intPtr, null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -65,7 +65,7 @@ namespace FM.UI
             : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<RequestForgottenPasswordEmailEvent>.NativeClassPtr))
         {
             IntPtr zero = IntPtr.Zero;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

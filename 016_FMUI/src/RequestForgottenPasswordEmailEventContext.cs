@@ -22,7 +22,7 @@ namespace FM.UI
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr zero = IntPtr.Zero;
-                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), intPtr, null, ref zero);
+                IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SerializableIdentity_Public_Virtual_get_UInt32_0), intPtr, null, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 // The native getter returns the uint boxed. Unboxing gives a pointer to the value,
                 // which is read directly.
@@ -57,7 +57,7 @@ namespace FM.UI
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RequestForgottenPasswordEmailEventContext>.NativeClassPtr))
         {
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -107,7 +107,7 @@ namespace FM.UI
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_RequestForgottenPasswordEmailEvent_0);
             IntPtr* intPtr3 = stackalloc IntPtr[1];
             *intPtr3 = val;
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr, (void**)intPtr3, ref zero);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr, (void**)intPtr3, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -119,7 +119,7 @@ namespace FM.UI
         {
             IntPtr intPtr = ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer;
             IntPtr zero = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), intPtr, null, ref zero);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Copy_Public_Virtual_EventContextBase_0), intPtr, null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             IntPtr intPtr3 = intPtr2;
             EventContextBase result;
@@ -148,7 +148,7 @@ namespace FM.UI
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0);
             IntPtr* intPtr3 = stackalloc IntPtr[1];
             *intPtr3 = val;
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr, (void**)intPtr3, ref zero);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(intPtr2, intPtr, (void**)intPtr3, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -159,7 +159,7 @@ namespace FM.UI
             IntPtr val = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSetup_Protected_Virtual_Void_0);
             // OnSetup takes no parameters, so a null argument array is passed.
             IntPtr* intPtr2 = null;
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(val, intPtr, (void**)intPtr2, ref zero);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(val, intPtr, (void**)intPtr2, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

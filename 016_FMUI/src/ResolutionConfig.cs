@@ -43,7 +43,7 @@ public sealed class ResolutionConfig : ScriptableObject
             // for the instance argument.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableResolutions_Public_get_Il2CppStructArray_1_ResolutionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AvailableResolutions_Public_get_Il2CppStructArray_1_ResolutionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Turns any exception thrown by the native getter into a managed exception before the
             // result is used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,7 +73,7 @@ public sealed class ResolutionConfig : ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ResolutionConfig>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

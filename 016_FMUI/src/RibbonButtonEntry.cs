@@ -10,7 +10,7 @@ using UnityEngine.AddressableAssets;
 
 
 [Serializable]
-public class RibbonButtonEntry
+public class RibbonButtonEntry : Il2CppSystem.Object
 {
     /// <summary>
     /// Read once when the type initializes, so every instance shares the same UID.

@@ -51,7 +51,7 @@ public class SaveGameSummaryNations : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The method takes no parameters, so a null argument array is passed.
 			void* ptr = ((IntPtr*)null);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// A native exception comes back in intPtr instead of unwinding, and it is rethrown
 			// here as a managed exception. Skipping this would return garbage from a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -73,7 +73,7 @@ public class SaveGameSummaryNations : Il2CppSystem.Object
 			void* ptr = ((IntPtr*)null);
 			// The method is resolved against the object's runtime class, so an override in a
 			// native subclass runs rather than this class's own body.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SaveGameSummaryNations.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SaveGameSummaryNations.NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -89,7 +89,7 @@ public class SaveGameSummaryNations : Il2CppSystem.Object
 		// that list, so the caller creates it and keeps ownership.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SaveGameSummaryNations.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SaveGameSummaryNations.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -101,7 +101,7 @@ public class SaveGameSummaryNations : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// Static method, so there is no instance pointer. IntPtr.Zero is passed as the target.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -111,7 +111,7 @@ public class SaveGameSummaryNations : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = ((IntPtr*)null);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -122,7 +122,7 @@ public class SaveGameSummaryNations : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = ((IntPtr*)null);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_GetInstance_Public_Static_SaveGameSummaryNations_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr_GetInstance_Public_Static_SaveGameSummaryNations_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr value = intPtr2;
 		// A zero pointer from the native side becomes null. Otherwise the pool supplies the
@@ -137,7 +137,7 @@ public class SaveGameSummaryNations : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* ptr = ((IntPtr*)null);
-		IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(SaveGameSummaryNations.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

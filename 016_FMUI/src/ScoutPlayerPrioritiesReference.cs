@@ -84,7 +84,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 		IntPtr* intPtr = null;
 		// The parameterless native constructor takes no arguments, so a null argument array is
 		// passed; any exception thrown natively comes back through ptr and is rethrown here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -98,7 +98,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 		// than rejected here.
 		IntPtr* ptr2 = stackalloc IntPtr[1];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(ids);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -110,7 +110,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 		{
 			IntPtr ptr = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native call returns a boxed ReferenceID, so the value is read by unboxing; the
 			// static getter passes a zero instance pointer.
@@ -130,7 +130,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 			IntPtr* intPtr = null;
 			// The method is looked up on the object's runtime class so an override in a native
 			// subclass is the one invoked, not this class's own implementation.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(ReferenceID*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -146,7 +146,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// Dispatches virtually like ID; the caller's list is handed over by pointer, and whatever
 		// the native side writes into it is visible through the same managed list.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -159,7 +159,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// Static form: no instance is needed, so the same list is filled through a zero instance
 		// pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -169,7 +169,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 	{
 		IntPtr ptr = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The count comes back boxed and is unboxed as a 32-bit int.
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -181,7 +181,7 @@ public class ScoutPlayerPrioritiesReference : InteropReference
 	{
 		IntPtr ptr = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_ScoutPlayerPrioritiesReference_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_ScoutPlayerPrioritiesReference_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		IntPtr value = intPtr2;
 		// A zero pointer from the native side maps to null; otherwise the object pool returns a

@@ -11,7 +11,6 @@ namespace FM.UI
     using Il2CppInterop.Runtime.Runtime;
     using BRARARIO.Bindable;
     using SI.VisualScripting;
-    using UI.Fields;
     using UnityEngine;
     using UnityEngine.InputSystem.UI;
     using UnityEngine.UIElements;

@@ -99,7 +99,7 @@ public class SearchableElement : Il2CppSystem.Object
     private static unsafe IntPtr Invoke(IntPtr method, IntPtr instance, void** arguments)
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

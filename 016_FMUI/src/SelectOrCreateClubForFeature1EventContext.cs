@@ -8,7 +8,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using FM.Graphics;
-using FM.Input;
+using VALMEBEX.Input;
 
 namespace FM.UI
 {

@@ -61,7 +61,7 @@ public class SetupGameReference : InteropReference
 		get
 		{
 			IntPtr result = default(IntPtr);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_SetupGameReference_0, IntPtr.Zero, (void**)null, ref result);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Private_Static_get_SetupGameReference_0, IntPtr.Zero, (void**)null, out result);
 			// Any exception the native side raised is rethrown here, before the return pointer is
 			// used. Without this step a failed call would look like a null result.
 			Il2CppException.RaiseExceptionIfNecessary(result);
@@ -80,7 +80,7 @@ public class SetupGameReference : InteropReference
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetupGameReference>.NativeClassPtr))
 	{
 		IntPtr result = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -98,7 +98,7 @@ public class SetupGameReference : InteropReference
 		// list is passed as a zero pointer and is not rejected on this side.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(ids);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -110,7 +110,7 @@ public class SetupGameReference : InteropReference
 	public unsafe static SetupGameReference GetInstance()
 	{
 		IntPtr result = default(IntPtr);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SetupGameReference_0, IntPtr.Zero, (void**)null, ref result);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SetupGameReference_0, IntPtr.Zero, (void**)null, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 		return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SetupGameReference>(num);
 	}
@@ -122,7 +122,7 @@ public class SetupGameReference : InteropReference
 		get
 		{
 			IntPtr result = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, ref result);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, (void**)null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// The static identifier comes back boxed in the same way as ID and is copied out of
 			// the box.
@@ -142,7 +142,7 @@ public class SetupGameReference : InteropReference
 			IntPtr result = default(IntPtr);
 			// The method is resolved against the object's own runtime class, so an override in a
 			// native subclass runs instead of the base slot.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref result);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// The native call returns the ReferenceID boxed. It is unboxed and copied out by
 			// value, so later changes to the box do not affect the returned ID.
@@ -160,7 +160,7 @@ public class SetupGameReference : InteropReference
 		// that list.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -172,7 +172,7 @@ public class SetupGameReference : InteropReference
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// A static call has no receiver, so the instance pointer is zero.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)intPtr, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)intPtr, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -181,7 +181,7 @@ public class SetupGameReference : InteropReference
 	{
 		IntPtr result = default(IntPtr);
 		// The count is returned boxed and unboxed to a 32-bit integer.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref result);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 	}

@@ -101,7 +101,7 @@ public class SpeakToReference : InteropReference
     {
         IntPtr intPtr = default(IntPtr);
         // The native parameterless constructor takes no arguments, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         // A native exception is rethrown here as a managed one. It must run right after the
         // invoke, before any result is used.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -117,7 +117,7 @@ public class SpeakToReference : InteropReference
         // duration of the call.
         void* ptr = stackalloc void*[1];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(ids);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -129,7 +129,7 @@ public class SpeakToReference : InteropReference
         {
             IntPtr intPtr = default(IntPtr);
             // Static getter, so no instance pointer is passed.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The value comes back boxed. Unboxing gives a pointer into that box, and the
             // dereference copies the struct out.
@@ -149,7 +149,7 @@ public class SpeakToReference : InteropReference
             IntPtr intPtr = default(IntPtr);
             // The method is resolved against the object's runtime class, so a native subclass
             // override of ID is the one called.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -165,7 +165,7 @@ public class SpeakToReference : InteropReference
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
         // Dispatches virtually on the native object, so a subclass override of GetProperties is
         // the one called.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -178,7 +178,7 @@ public class SpeakToReference : InteropReference
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
         // Static call, so no instance is passed. Results go into the caller's list, and nothing is
         // returned.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -187,7 +187,7 @@ public class SpeakToReference : InteropReference
     {
         IntPtr intPtr = default(IntPtr);
         // The int result comes back boxed and is unboxed below.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref intPtr);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
     }
@@ -197,7 +197,7 @@ public class SpeakToReference : InteropReference
     public unsafe static SpeakToReference GetInstance()
     {
         IntPtr intPtr = default(IntPtr);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SpeakToReference_0, IntPtr.Zero, null, ref intPtr);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_SpeakToReference_0, IntPtr.Zero, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero pointer maps to null. Otherwise the wrapper comes from the object pool rather
         // than being constructed directly.

@@ -11,7 +11,7 @@ namespace FM.UI;
 /// This is a proxy for the native event context that opens the manager-appearance editor. Every
 /// member reads or calls the native object at this proxy's pointer.
 /// </summary>
-public class StartEditManagerAppearanceEventContext : global::BRARARIO.Bindable.Events.EventContext<global::StartEditManagerAppearanceEvent>
+public class StartEditManagerAppearanceEventContext : global::BRARARIO.Bindable.Events.EventContext<global::FM.UI.StartEditManagerAppearanceEvent>
 {
     /// <summary>
     /// These pointers are set once in the static constructor and read by every wrapper below.
@@ -114,7 +114,7 @@ public class StartEditManagerAppearanceEventContext : global::BRARARIO.Bindable.
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 184870, XrefRangeEnd = 184873, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe override void FillEvent(global::StartEditManagerAppearanceEvent evt)
+    public unsafe override void FillEvent(global::FM.UI.StartEditManagerAppearanceEvent evt)
     {
         // This fails early if the proxy has no native object, before the argument slot is filled
         // or the method is invoked.
@@ -277,31 +277,31 @@ public class StartEditManagerAppearanceEventContext : global::BRARARIO.Bindable.
     /// <summary>
     /// The save behaviour uses the same PanelOnCloseBehaviour type as the close behaviour.
     /// </summary>
-    public unsafe global::EditManagerAppearanceModule.PanelOnCloseBehaviour m_onSaveBehaviour
+    public unsafe global::FM.UI.EditManagerAppearanceModule.PanelOnCloseBehaviour m_onSaveBehaviour
     {
         get
         {
             IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onSaveBehaviour);
             // The enum is read in place at the field offset. This only works while the managed
             // enum's size matches the native field.
-            return *(global::EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)value;
+            return *(global::FM.UI.EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)value;
         }
         set
         {
-            *(global::EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onSaveBehaviour)) = value;
+            *(global::FM.UI.EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onSaveBehaviour)) = value;
         }
     }
 
-    public unsafe global::EditManagerAppearanceModule.PanelOnCloseBehaviour m_onCloseBehaviour
+    public unsafe global::FM.UI.EditManagerAppearanceModule.PanelOnCloseBehaviour m_onCloseBehaviour
     {
         get
         {
             IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onCloseBehaviour);
-            return *(global::EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)value;
+            return *(global::FM.UI.EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)value;
         }
         set
         {
-            *(global::EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onCloseBehaviour)) = value;
+            *(global::FM.UI.EditManagerAppearanceModule.PanelOnCloseBehaviour*)(void*)(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onCloseBehaviour)) = value;
         }
     }
 }

@@ -35,7 +35,7 @@ public sealed class StoreEditSessionEvent : EventBase<StoreEditSessionEvent>
 			IntPtr exc = default(IntPtr);
 			// Called directly, not through the virtual table. That is enough here because the
 			// class is sealed.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionReference_Public_get_AddUserEditSessionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SessionReference_Public_get_AddUserEditSessionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is rethrown here as a managed one, so the pointer below is read
 			// only after a clean return.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -58,7 +58,7 @@ public sealed class StoreEditSessionEvent : EventBase<StoreEditSessionEvent>
 			// from this array.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SessionReference_Public_set_Void_AddUserEditSessionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SessionReference_Public_set_Void_AddUserEditSessionReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -71,7 +71,7 @@ public sealed class StoreEditSessionEvent : EventBase<StoreEditSessionEvent>
 		IntPtr exc = default(IntPtr);
 		// The base type declares Reset as virtual, but this call goes straight to this class's own
 		// method.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -85,7 +85,7 @@ public sealed class StoreEditSessionEvent : EventBase<StoreEditSessionEvent>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StoreEditSessionEvent>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -22,7 +22,7 @@ namespace FM.UI
             IntPtr value = IntPtr.Zero;
             // Setup takes no arguments, so a null argument array is passed.
             IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(TacticTeamInstructionData.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(TacticTeamInstructionData.NativeMethodInfoPtr_Setup_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             // A native exception comes back through value instead of being thrown; this rethrows
             // it as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(value);
@@ -34,7 +34,7 @@ namespace FM.UI
         {
             IntPtr value = IntPtr.Zero;
             IntPtr* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(TacticTeamInstructionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+            IL2CPP.il2cpp_runtime_invoke(TacticTeamInstructionData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

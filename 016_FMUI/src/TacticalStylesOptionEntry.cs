@@ -10,7 +10,7 @@ using System.Collections.Generic;
 /// edits go to the fields.
 /// </summary>
 [Serializable]
-public class TacticalStylesOptionEntry
+public class TacticalStylesOptionEntry : Il2CppSystem.Object
 {
     public static readonly uint UID;
 

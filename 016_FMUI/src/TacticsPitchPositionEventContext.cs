@@ -10,7 +10,7 @@ using BRARARIO.Bindable;
 using BRARARIO.Bindable.Interactivity;
 using BRARARIO.UI;
 using FM;
-using FM.Input;
+using VALMEBEX.Input;
 using SI.Match;
 using SI.VisualScripting;
 using FM.GamePlugin;

@@ -1,4 +1,4 @@
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using BRARARIO.Core;
 using SI.VisualScripting;
 
@@ -50,7 +50,7 @@ public sealed class TextFunctions_Concat : Node {
     /// Order matters. Names and IDs are set before validation, so Validate sees the final values.
     /// Accessors are wired last, after every socket has passed validation.
     /// </summary>
-    protected override void Setup() {
+    public override void Setup() {
         base.Setup();
         this.AssignSocketInfo();
         this.ValidateSockets();
@@ -118,7 +118,7 @@ public sealed class TextFunctions_Concat : Node {
         for (int i = 0; i < this.m_dataOutputs.Count; i++) this.m_dataOutputs[i].AssignAccessors(() => this.m_dataOutputs[i], (obj) => this.m_dataOutputs[i] = (OutputDataSocket) obj);
     }
 
-    protected override void ExecuteInternal(Blackboard<DataID> context) {
+    public override void ExecuteInternal(Blackboard<DataID> context) {
     }
     ////////// END BACKEND REGION //////////
 }

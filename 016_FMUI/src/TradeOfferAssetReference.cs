@@ -78,7 +78,7 @@ namespace FM.UI
 			unsafe
 			{
 				IntPtr __exc = IntPtr.Zero;
-				var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
+				var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc);
 				Il2CppException.RaiseExceptionIfNecessary(__exc);
 			}
 		}
@@ -94,7 +94,7 @@ namespace FM.UI
 				void** __args = stackalloc void*[1];
 				__args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ids);
 				IntPtr __exc = IntPtr.Zero;
-				var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+				var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
 				Il2CppException.RaiseExceptionIfNecessary(__exc);
 			}
 		}
@@ -104,7 +104,7 @@ namespace FM.UI
 			get
 			{
 				IntPtr __exc = IntPtr.Zero;
-				var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref __exc);
+				var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out __exc);
 				Il2CppException.RaiseExceptionIfNecessary(__exc);
 				// The native getter returns a boxed ReferenceID; unboxing and dereferencing copies
 				// the value out, so the result does not alias the boxed object.
@@ -122,7 +122,7 @@ namespace FM.UI
 				IntPtr __exc = IntPtr.Zero;
 				// The slot is resolved against the runtime object rather than called directly, so
 				// a native subclass that overrides the ID getter has its own version run.
-				var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exc);
+				var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exc);
 				Il2CppException.RaiseExceptionIfNecessary(__exc);
 				return *(ReferenceID*) IL2CPP.il2cpp_object_unbox(__result0);
 			}
@@ -138,7 +138,7 @@ namespace FM.UI
 			void** __args = stackalloc void*[1];
 			__args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr __exc = IntPtr.Zero;
-			var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+			var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 
@@ -152,14 +152,14 @@ namespace FM.UI
 			void** __args = stackalloc void*[1];
 			__args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr __exc = IntPtr.Zero;
-			var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, __args, ref __exc);
+			var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, __args, out __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 
 		public static unsafe int GetPropertyCountInternal()
 		{
 			IntPtr __exc = IntPtr.Zero;
-			var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, ref __exc);
+			var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 			// The count comes back boxed like any value-type result, so it is unboxed before being
 			// read as an int.
@@ -173,7 +173,7 @@ namespace FM.UI
 		public static unsafe TradeOfferAssetReference GetInstance()
 		{
 			IntPtr __exc = IntPtr.Zero;
-			var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TradeOfferAssetReference_0, IntPtr.Zero, null, ref __exc);
+			var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TradeOfferAssetReference_0, IntPtr.Zero, null, out __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 			// The pool hands back a wrapper for the native pointer rather than building a new
 			// object through the public constructors, so no native constructor runs here.

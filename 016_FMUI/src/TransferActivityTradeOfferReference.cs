@@ -60,7 +60,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 			IntPtr value = default(IntPtr);
 			// The getter is static, so no instance is passed and IntPtr.Zero takes its place.
 			// Native exceptions arrive in value instead of being thrown.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out value);
 			// Check for an exception before unboxing, because intPtr is not a usable boxed result
 			// when the call failed.
 			Il2CppException.RaiseExceptionIfNecessary(value);
@@ -81,7 +81,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 			IntPtr value = default(IntPtr);
 			// The method is looked up through the object's vtable so that a native override of ID
 			// is the one that runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_get_ReferenceID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(ReferenceID*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -96,7 +96,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 		// wrapper. This step only runs the native parameterless constructor on it.
 		IntPtr value = default(IntPtr);
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -110,7 +110,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 		// and a null list goes in as a null pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ids);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -125,7 +125,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 		// This is a virtual dispatch, so an override on the native object fills the caller's list.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -137,7 +137,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 		IntPtr value = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -146,7 +146,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 	{
 		IntPtr value = default(IntPtr);
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, parms, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, parms, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The count comes back as a boxed Int32 and is unboxed here.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -158,7 +158,7 @@ public class TransferActivityTradeOfferReference : InteropReference
 	{
 		IntPtr value = default(IntPtr);
 		void** parms = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TransferActivityTradeOfferReference_0, IntPtr.Zero, parms, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_TransferActivityTradeOfferReference_0, IntPtr.Zero, parms, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		IntPtr intPtr2 = intPtr;
 		// A null native result maps to null. Otherwise the pool supplies the managed wrapper for

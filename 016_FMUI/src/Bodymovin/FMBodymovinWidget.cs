@@ -28,9 +28,9 @@ namespace FM.UI.Bodymovin
             public UxmlAttributeFlags Horizontal_UxmlAttributeFlags;
             public UxmlAttributeFlags ForcedScale_UxmlAttributeFlags;
 
-            public override object CreateInstance() => new FMBodymovinWidget();
+            public override Il2CppSystem.Object CreateInstance() => new FMBodymovinWidget();
 
-            public override void Deserialize(object obj)
+            public override void Deserialize(Il2CppSystem.Object obj)
             {
                 base.Deserialize(obj);
 
@@ -142,7 +142,7 @@ namespace FM.UI.Bodymovin
 
         #region Binding Bag Integration
 
-        protected override void BindToDataInternal()
+        public override void BindToDataInternal()
         {
             base.BindToDataInternal();
 
@@ -156,7 +156,7 @@ namespace FM.UI.Bodymovin
             }
         }
 
-        protected override void UnbindFromDataInternal()
+        public override void UnbindFromDataInternal()
         {
             base.UnbindFromDataInternal();
 
@@ -168,7 +168,7 @@ namespace FM.UI.Bodymovin
 
         #region Json Resource Loading
 
-        protected override bool IsSetup() =>
+        public override bool IsSetup() =>
             m_bindingHandler != null;
 
         #endregion Json Resource Loading

@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using BRARARIO.Core;
 using SI.VisualScripting;
 using Newtonsoft.Json;
@@ -53,7 +53,7 @@ public sealed class FMTacticInstructionsWidget_SetTacticInstructions : Node
 
     public override string Name => "Set Tactic Instructions";
 
-    protected override void Setup()
+    public override void Setup()
     {
         // Execute pins
         m_execInExecInput = new(this, Guid.Parse("e1b0a568-790f-47df-93f4-0eaf4fbb8373"), "Exec");
@@ -135,7 +135,7 @@ public sealed class FMTacticInstructionsWidget_SetTacticInstructions : Node
         m_dataInputs.Add(m_dataInAsset);
     }
 
-    protected override void ExecuteInternal(Blackboard<DataID> context)
+    public override void ExecuteInternal(Blackboard<DataID> context)
     {
         // Malformed JSON throws here, before the widget is touched, so its instructions stay
         // unchanged and the output pin never fires. A JSON null literal yields a null payload,

@@ -12,7 +12,7 @@ namespace FM.UI.Widgets
     public DateTime m_lowerDate;
     public DateTime m_upperDate;
 
-    protected override void FilterYears()
+    public override void FilterYears()
     {
       base.FilterYears();
       int index = 0;

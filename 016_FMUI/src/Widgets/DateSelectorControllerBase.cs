@@ -457,6 +457,8 @@ public class DateSelectorControllerBase : Il2CppSystem.Object
 	{
 	}
 
+	public DateSelectorData[] m_years;
+
 	/// <summary>
 	/// Raw access to the storage behind YearsCollection. Setting this does not run the native
 	/// setter.

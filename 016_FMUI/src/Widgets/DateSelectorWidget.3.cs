@@ -8,18 +8,6 @@ namespace FM.UI.Widgets;
 
 public sealed partial class DateSelectorWidget : NavigatableVisualElement
 {
-    public AssetReferenceT<VisualTreeAsset> ItemTemplate { get; set; }
-
-    public EventList ConfirmationEventList { get; set; }
-
-    public EventList ClearEventList { get; set; }
-
-    public EventList CancelEventList { get; set; }
-
-    public FloatingElement.Anchor PreferedAchor { get; set; }
-
-    public BRARARIO.Bindable.Binder Binder { get; set; }
-
     [Serializable]
     public new sealed partial class UxmlSerializedData : NavigatableVisualElement.UxmlSerializedData
     {

@@ -44,25 +44,11 @@ namespace FM.UI.Widgets
         /// </summary>
         public List<InputActionCallbackData> InputActionCallbacks { get; } = new();
 
-        [CreateProperty]
-        public bool AllowsQuickChangeShortcut
-        {
-            // Read-only from outside this file: there is no setter, so the value is only ever
-            // changed by writing the backing field m_AllowsQuickChangeShortcut directly.
-            get => m_AllowsQuickChangeShortcut;
-        }
-
-        public bool RegisteredAsShortcutElement { get; private set; }
-
-        public bool IsScopeValid { get; private set; }
-
         public BindingPath SelectionValueBinding { get; set; }
 
         public DataDrivenVisualRunnerConfig<VisualArgs<BindingBag, SIDropdown>, VisualArgs>? BindChoicesFunction { get; set; }
 
         public DataDrivenVisualRunnerConfig<VisualArgs<BindingBag, SIVisible>, VisualArgs>? RaiseLowerVisibilityFunc { get; set; }
-
-        public BindingPath ValidationDataToBindBinding { get; set; }
 
         public AssetReferenceT<VisualTreeAsset>? RowTemplate { get; set; }
 

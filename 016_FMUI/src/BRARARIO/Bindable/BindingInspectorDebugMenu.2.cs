@@ -11,7 +11,7 @@ namespace BRARARIO.Bindable
     /// <summary>
     ///     <see cref="ScriptableDebugMenu"/> that allows remote inspecting and editing of the <see cref="BindableData"/> tree.
     /// </summary>
-    public sealed class BindingInspectorDebugMenu
+    public sealed partial class BindingInspectorDebugMenu
         : ScriptableDebugMenu
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace BRARARIO.Bindable
         /// with each other, so whatever fills them has to keep m_mapping, m_free and m_tree
         /// consistent.
         /// </summary>
-        public sealed class BindingInspector
+        public sealed partial class BindingInspector
             : VisualElement
         {
             /// <summary>

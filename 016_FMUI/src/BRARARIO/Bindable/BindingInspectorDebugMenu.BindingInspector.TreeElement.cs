@@ -150,7 +150,7 @@ namespace BRARARIO.Bindable
                         // object, so a dead wrapper fails here before anything is invoked.
                         Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = IntPtr.Zero;
-                        IntPtr intPtr = il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_Key_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        IntPtr intPtr = il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Key_Public_get_Key_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                         // The native getter returns the Key boxed, so it is unboxed and copied
                         // out; the returned value is a copy, and writing to it does not change the
@@ -169,7 +169,7 @@ namespace BRARARIO.Bindable
                     IntPtr* intPtr = stackalloc IntPtr[1];
                     *intPtr = Il2CppObjectBaseToPtr(inspector);
                     IntPtr exc = IntPtr.Zero;
-                    il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BindingInspector_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_BindingInspector_0, Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                     // Any exception thrown on the native side is captured in exc and rethrown here
                     // as a managed exception, after the call has already returned.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -182,7 +182,7 @@ namespace BRARARIO.Bindable
                     Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = IntPtr.Zero;
                     // Unbind takes no arguments, so null is passed for the argument array.
-                    il2cpp_runtime_invoke(NativeMethodInfoPtr_Unbind_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                    il2cpp_runtime_invoke(NativeMethodInfoPtr_Unbind_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
                 
@@ -337,7 +337,7 @@ namespace BRARARIO.Bindable
                     public unsafe __c() : this(il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
                     {
                         IntPtr exc = IntPtr.Zero;
-                        il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                        il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 

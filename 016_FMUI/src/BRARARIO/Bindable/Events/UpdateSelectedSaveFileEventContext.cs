@@ -5,7 +5,7 @@ namespace BRARARIO.Bindable.Events
     /// object, so this wrapper holds no state of its own beyond the pointer.
     /// </summary>
     [global::System.Serializable]
-    public unsafe class UpdateSelectedSaveFileEventContext : global::BRARARIO.Bindable.EventContext<global::BRARARIO.UI.UpdateSelectedSaveFileEvent>
+    public unsafe class UpdateSelectedSaveFileEventContext : global::BRARARIO.Bindable.EventContext<global::BRARARIO.Bindable.Events.UpdateSelectedSaveFileEvent>
     {
         /// <summary>
         /// The getter boxes the struct stored at the field's address, so the caller gets a copy;
@@ -101,7 +101,7 @@ namespace BRARARIO.Bindable.Events
         /// Forwards to the native FillEvent, which receives evt as its only argument.
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public override unsafe void FillEvent(global::BRARARIO.UI.UpdateSelectedSaveFileEvent evt)
+        public override unsafe void FillEvent(global::BRARARIO.Bindable.Events.UpdateSelectedSaveFileEvent evt)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
