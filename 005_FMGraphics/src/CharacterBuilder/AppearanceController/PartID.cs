@@ -1,0 +1,5 @@
+namespace FM.Graphics.CharacterBuilder.AppearanceController;
+
+public enum PartID
+{
+}

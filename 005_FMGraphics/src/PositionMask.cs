@@ -1,0 +1,9 @@
+using System;
+
+namespace FM.Graphics;
+
+[Flags]
+public enum PositionMask
+{
+    None = 0
+}
