@@ -56,6 +56,10 @@ namespace FM.Match
                 NativeMethodInfoPtr_SetSpeedSetting_Private_Void_UInt32_HandlerAccess_Key_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, 100664522);
                 NativeMethodInfoPtr_SetCameraSetting_Private_Void_UInt32_MatchVisualizationModeData_HandlerAccess_Key_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, 100664523);
                 NativeMethodInfoPtr_OnCameraZoomChanged_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, 100664524);
+                NativeMethodInfoPtr_Save_Public_Void_String_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, 100664647);
+                NativeMethodInfoPtr_ResetPreferenceHandler_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, 100664648);
+                NativeMethodInfoPtr_OnUpdatedSpeedIndex_Public_Void_UInt32_SByte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, 100664649);
+                NativeMethodInfoPtr_OnUpdatedSpeed_Public_Void_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MatchPreferencesDataHandler>.NativeClassPtr, 100664650);
             }
 
             /// <summary>

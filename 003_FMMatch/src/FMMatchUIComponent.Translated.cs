@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using BRARARIO.UI.Components;
 
 namespace FM.Match
 {

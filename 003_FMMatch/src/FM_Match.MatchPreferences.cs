@@ -218,29 +218,6 @@ public partial class MatchPreferences : BRARARIO.Core.ManualSingleton<MatchPrefe
         }
     }
     /// <summary>
-    /// Native Action field. Reading it returns the delegate currently stored, or null if none.
-    /// Assigning replaces it whole instead of combining it with the existing delegate.
-    /// </summary>
-    public unsafe Il2CppSystem.Action OnReset
-    {
-        get
-        {
-            System.IntPtr ptr = (System.IntPtr) ((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset (MatchPreferences.NativeFieldInfoPtr_OnReset));
-            System.IntPtr intPtr = *(System.IntPtr*)ptr;
-            Il2CppSystem.Action action;
-            if (intPtr == System.IntPtr.Zero)
-                action = (Il2CppSystem.Action) null;
-            else
-                action = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
-            return action;
-        }
-        set
-        {
-            System.IntPtr objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (System.IntPtr) ((byte*)objectPointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset (MatchPreferences.NativeFieldInfoPtr_OnReset)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) value));
-        }
-    }
-    /// <summary>
     /// Backing field for the MatchHighlightModes auto-property, accessed directly and without any
     /// accessor logic.
     /// </summary>

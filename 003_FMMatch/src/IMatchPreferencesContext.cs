@@ -12,7 +12,7 @@ namespace FM.Match;
 /// Managed view of the native IMatchPreferencesContext. Every getter dispatches on the wrapped
 /// object's runtime class, so the implementing type's code runs.
 /// </summary>
-public class IMatchPreferencesContext : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+public partial class IMatchPreferencesContext : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
     private static readonly nint NativeMethodInfoPtr_SendSpeedIndexToServer_Public_Abstract_Virtual_New_Void_UInt32_SByte_0;
     private static readonly nint NativeMethodInfoPtr_SendHighlightModeToServer_Public_Abstract_Virtual_New_Void_SByte_Boolean_0;
@@ -43,6 +43,24 @@ public class IMatchPreferencesContext : Il2CppInterop.Runtime.InteropTypes.Il2Cp
         NativeMethodInfoPtr_get_CurrentBetweenHighlightSpeedIndex_Public_Abstract_Virtual_New_get_SByte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664697);
         NativeMethodInfoPtr_set_CurrentBetweenHighlightSpeedIndex_Public_Abstract_Virtual_New_set_Void_SByte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664698);
         NativeMethodInfoPtr_get_IsPastMatch_Public_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664699);
+        NativeMethodInfoPtr_get_CameraModePreferences_Public_Abstract_Virtual_New_get_MatchVisualizationModePreferences_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664760);
+        NativeMethodInfoPtr_get_ReplayModePreferences_Public_Abstract_Virtual_New_get_MatchVisualizationModePreferences_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664761);
+        NativeMethodInfoPtr_get_CameraMode_Public_Abstract_Virtual_New_get_MatchVisualizationModePreferences_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664762);
+        NativeMethodInfoPtr_get_HighlightMode_Public_Abstract_Virtual_New_get_HighlightModeData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664763);
+        NativeMethodInfoPtr_get_HighlightModes_Public_Abstract_Virtual_New_get_List_1_HighlightModeData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664764);
+        NativeMethodInfoPtr_get_HighlightModesFactory_Public_Abstract_Virtual_New_get_DataReference_1_SelectionFactory_1_HighlightModeData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664765);
+        NativeMethodInfoPtr_get_OnSlowestSpeedIndexReceived_Public_Abstract_Virtual_New_get_ValueChangedCallback_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664766);
+        NativeMethodInfoPtr_set_OnSlowestSpeedIndexReceived_Public_Abstract_Virtual_New_set_Void_ValueChangedCallback_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664767);
+        NativeMethodInfoPtr_get_IsSlowestSpeedIndexReceived_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664768);
+        NativeMethodInfoPtr_get_UseDynamicHighlights_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664769);
+        NativeMethodInfoPtr_get_ShowReplays_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664770);
+        NativeMethodInfoPtr_get_ShowOppositionReplays_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664771);
+        NativeMethodInfoPtr_get_ShowNames_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664772);
+        NativeMethodInfoPtr_get_PlainColourCommentary_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664773);
+        NativeMethodInfoPtr_get_ShowAllPlayerNames_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664774);
+        NativeMethodInfoPtr_get_FlashingCommentary_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664775);
+        NativeMethodInfoPtr_get_SlowestHighlightingSpeedIndex_Public_Abstract_Virtual_New_get_SByte_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664776);
+        NativeMethodInfoPtr_get_PlaybackMode_Public_Abstract_Virtual_New_get_MatchPlaybackMode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664777);
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using FMGame;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

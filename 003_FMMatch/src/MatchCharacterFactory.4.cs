@@ -320,7 +320,7 @@ namespace FM.Match
                 IntPtr num = IntPtr.Zero;
                 // Runs the native constructor on the freshly allocated object; a non-zero
                 // exception pointer after the call is rethrown as a managed exception.
-                IL2CPP.il2cpp_runtime_invoke(MatchCharacterFactory.__c__DisplayClass39_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(MatchCharacterFactory.__c__DisplayClass39_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -332,7 +332,7 @@ namespace FM.Match
                 // native invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCharacterFactory.__c__DisplayClass39_0.NativeMethodInfoPtr__CreateMatchCharacter_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(MatchCharacterFactory.__c__DisplayClass39_0.NativeMethodInfoPtr__CreateMatchCharacter_b__0_Internal_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native call returns a boxed bool, so the result is unboxed and read in
                 // place; a non-zero exception pointer is raised before this read, so a failed call
@@ -397,7 +397,7 @@ namespace FM.Match
             {
                 IntPtr num = IntPtr.Zero;
                 // Same native constructor call and exception check as the other closure holder.
-                IL2CPP.il2cpp_runtime_invoke(MatchCharacterFactory.__c__DisplayClass54_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(MatchCharacterFactory.__c__DisplayClass54_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }

@@ -10,6 +10,8 @@ namespace FM.Match
 {
     public class MatchPlaybackFSMState : StateScript
     {
+        public MatchPlaybackFSMState(System.IntPtr pointer) : base(pointer) { }
+
         private AssetReferenceT<PanelID>[] m_panelIds;
 
         private bool m_shouldUseUIBackground;
@@ -89,5 +91,7 @@ namespace FM.Match
         }
 
         public List<KeyValuePair<string, TypedValue>> StateData { get; protected set; }
+
+        public virtual void HandleContinue() { }
     }
 }

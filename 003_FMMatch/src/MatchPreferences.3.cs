@@ -3,6 +3,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using FM.UI;
 using BRARARIO.Core;
+using BRARARIO.Bindable;
+using SI.DataStructures;
 using System;
 
 namespace FM.Match
@@ -216,14 +218,14 @@ namespace FM.Match
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<MatchPlaybackSettings> m_matchDefaultPlaybackSettings
+        public unsafe MatchDefaultPlaybackSettings m_matchDefaultPlaybackSettings
         {
             get
             {
                 // The field offset is looked up from the native field info on every access, and
                 // the reference stored at that offset is read as a raw pointer.
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_matchDefaultPlaybackSettings));
-                Il2CppSystem.Collections.Generic.List<MatchPlaybackSettings> result;
+                MatchDefaultPlaybackSettings result;
                 // A zero pointer means the native field is unset, so the property returns null
                 // rather than a wrapper around an empty list.
                 if (intPtr == IntPtr.Zero)
@@ -235,7 +237,7 @@ namespace FM.Match
                     // Wrapping goes through the object pool, so repeated reads of the same native
                     // list yield a wrapper for the same underlying list and changes to it are seen
                     // natively.
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MatchPlaybackSettings>>(intPtr);
+                    result = Il2CppObjectPool.Get<MatchDefaultPlaybackSettings>(intPtr);
                 }
                 return result;
             }
@@ -248,20 +250,25 @@ namespace FM.Match
             }
         }
 
-        public unsafe float m_tacticsModeSpeed
+        public unsafe DataReference<Selection<float>> m_tacticsModeSpeed
         {
             get
             {
-                // The object pointer must not be null; a wrapper whose native object is gone
-                // throws before any memory is read.
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_tacticsModeSpeed));
-                // Value fields such as this speed are read straight from the object's memory, so
-                // no pointer check or pooling is needed.
-                return *(float*)value;
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_tacticsModeSpeed));
+                DataReference<Selection<float>> result;
+                if (intPtr == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<DataReference<Selection<float>>>(intPtr);
+                }
+                return result;
             }
             set
             {
-                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_tacticsModeSpeed)) = value;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_tacticsModeSpeed)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -293,19 +300,25 @@ namespace FM.Match
             }
         }
 
-        public unsafe MatchHighlightMode m_matchHighlightModeDefault
+        public unsafe DataReference<Selection<HighlightModeData>> m_matchHighlightModeDefault
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_matchHighlightModeDefault));
-                // The enum is read with the native field's layout, so the managed
-                // MatchHighlightMode must keep the same underlying size as the native enum or
-                // neighbouring fields would be read as well.
-                return *(MatchHighlightMode*)value;
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_matchHighlightModeDefault));
+                DataReference<Selection<HighlightModeData>> result;
+                if (intPtr == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<DataReference<Selection<HighlightModeData>>>(intPtr);
+                }
+                return result;
             }
             set
             {
-                *(MatchHighlightMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_matchHighlightModeDefault)) = value;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_matchHighlightModeDefault)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -313,19 +326,19 @@ namespace FM.Match
         /// The four highlight mode references below share the same pattern: a null result means no
         /// asset reference is assigned for that mode.
         /// </summary>
-        public unsafe UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> m_betweenHighlightsModeDataReference
+        public unsafe DataReference<HighlightModeData> m_betweenHighlightsModeDataReference
         {
             get
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_betweenHighlightsModeDataReference));
-                UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> result;
+                DataReference<HighlightModeData> result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData>>(intPtr);
+                    result = Il2CppObjectPool.Get<DataReference<HighlightModeData>>(intPtr);
                 }
                 return result;
             }
@@ -335,19 +348,19 @@ namespace FM.Match
             }
         }
 
-        public unsafe UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> m_fullHighlightModeDataReference
+        public unsafe DataReference<HighlightModeData> m_fullHighlightModeDataReference
         {
             get
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_fullHighlightModeDataReference));
-                UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> result;
+                DataReference<HighlightModeData> result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData>>(intPtr);
+                    result = Il2CppObjectPool.Get<DataReference<HighlightModeData>>(intPtr);
                 }
                 return result;
             }
@@ -357,19 +370,19 @@ namespace FM.Match
             }
         }
 
-        public unsafe UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> m_comprehensiveHighlightModeDataReference
+        public unsafe DataReference<HighlightModeData> m_comprehensiveHighlightModeDataReference
         {
             get
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_comprehensiveHighlightModeDataReference));
-                UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> result;
+                DataReference<HighlightModeData> result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData>>(intPtr);
+                    result = Il2CppObjectPool.Get<DataReference<HighlightModeData>>(intPtr);
                 }
                 return result;
             }
@@ -379,19 +392,19 @@ namespace FM.Match
             }
         }
 
-        public unsafe UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> m_keyHighlightModeDataReference
+        public unsafe DataReference<HighlightModeData> m_keyHighlightModeDataReference
         {
             get
             {
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_keyHighlightModeDataReference));
-                UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData> result;
+                DataReference<HighlightModeData> result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<UnityEngine.AddressableAssets.AssetReferenceT<HighlightModeData>>(intPtr);
+                    result = Il2CppObjectPool.Get<DataReference<HighlightModeData>>(intPtr);
                 }
                 return result;
             }
@@ -405,18 +418,25 @@ namespace FM.Match
         /// This is only the default used when no stored choice applies; the stored choice itself
         /// lives under the key given by DynamicHighlightModeKey.
         /// </summary>
-        public unsafe bool m_useDynamicHighlightsDefault
+        public unsafe DataReference<bool> m_useDynamicHighlightsDefault
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_useDynamicHighlightsDefault));
-                // The boolean is read as one byte at the field's offset, matching the native
-                // layout of a bool field.
-                return *(bool*)value;
+                IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_useDynamicHighlightsDefault));
+                DataReference<bool> result;
+                if (intPtr == IntPtr.Zero)
+                {
+                    result = null;
+                }
+                else
+                {
+                    result = Il2CppObjectPool.Get<DataReference<bool>>(intPtr);
+                }
+                return result;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_useDynamicHighlightsDefault)) = value;
+                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)((IntPtr)this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(MatchPreferences.NativeFieldInfoPtr_m_useDynamicHighlightsDefault)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

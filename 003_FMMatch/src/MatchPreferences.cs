@@ -3,6 +3,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using SI.Anim;
 using BRARARIO.Bindable;
+using BRARARIO.Bindable.Bindings;
+using FM.Match.Camera;
+using FM.UI;
 using BRARARIO.Core;
 using SI.DataStructures;
 using SI.Interop;
@@ -459,7 +462,7 @@ namespace FM.Match
 	        // false maps to property 0 (during highlights), true to property 1 (between
 	        // highlights).
 	        uint speedProperty = betweenHighlights ? 1u : 0u;
-	        return GetDefaultSettingsForActualPlayback(playbackMode).PlaybackModeSpeeds[speedProperty];
+	        return GetDefaultSettingsForActualPlayback(playbackMode).PlaybackModeSpeeds[(int)speedProperty];
 	    }
 
 	    public sbyte GetPlaybackModeSpeedIndex(MatchPlaybackMode playbackMode)
@@ -482,7 +485,7 @@ namespace FM.Match
 	            case MatchPlaybackMode.Gameplay:
 	                // The gameplay factor is the listed speed at the stored index times
 	                // SlowestUnspeedUpTime times LoopTime; for example 2 × 0.5 × 1 gives 1.
-	                float absoluteSpeed = m_tacticsModeSpeed.AsCSharp.SelectionIndex.Factory.GetItemByIndex(m_matchDefaultPlaybackSettings.Gameplay.PlaybackModeSpeedIndices[betweenHighlights ? 1u : 0u]);
+	                float absoluteSpeed = m_tacticsModeSpeed.AsCSharp.SelectionIndex.Factory.GetItemByIndex(m_matchDefaultPlaybackSettings.Gameplay.PlaybackModeSpeedIndices[(int)(betweenHighlights ? 1u : 0u)]);
 	                return absoluteSpeed * MatchPreferencesManager.Instance.AsCSharp.SlowestUnspeedUpTime * MatchPreferencesManager.Instance.AsCSharp.LoopTime;
 	            case MatchPlaybackMode.Replay:
 	                // Replay speed comes from the replays service and ignores betweenHighlights.

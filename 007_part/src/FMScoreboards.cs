@@ -39,6 +39,9 @@ public class FMScoreboards : BasePlugin
     // Optional added time, never fabricated.
     internal static string LiveAddedTime = "";
 
+    internal static float ScoreboardX = 40f;
+    internal static float ScoreboardY = 40f;
+
     // Team kit colors captured from the fixture before the match starts.
     internal static UnityEngine.Color LiveHomePrimaryColor = UnityEngine.Color.clear;
     internal static UnityEngine.Color LiveHomeSecondaryColor = UnityEngine.Color.clear;
@@ -682,7 +685,7 @@ public class FMScoreboards : BasePlugin
                 cachedWrite = fi.LastWriteTimeUtc;
 
                 // Use Il2CppInterop struct array
-                var il2cppBytes = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>(bytes.Length);
+                var il2cppBytes = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte>((long)bytes.Length);
                 for (int i = 0; i < bytes.Length; i++)
                     il2cppBytes[i] = bytes[i];
 
@@ -889,7 +892,7 @@ public class FMScoreboards : BasePlugin
         int fontSize,
         Color color,
         TextAnchor align,
-        FontStyle fontStyle)
+        FontStyle fontStyle = FontStyle.Normal)
     {
         var label = root.Q<Label>(name);
         if (label == null)

@@ -10,4 +10,5 @@ using Object = UnityEngine.Object;
 /// </summary>
 public class FMScoreboardsRunner : MonoBehaviour
 {
+    public FMScoreboardsRunner(IntPtr ptr) : base(ptr) { }
 }

@@ -298,17 +298,17 @@ public class ActionGroupings : ScriptableObject
 		[Serializable]
 		public sealed class TranslationData : Il2CppSystem.ValueType
 		{
-			public unsafe BRARARIO.Translation.TranslationID ID
+			public unsafe SI.Translation.TranslationID ID
 			{
 				get
 				{
 					// The offset is taken relative to the boxed object pointer.
-					return *(BRARARIO.Translation.TranslationID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionGroupings.Grouping.TranslationData.NativeFieldInfoPtr_ID));
+					return *(SI.Translation.TranslationID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionGroupings.Grouping.TranslationData.NativeFieldInfoPtr_ID));
 				}
 				[MethodImpl(MethodImplOptions.AggressiveInlining)]
 				set
 				{
-					*(BRARARIO.Translation.TranslationID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionGroupings.Grouping.TranslationData.NativeFieldInfoPtr_ID)) = value;
+					*(SI.Translation.TranslationID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionGroupings.Grouping.TranslationData.NativeFieldInfoPtr_ID)) = value;
 				}
 			}
 

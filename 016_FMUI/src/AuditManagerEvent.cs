@@ -21,7 +21,7 @@ namespace FM.UI;
 /// Wraps a sealed native event that carries two Key values, the appearance data and the manager
 /// persona key.
 /// </summary>
-public sealed class AuditManagerEvent : EventBase<AuditManagerEvent>
+public sealed class AuditManagerEvent : BRARARIO.Core.EventBase<AuditManagerEvent>
 {
 	private static readonly nint NativeFieldInfoPtr__AppearanceData_k__BackingField;
 

@@ -8,7 +8,7 @@ namespace FM.UI;
 /// matching native method through a pointer resolved once in the static constructor.
 /// </summary>
 [System.Serializable]
-public unsafe class BuyOrSellImmediatelyReference : BRARARIO.Interop.InteropReference
+public unsafe class BuyOrSellImmediatelyReference : SI.Interop.InteropReference
 {
     /// <summary>
     /// These method pointers are filled only by the static constructor and never change after that.
@@ -74,7 +74,7 @@ public unsafe class BuyOrSellImmediatelyReference : BRARARIO.Interop.InteropRefe
     // NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0
     [global::Il2CppInterop.Common.Attributes.CallerCount(123)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 94271, RefRangeEnd = 94394, XrefRangeStart = 94271, XrefRangeEnd = 94394, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public BuyOrSellImmediatelyReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids)
+    public BuyOrSellImmediatelyReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuyOrSellImmediatelyReference>.NativeClassPtr))
     {
         // There is one slot per native parameter, in declaration order, holding the object pointer

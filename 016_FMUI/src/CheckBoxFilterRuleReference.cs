@@ -93,7 +93,7 @@ namespace FM.UI
 
         [CallerCount(7)]
         [CachedScanResults(RefRangeStart = 98523, RefRangeEnd = 98530, XrefRangeStart = 98522, XrefRangeEnd = 98523, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe CheckBoxFilterRuleReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids)
+        public unsafe CheckBoxFilterRuleReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CheckBoxFilterRuleReference>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);

@@ -99,7 +99,7 @@ public class CompetitionTacticReference : TacticReference
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(3)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 105592, RefRangeEnd = 105595, XrefRangeStart = 105591, XrefRangeEnd = 105592, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe CompetitionTacticReference(global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.CompetitionTacticReference>.NativeClassPtr))
+    public unsafe CompetitionTacticReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.CompetitionTacticReference>.NativeClassPtr))
     {
         nint exception;
         // This is a single argument slot holding the native pointer of the list. Calls with no

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace FM.UI {
     [Serializable]
-    public class CompetitionTeamInjuryTableReference : BRARARIO.Interop.InteropReference {
+    public class CompetitionTeamInjuryTableReference : SI.Interop.InteropReference {
         private static readonly IntPtr NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0;
         public unsafe static BRARARIO.Bindable.Reference.Core.ReferenceID Identifier
         {

@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using BRARARIO.Bindable.PropertyHandler;
+using static BRARARIO.Bindable.PropertyHandler;
 using BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable;
 

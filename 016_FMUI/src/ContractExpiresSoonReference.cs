@@ -2,7 +2,7 @@ using AOT;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using BRARARIO.Interop;
+using SI.Interop;
 using System;
 using System.Collections.Generic;
 namespace FM.UI

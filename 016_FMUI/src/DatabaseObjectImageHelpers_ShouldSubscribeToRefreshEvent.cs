@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Core;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 
 namespace FM.UI;
 

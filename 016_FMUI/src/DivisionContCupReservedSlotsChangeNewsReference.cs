@@ -78,7 +78,7 @@ namespace FM.UI
 			IntPtr intPtr;
 			// The first slot holds the single argument, the native pointer of the list.
 			void** ptr = stackalloc void*[1 * sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// The list is passed by reference, so the native method fills the caller's list
 			// instead of returning a new one.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DivisionContCupReservedSlotsChangeNewsReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -91,7 +91,7 @@ namespace FM.UI
 		{
 			IntPtr intPtr;
 			void** ptr = stackalloc void*[1 * sizeof(IntPtr)];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IL2CPP.il2cpp_runtime_invoke(DivisionContCupReservedSlotsChangeNewsReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -1,6 +1,6 @@
 using System;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.BindingRoot;
+using static BRARARIO.Bindable.BindingRoot;
 using BRARARIO.Bindable.Reference.Core;
 using BRARARIO.UI;
 using Il2CppSystem.Collections.Generic;

@@ -1,15 +1,13 @@
 using static FM.GamePlugin.GameInteropSubsystem;
 #if !MONO_MODULES
 using UnityEngine.AddressableAssets;
-using FM.GamePlugin.GameBootstrap;
-using FM.GamePlugin.Interop;
 using FM.Graphics.CharacterBuilder.AppearanceController;
 using FM.Graphics.Environment;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
-using BRARARIO.Core.EventDispatcher;
+using static BRARARIO.Core.EventDispatcher;
 
 using UnityEngine;
 using ZString = Cysharp.Text.ZString;

@@ -7,6 +7,10 @@ public partial class EditManagerAppearanceModule
 {
     public partial class __c__DisplayClass212_0
     {
+        public __c__DisplayClass212_0(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_rootKey;
 
         static __c__DisplayClass212_0()

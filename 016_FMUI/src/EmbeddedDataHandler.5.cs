@@ -10,6 +10,7 @@ using Assets.Scripts.Runtime.Matches;
 using BRARARIO.Bindable.Nodes;
 using BRARARIO.Bindable.Utilities;
 using UnityEngine.AddressableAssets;
+using TypedValue = BRARARIO.Core.TypedValue;
 
 
 namespace FM.UI { 

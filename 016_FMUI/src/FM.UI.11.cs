@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Reference.Core;
-using BRARARIO.Interop;
+using SI.Interop;
 using Object = Il2CppSystem.Object;
 
 namespace FM.UI

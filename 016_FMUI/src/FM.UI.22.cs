@@ -85,7 +85,7 @@ namespace FM.UI
             var array = stackalloc void*[1];
             // The non-throwing conversion is used, so a null list reaches the native method as a
             // zero pointer. Nothing here rejects it.
-            array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out returnedException);
             il2cpp.RaiseExceptionIfNecessary(returnedException);
         }
@@ -98,7 +98,7 @@ namespace FM.UI
         {
             IntPtr returnedException;
             var array = stackalloc void*[1];
-            array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, array, out returnedException);
             il2cpp.RaiseExceptionIfNecessary(returnedException);
         }
@@ -266,7 +266,7 @@ namespace FM.UI
             // One-slot argument array on the stack, valid only for this call.
             var array = stackalloc void*[1];
             // A null list is passed as a zero pointer. Nothing here rejects it.
-            array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out returnedException);
             il2cpp.RaiseExceptionIfNecessary(returnedException);
         }
@@ -279,7 +279,7 @@ namespace FM.UI
         {
             IntPtr returnedException;
             var array = stackalloc void*[1];
-            array[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, array, out returnedException);
             il2cpp.RaiseExceptionIfNecessary(returnedException);
         }

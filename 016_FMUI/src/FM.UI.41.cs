@@ -1,5 +1,4 @@
 using FM.GamePlugin;
-using FM.Generated;
 using FM.Graphics;
 using VALMEBEX.Input;
 using Il2CppInterop.Runtime;

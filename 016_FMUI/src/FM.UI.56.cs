@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Charts;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 
 namespace FM.UI;
 

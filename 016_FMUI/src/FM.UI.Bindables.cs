@@ -20,7 +20,6 @@ using SI.Variables;
 using FM;
 using SI.Interop.Packet.Client;
 using SI.Localization;
-using FM.Data;
 using SI.Interop;
 using FM.Graphics;
 using SI.Interop.Packet.Server;

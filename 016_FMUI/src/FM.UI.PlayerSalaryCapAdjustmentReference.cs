@@ -1,7 +1,7 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;
-using BRARARIO.Interop;
+using SI.Interop;
 
 namespace FM.UI
 {
@@ -23,7 +23,7 @@ namespace FM.UI
 
         [CallerCount(123)]
         [CachedScanResults(RefRangeStart = 94271, RefRangeEnd = 94394, XrefRangeStart = 94271, XrefRangeEnd = 94394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe PlayerSalaryCapAdjustmentReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerSalaryCapAdjustmentReference>.NativeClassPtr)) {
+        public unsafe PlayerSalaryCapAdjustmentReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerSalaryCapAdjustmentReference>.NativeClassPtr)) {
             // One stack slot holds the native argument array; it lives only for this call, which
             // is all the native invoke needs.
             IntPtr* args = stackalloc IntPtr[1];

@@ -83,7 +83,7 @@ namespace FM.UI {
             System.IntPtr ptr = System.IntPtr.Zero;
             // One argument slot holds the list pointer for the native constructor.
             void** __args = stackalloc void*[1];
-            *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ids);
+            *__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ids);
             System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NegotiateAskForPayOffReference.NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)__args), out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -126,7 +126,7 @@ namespace FM.UI {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ptr = System.IntPtr.Zero;
             void** __args = stackalloc void*[1];
-            *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+            *__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             // The call is dispatched virtually, so a derived native type can report its own
             // property set.
             System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NegotiateAskForPayOffReference.NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)__args), out ptr);
@@ -138,7 +138,7 @@ namespace FM.UI {
         public static unsafe void GetPropertiesInternal(Il2CppSystem.Collections.Generic.List<BRARARIO.Bindable.Reference.Core.PropertyID> properties) {
             System.IntPtr ptr = System.IntPtr.Zero;
             void** __args = stackalloc void*[1];
-            *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+            *__args = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static native calls pass a zero instance pointer.
             System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NegotiateAskForPayOffReference.NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, System.IntPtr.Zero, ((void**)__args), out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -7,6 +7,10 @@ public partial class FMFCSystem
 {
     public partial class PendingRequestDetails
     {
+        public PendingRequestDetails(IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_Locale;
 
         private static readonly IntPtr NativeFieldInfoPtr_LoginImmediately;

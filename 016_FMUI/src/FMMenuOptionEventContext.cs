@@ -172,7 +172,7 @@ public class FMMenuOptionEventContext : EventContext<FMMenuOptionEvent>
       // The native invoke takes an array of argument pointers. Here it has one slot, holding the
       // event's native pointer.
       void** objPtr = stackalloc void*[1];
-      *objPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
+      *objPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) evt);
       IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FMMenuOptionEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_FMMenuOptionEvent_0), ((Il2CppObjectBase) this).Pointer, (void**) objPtr, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
@@ -194,7 +194,7 @@ public class FMMenuOptionEventContext : EventContext<FMMenuOptionEvent>
     {
       System.IntPtr obj;
       void** objPtr = stackalloc void*[1];
-      *objPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stream);
+      *objPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) stream);
       IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), FMMenuOptionEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), ((Il2CppObjectBase) this).Pointer, (void**) objPtr, out obj);
       Il2CppException.RaiseExceptionIfNecessary(obj);
     }
@@ -236,7 +236,7 @@ public class FMMenuOptionEventContext : EventContext<FMMenuOptionEvent>
     {
       System.IntPtr obj;
       void** objPtr = stackalloc void*[1];
-      *objPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) asset);
+      *objPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) asset);
       // This private native method is invoked directly, with no virtual lookup, and the asset is
       // passed as its single argument.
       IL2CPP.il2cpp_runtime_invoke(FMMenuOptionEventContext.NativeMethodInfoPtr__OnSetup_b__11_0_Private_Void_Object_0, ((Il2CppObjectBase) this).Pointer, (void**) objPtr, out obj);

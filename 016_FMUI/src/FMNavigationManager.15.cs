@@ -13,7 +13,6 @@ using UnityEngine.EventSystems;
 using SI.Extensions;
 using UnityEngine.UI;
 using static UnityEngine.UI.Selectable;
-using FM.Hub;
 using SI.Input;
 using static UnityEngine.UI.Navigation;
 

@@ -7,6 +7,7 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UIElements;
 using Debug = SI.Debug;
+using TypedValue = BRARARIO.Core.TypedValue;
 
 namespace FM.UI
 {

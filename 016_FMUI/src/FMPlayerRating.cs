@@ -650,7 +650,7 @@ public class FMPlayerRating : VisualElement
 	/// <summary>
 	/// Reference field on the native element.
 	/// </summary>
-	public unsafe Binder m_binder
+	public unsafe BRARARIO.Bindable.Binder m_binder
 	{
 		get
 		{
@@ -662,7 +662,7 @@ public class FMPlayerRating : VisualElement
 			}
 			// Returns the pooled wrapper for this pointer, so repeated reads give the same managed
 			// object.
-			return Il2CppObjectPool.Get<Binder>(binderPointer);
+			return Il2CppObjectPool.Get<BRARARIO.Bindable.Binder>(binderPointer);
 		}
 		set
 		{

@@ -10,7 +10,7 @@ namespace FM.UI;
 
 // Node: FM.UI.FMPolarChart_SetDataAnalysis
 // Namespace: FM.UI
-public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
+public sealed class FMPolarChart_SetDataAnalysis : SI.VisualScripting.Node
 {
 	static FMPolarChart_SetDataAnalysis()
 	{
@@ -78,7 +78,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Property: FM.UI.FMPolarChart_SetDataAnalysis.InputExecute
-	public override unsafe BRARARIO.VisualScripting.IInputExecSocket InputExecute
+	public override unsafe SI.VisualScripting.IInputExecSocket InputExecute
 	{
 		[CallerCount(7)]
 		[CachedScanResults(RefRangeStart = 7046, RefRangeEnd = 7053, XrefRangeStart = 7046, XrefRangeEnd = 7053, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -89,12 +89,12 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native getter returned no socket, so this returns null
 			// rather than wrapping address zero.
-			return (result != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputExecSocket>(result) : null;
+			return (result != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.IInputExecSocket>(result) : null;
 		}
 	}
 
 	// Property: FM.UI.FMPolarChart_SetDataAnalysis.InputDelegate
-	public override unsafe BRARARIO.VisualScripting.IInputDelegateSocket InputDelegate
+	public override unsafe SI.VisualScripting.IInputDelegateSocket InputDelegate
 	{
 		[CallerCount(212)]
 		[CachedScanResults(RefRangeStart = 1550, RefRangeEnd = 1762, XrefRangeStart = 1550, XrefRangeEnd = 1762, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -103,12 +103,12 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint exception;
 			nint result = IL2CPP.il2cpp_runtime_invoke(FMPolarChart_SetDataAnalysis.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (result != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputDelegateSocket>(result) : null;
+			return (result != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.IInputDelegateSocket>(result) : null;
 		}
 	}
 
 	// Property: FM.UI.FMPolarChart_SetDataAnalysis.OutputExecutes
-	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket> OutputExecutes
+	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputExecSocket> OutputExecutes
 	{
 		[CallerCount(4)]
 		[CachedScanResults(RefRangeStart = 7053, RefRangeEnd = 7057, XrefRangeStart = 7053, XrefRangeEnd = 7057, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -119,12 +119,12 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native list is wrapped as a native IReadOnlyList. Reads go to native memory, and
 			// nothing is copied into a managed collection.
-			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket>>(result) : null;
+			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputExecSocket>>(result) : null;
 		}
 	}
 
 	// Property: FM.UI.FMPolarChart_SetDataAnalysis.AsyncExecutes
-	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket> AsyncExecutes
+	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputAsyncExecSocket> AsyncExecutes
 	{
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 7057, RefRangeEnd = 7059, XrefRangeStart = 7057, XrefRangeEnd = 7059, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -133,12 +133,12 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint exception;
 			nint result = IL2CPP.il2cpp_runtime_invoke(FMPolarChart_SetDataAnalysis.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(result) : null;
+			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputAsyncExecSocket>>(result) : null;
 		}
 	}
 
 	// Property: FM.UI.FMPolarChart_SetDataAnalysis.OutputDelegates
-	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket> OutputDelegates
+	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDelegateSocket> OutputDelegates
 	{
 		[CallerCount(0)]
 		get
@@ -146,12 +146,12 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint exception;
 			nint result = IL2CPP.il2cpp_runtime_invoke(FMPolarChart_SetDataAnalysis.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket>>(result) : null;
+			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDelegateSocket>>(result) : null;
 		}
 	}
 
 	// Property: FM.UI.FMPolarChart_SetDataAnalysis.DataInputs
-	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket> DataInputs
+	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IInputDataSocket> DataInputs
 	{
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 7059, RefRangeEnd = 7060, XrefRangeStart = 7059, XrefRangeEnd = 7060, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -160,12 +160,12 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint exception;
 			nint result = IL2CPP.il2cpp_runtime_invoke(FMPolarChart_SetDataAnalysis.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket>>(result) : null;
+			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IInputDataSocket>>(result) : null;
 		}
 	}
 
 	// Property: FM.UI.FMPolarChart_SetDataAnalysis.DataOutputs
-	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket> DataOutputs
+	public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDataSocket> DataOutputs
 	{
 		[CallerCount(0)]
 		get
@@ -173,7 +173,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint exception;
 			nint result = IL2CPP.il2cpp_runtime_invoke(FMPolarChart_SetDataAnalysis.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket>>(result) : null;
+			return (result != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDataSocket>>(result) : null;
 		}
 	}
 
@@ -246,7 +246,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	// Method: FM.UI.FMPolarChart_SetDataAnalysis.ExecuteInternal
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 245949, XrefRangeEnd = 245960, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void ExecuteInternal(BRARARIO.Core.Blackboard<BRARARIO.VisualScripting.DataID> context)
+	public override unsafe void ExecuteInternal(BRARARIO.Core.Blackboard<SI.VisualScripting.DataID> context)
 	{
 		// The receiver is resolved first. This throws if the wrapper has no native object, before
 		// any argument is marshalled.
@@ -265,7 +265,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_execInExecInput
-	public unsafe BRARARIO.VisualScripting.InputExecSocket m_execInExecInput
+	public unsafe SI.VisualScripting.InputExecSocket m_execInExecInput
 	{
 		get
 		{
@@ -277,7 +277,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint value = *(nint*)fieldAddress;
 			// A zero field means the socket was never assigned or was cleared. In that case this
 			// returns null rather than wrapping address zero.
-			return (value != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputExecSocket>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.InputExecSocket>(value) : null;
 		}
 		set
 		{
@@ -290,13 +290,13 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_execOutExecOutput
-	public unsafe BRARARIO.VisualScripting.OutputExecSocket m_execOutExecOutput
+	public unsafe SI.VisualScripting.OutputExecSocket m_execOutExecOutput
 	{
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FMPolarChart_SetDataAnalysis.NativeFieldInfoPtr_m_execOutExecOutput);
 			nint value = *(nint*)fieldAddress;
-			return (value != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.OutputExecSocket>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.OutputExecSocket>(value) : null;
 		}
 		set
 		{
@@ -308,14 +308,14 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_target
-	public unsafe BRARARIO.VisualScripting.InputDataSocket<FMPolarChart> m_target
+	public unsafe SI.VisualScripting.InputDataSocket<FMPolarChart> m_target
 	{
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FMPolarChart_SetDataAnalysis.NativeFieldInfoPtr_m_target);
 			nint value = *(nint*)fieldAddress;
 			// This socket carries the chart the node acts on, typed to FMPolarChart.
-			return (value != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<FMPolarChart>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.InputDataSocket<FMPolarChart>>(value) : null;
 		}
 		set
 		{
@@ -325,7 +325,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_dataInList
-	public unsafe BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<BRARARIO.Core.TypedValue>> m_dataInList
+	public unsafe SI.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<BRARARIO.Core.TypedValue>> m_dataInList
 	{
 		get
 		{
@@ -333,7 +333,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint value = *(nint*)fieldAddress;
 			// The list socket carries TypedValue items. The wrapper returns the socket, not the
 			// list, so the list is read through the socket.
-			return (value != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<BRARARIO.Core.TypedValue>>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.InputDataSocket<Il2CppSystem.Collections.Generic.List<BRARARIO.Core.TypedValue>>>(value) : null;
 		}
 		set
 		{
@@ -343,7 +343,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_dataInShortlabel
-	public unsafe BRARARIO.VisualScripting.InputDataSocket<bool> m_dataInShortlabel
+	public unsafe SI.VisualScripting.InputDataSocket<bool> m_dataInShortlabel
 	{
 		get
 		{
@@ -351,7 +351,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint value = *(nint*)fieldAddress;
 			// Both flag sockets share the InputDataSocket<bool> type. Only the field offset tells
 			// them apart, so swapping the field info handles would silently swap the flags.
-			return (value != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<bool>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.InputDataSocket<bool>>(value) : null;
 		}
 		set
 		{
@@ -361,14 +361,14 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_dataInIncludeAverageComparison
-	public unsafe BRARARIO.VisualScripting.InputDataSocket<bool> m_dataInIncludeAverageComparison
+	public unsafe SI.VisualScripting.InputDataSocket<bool> m_dataInIncludeAverageComparison
 	{
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FMPolarChart_SetDataAnalysis.NativeFieldInfoPtr_m_dataInIncludeAverageComparison);
 			nint value = *(nint*)fieldAddress;
 			// Same socket type as m_dataInShortlabel, read through its own field handle.
-			return (value != 0) ? Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<bool>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<SI.VisualScripting.InputDataSocket<bool>>(value) : null;
 		}
 		set
 		{
@@ -378,7 +378,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_outputExecutes
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket> m_outputExecutes
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputExecSocket> m_outputExecutes
 	{
 		get
 		{
@@ -386,7 +386,7 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 			nint value = *(nint*)fieldAddress;
 			// A native List is returned as a wrapper around the same native object. Items added
 			// through it change the node's native list directly.
-			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputExecSocket>>(value) : null;
 		}
 		set
 		{
@@ -396,13 +396,13 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_asyncExecutes
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket> m_asyncExecutes
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputAsyncExecSocket> m_asyncExecutes
 	{
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FMPolarChart_SetDataAnalysis.NativeFieldInfoPtr_m_asyncExecutes);
 			nint value = *(nint*)fieldAddress;
-			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputAsyncExecSocket>>(value) : null;
 		}
 		set
 		{
@@ -412,13 +412,13 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_outputDelegates
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket> m_outputDelegates
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDelegateSocket> m_outputDelegates
 	{
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FMPolarChart_SetDataAnalysis.NativeFieldInfoPtr_m_outputDelegates);
 			nint value = *(nint*)fieldAddress;
-			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDelegateSocket>>(value) : null;
 		}
 		set
 		{
@@ -428,13 +428,13 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_dataInputs
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket> m_dataInputs
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IInputDataSocket> m_dataInputs
 	{
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FMPolarChart_SetDataAnalysis.NativeFieldInfoPtr_m_dataInputs);
 			nint value = *(nint*)fieldAddress;
-			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IInputDataSocket>>(value) : null;
 		}
 		set
 		{
@@ -444,13 +444,13 @@ public sealed class FMPolarChart_SetDataAnalysis : BRARARIO.VisualScripting.Node
 	}
 
 	// Field: FM.UI.FMPolarChart_SetDataAnalysis.m_dataOutputs
-	public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket> m_dataOutputs
+	public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDataSocket> m_dataOutputs
 	{
 		get
 		{
 			nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FMPolarChart_SetDataAnalysis.NativeFieldInfoPtr_m_dataOutputs);
 			nint value = *(nint*)fieldAddress;
-			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket>>(value) : null;
+			return (value != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDataSocket>>(value) : null;
 		}
 		set
 		{

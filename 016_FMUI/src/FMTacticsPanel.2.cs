@@ -14,7 +14,6 @@ using SI;
 using SI.Match;
 using System;
 using BRARARIO.UI;
-using FM.Graphics.SVG;
 using UnityEngine.TestTools;
 using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.InputSystem.XR;

@@ -1,5 +1,4 @@
 using FM.GamePlugin;
-using FM.GamePlugin.UI.Controllables;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

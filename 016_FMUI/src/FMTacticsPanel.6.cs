@@ -1,7 +1,7 @@
 using FM.Graphics;
 using VALMEBEX.Input;
 using BRARARIO.Bindable;
-using BRARARIO.UI.VirtualisedList;
+using static BRARARIO.UI.VirtualisedList;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UIElements;

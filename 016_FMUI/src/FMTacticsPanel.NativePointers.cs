@@ -5,6 +5,17 @@ namespace FM.UI;
 
 public partial class FMTacticsPanel
 {
+    public FMTacticsPanel(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public sealed partial class PositionInfo
+    {
+        public PositionInfo(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     private static readonly IntPtr NativeFieldInfoPtr__AllowRoleAdjustments_k__BackingField;
 
     private static readonly IntPtr NativeFieldInfoPtr__AlwaysUpdateOnTacticPositionsBindingChange_k__BackingField;

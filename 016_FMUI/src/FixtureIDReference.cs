@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-using BRARARIO.Interop;
+using SI.Interop;
 
 [Serializable]
 public class FixtureIDReference : InteropReference {

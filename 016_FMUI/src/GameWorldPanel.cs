@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
-using BRARARIO.Interop;
+using SI.Interop;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 
@@ -433,7 +433,7 @@ public sealed class GameWorldPanel : MonoBehaviour
 	/// The event object is passed through by pointer, and its handling is entirely native.
 	/// </summary>
 	[CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 225960, XrefRangeEnd = 225971, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnEventFromPlugin(BRARARIO.Interop.EventFromPlugin evt)
+	public unsafe void OnEventFromPlugin(SI.Interop.EventFromPlugin evt)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The argument array has one slot per parameter, and this slot holds evt's native object

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Core;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 
 /// <summary>
 /// Managed wrapper around the native node; every member forwards to native code, and the managed

@@ -11,7 +11,7 @@ namespace FM.UI
         public TypedValue Data { get; set; }
         public List<IOpenPanelEvent.Argument> Arguments { get; } = new List<IOpenPanelEvent.Argument>();
 
-        protected override void Reset()
+        public override void Reset()
         {
             Target = null;
             Data = null;

@@ -46,7 +46,7 @@ public partial class GameplayOptionEventContext : global::BRARARIO.Bindable.Even
         // One slot for each argument. Il2CppObjectBaseToPtr is used rather than the NotNull form,
         // so a null event is not rejected here and goes to the native method as a zero pointer.
         void** param = stackalloc void*[1];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(evt);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_GameplayOptionEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -74,7 +74,7 @@ public partial class GameplayOptionEventContext : global::BRARARIO.Bindable.Even
         IntPtr exc = default(IntPtr);
         // A null stream is passed on as a zero pointer, the same way as the event in FillEvent.
         void** param = stackalloc void*[1];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(stream);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -15,7 +15,7 @@ using BRARARIO.Core.UI.Utils;
 using BRARARIO.Core.VisualScripting.BuiltInLibrary;
 using BRARARIO.Match.FM.Gameplay;
 using BRARARIO.UI;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UIElements;
@@ -37,7 +37,7 @@ namespace FM.UI
         /// The same delegate instance is kept so that Destroy can unsubscribe exactly what Init
         /// subscribed. A fresh lambda would not match it.
         /// </summary>
-        EventCallback<GameplayOptionEvent> m_callback;
+        BRARARIO.Core.EventDispatcher.EventCallback<GameplayOptionEvent> m_callback;
 
         public void Init()
         {

@@ -17,6 +17,7 @@ using Rect = UnityEngine.Rect;
 using Vector2 = UnityEngine.Vector2;
 using Vector3 = UnityEngine.Vector3;
 using Vector4 = UnityEngine.Vector4;
+using PhaseAndTeamInstructions = FM.UI.PhaseAndTeamInstructions;
 
 /// <summary>
 /// Wrapper over a native ScriptableObject. Every member forwards to the native object this instance

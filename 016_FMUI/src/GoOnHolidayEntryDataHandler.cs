@@ -16,7 +16,7 @@ public sealed class GoOnHolidayEntryDataHandler : LookupDataHandler
 {
 	public override HandlerPriority Priority => HandlerPriority.Standard;
 
-	protected override PropertyLookupType Handlers => s_handlers;
+	public override PropertyLookupType Handlers => s_handlers;
 
 #region Handlers
 

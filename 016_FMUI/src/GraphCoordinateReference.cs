@@ -98,7 +98,7 @@ namespace FM.UI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __args = stackalloc void*[1];
-			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+			__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -108,7 +108,7 @@ namespace FM.UI
 		public static unsafe void GetPropertiesInternal(Il2CppSystem.Collections.Generic.List<global::BRARARIO.Bindable.Reference.Core.PropertyID> properties)
 		{
 			var __args = stackalloc void*[1];
-			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+			__args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

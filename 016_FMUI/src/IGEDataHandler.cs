@@ -22,7 +22,7 @@ namespace FM.UI
             get { return IDataHandler.HandlerPriority.Max; }
         }
         
-        protected override StringDictionary<PropertyHandler> Handlers
+        public override StringDictionary<PropertyHandler> Handlers
         {
             get { return s_handlers; }
         }

@@ -1,6 +1,6 @@
 using System;
 using BRARARIO.Core;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 
 namespace FM.UI
 {

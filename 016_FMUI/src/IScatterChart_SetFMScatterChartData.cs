@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Charts;
 using BRARARIO.Core;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 
 namespace FM.UI;
 

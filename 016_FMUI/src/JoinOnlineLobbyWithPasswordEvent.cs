@@ -52,6 +52,24 @@ namespace FM.UI
             }
         }
         
+        private static readonly IntPtr NativeFieldInfoPtr_LobbyUniqueId;
+        public unsafe string LobbyUniqueId {
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyUniqueId)));
+            set {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LobbyUniqueId), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+        
+        private static readonly IntPtr NativeFieldInfoPtr_Password;
+        public unsafe string Password {
+            get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password)));
+            set {
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+        
         // Native methods
         private static readonly IntPtr NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -62,6 +80,8 @@ namespace FM.UI
             // Looked up by its plain field name, unlike the backing-field name used by the other
             // event.
             NativeFieldInfoPtr_JoinLobbyWithPasswordDataRecord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoinOnlineLobbyWithPasswordEvent>.NativeClassPtr, "JoinLobbyWithPasswordDataRecord");
+            NativeFieldInfoPtr_LobbyUniqueId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoinOnlineLobbyWithPasswordEvent>.NativeClassPtr, "LobbyUniqueId");
+            NativeFieldInfoPtr_Password = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JoinOnlineLobbyWithPasswordEvent>.NativeClassPtr, "Password");
             NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoinOnlineLobbyWithPasswordEvent>.NativeClassPtr, 100677586);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoinOnlineLobbyWithPasswordEvent>.NativeClassPtr, 100677587);
         }

@@ -1,7 +1,7 @@
 using System.Diagnostics.CodeAnalysis;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Events;
-using BRARARIO.Input;
+using SI.Input;
 using UnityEngine;
 using UnityEngine.UIElements;
 using UnityEngine.UIElements.UIR;
@@ -50,7 +50,7 @@ public class JoinOnlineLobbyWithPasswordEventContext : EventContext<JoinOnlineLo
 		stream.WriteString(m_password);
 	}
 
-	protected override void OnSetup()
+	public override void OnSetup()
 	{
 		base.OnSetup();
 

@@ -1,8 +1,7 @@
-using FM.Gameplay;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
 using BRARARIO.Debug;
-using BRARARIO.Input;
+using SI.Input;
 using BRARARIO.Match;
 using BRARARIO.Services;
 using BRARARIO.UI;
@@ -17,7 +16,7 @@ public sealed class KickPlayerEvent : EventBase<KickPlayerEvent>
     
     // Methods
 
-    protected override void Reset()
+    public override void Reset()
     {
         base.Reset();
 

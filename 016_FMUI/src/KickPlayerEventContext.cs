@@ -1,9 +1,7 @@
 #region
 
 using FM.GamePlugin;
-using FM.GamePlugin.Snapshot.Human;
 using VALMEBEX.Input;
-using FM.Reference;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Connectors;
 using BRARARIO.Bindable.Events;
@@ -46,7 +44,7 @@ public sealed class KickPlayerEventContext : EventContext<KickPlayerEvent>
     {
     }
     
-    protected override void OnSetup()
+    public override void OnSetup()
     {
         OnEventContextFillerRegistration += fillEvent =>
         {

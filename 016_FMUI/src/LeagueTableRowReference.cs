@@ -72,7 +72,7 @@ namespace FM.UI
             void** __args = stackalloc void*[1];
             // The native method receives the caller's list object itself, so whatever it does to
             // that list shows in the managed wrapper afterwards.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -84,7 +84,7 @@ namespace FM.UI
         {
             System.IntPtr exceptionPtr;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static, so there is no instance and no virtual lookup, unlike GetProperties.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,  System.IntPtr.Zero, __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

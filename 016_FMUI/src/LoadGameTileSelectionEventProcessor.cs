@@ -1,9 +1,7 @@
 #region
 
 using FM.GamePlugin;
-using FM.GamePlugin.Snapshot.Human;
 using FM.Graphics;
-using FM.Reference;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Connectors;
 using BRARARIO.Bindable.Events;
@@ -18,7 +16,7 @@ public class LoadGameTileSelectionEvent : EventBase<LoadGameTileSelectionEvent>
     /// <summary>
     /// The event has no fields of its own, so only the base state is reset.
     /// </summary>
-    protected override void Reset()
+    public override void Reset()
     {
         base.Reset();
     }

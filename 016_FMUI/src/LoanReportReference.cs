@@ -68,7 +68,7 @@ namespace FM.UI
             void** __args = stackalloc void*[1];
             // The list is handed over as the caller's own native object, so native code acts on it
             // directly.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -80,7 +80,7 @@ namespace FM.UI
         {
             System.IntPtr exceptionPtr;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static entry point: IntPtr.Zero stands in for the instance.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0,  System.IntPtr.Zero, __args, out exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);

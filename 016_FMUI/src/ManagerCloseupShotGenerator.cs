@@ -247,7 +247,7 @@ public class ManagerCloseupShotGenerator : BRARARIO.Core.ManualSingleton<Manager
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 210003, XrefRangeEnd = 210007, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void OnEventFromPlugin(BRARARIO.Interop.EventFromPlugin evt)
+    public unsafe void OnEventFromPlugin(SI.Interop.EventFromPlugin evt)
     {
         // IL2CPP call support
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,8 +1,8 @@
 #pragma warning disable CS0109
 
 using System;
-using BRARARIO.Interop;
-using BRARARIO.Translation;
+using SI.Interop;
+using SI.Translation;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -4,7 +4,7 @@ using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 
-using BRARARIO.Bindable.PanelManager;
+using static BRARARIO.Bindable.PanelManager;
 
 namespace FM.UI
 {

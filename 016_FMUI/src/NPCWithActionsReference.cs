@@ -16,10 +16,7 @@ using SI.Services;
 using SI.Update;
 using SI.Utilities;
 using SI.Utilities.Extensions;
-using FM.Graphics.Scenes;
 using VALMEBEX.Input;
-using FM.Scenes.Data;
-using FM.Posts;
 // ReSharper disable ArrangeAccessorOwnerBody
 #pragma warning disable CS0108, CS1591
 

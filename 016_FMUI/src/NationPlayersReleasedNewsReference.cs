@@ -96,7 +96,7 @@ namespace FM.UI
             void** __args = stackalloc void*[1];
             // The caller owns the list and results come back only through it, since the method
             // returns nothing.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             global::System.IntPtr __result_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_0);
             return;
@@ -108,7 +108,7 @@ namespace FM.UI
         {
             global::System.IntPtr __exception_0 = default(global::System.IntPtr);
             void** __args = stackalloc void*[1];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static counterpart of GetProperties: same list argument, but no instance, so it
             // works without an object.
             global::System.IntPtr __result_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, global::System.IntPtr.Zero, __args, out __exception_0);

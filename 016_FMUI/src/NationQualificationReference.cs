@@ -91,7 +91,7 @@ namespace FM.UI
             // Single argument slot on the stack, valid only for the duration of this call.
             void** __args = stackalloc void*[1];
             // Output goes into the caller's list; the method has no return value to carry it.
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             global::System.IntPtr __result_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_0);
             return;
@@ -103,7 +103,7 @@ namespace FM.UI
         {
             global::System.IntPtr __exception_0 = default(global::System.IntPtr);
             void** __args = stackalloc void*[1];
-            __args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+            __args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Same list contract as GetProperties, but called with no instance.
             global::System.IntPtr __result_0 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, global::System.IntPtr.Zero, __args, out __exception_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception_0);

@@ -45,7 +45,7 @@ namespace FM.UI
 		/// <summary>
 		/// Fills the provided list with the ids associated with the nation reference properties.
 		/// </summary>
-		public override void GetProperties(List<PropertyID> properties)
+		public override void GetProperties(Il2CppSystem.Collections.Generic.List<PropertyID> properties)
 		{
 			// Only the base class fills the list, so this reference exposes exactly the inherited
 			// record properties and adds none.

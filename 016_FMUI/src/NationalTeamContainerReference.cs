@@ -64,7 +64,7 @@ namespace FM.UI
 
         [CallerCount(2)]
         [CachedScanResults(RefRangeStart = 94986, RefRangeEnd = 94988, XrefRangeStart = 94986, XrefRangeEnd = 94988, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe NationalTeamContainerReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NationalTeamContainerReference>.NativeClassPtr))
+        public unsafe NationalTeamContainerReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NationalTeamContainerReference>.NativeClassPtr))
         {
             IntPtr exception;
             // The native invoke takes an array of argument pointers, here a single slot for the

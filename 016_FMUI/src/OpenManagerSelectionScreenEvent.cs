@@ -22,6 +22,6 @@ namespace FM.UI
         public Key IsQuickStart { get; set; }
         public Key IsOnlyEdit { get; set; }
 
-        protected override void Reset() => base.Reset();
+        public override void Reset() => base.Reset();
     }
 }

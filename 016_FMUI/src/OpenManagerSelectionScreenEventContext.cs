@@ -49,7 +49,7 @@ namespace FM.UI
             stream.FillSerializationData(m_isOnlyEdit);
         }
 
-        protected override void BindDataBeforeQueue()
+        public override void BindDataBeforeQueue()
         {
             base.BindDataBeforeQueue();
             // Expects bindingTransform to be set; the ! only silences the nullable warning.

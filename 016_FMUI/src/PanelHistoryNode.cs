@@ -5,7 +5,7 @@ using Cysharp.Text;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Diagnostics;
-using BRARARIO.Bindable.PanelManager;
+using static BRARARIO.Bindable.PanelManager;
 using BRARARIO.Core;
 using SI.Translation;
 using UnityEngine.AddressableAssets;
@@ -107,7 +107,7 @@ namespace FM.UI {
 
         public bool IsOpen() => m_panelID.Layer.IsOpen(m_identifier);
 
-        public void Open(Key key, TransitionCompleteCallback callback) 
+        public void Open(Key key, Panel.TransitionCompleteCallback callback) 
             => m_panelID.Layer.SetValue(key, m_id, m_identifier, callback);
 
         public void Close(bool instant) {

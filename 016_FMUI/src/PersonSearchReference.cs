@@ -5,7 +5,7 @@ namespace FM.UI;
 /// only on the native side.
 /// </summary>
 [global::System.Serializable]
-public class PersonSearchReference : global::BRARARIO.Interop.InteropReference
+public class PersonSearchReference : global::SI.Interop.InteropReference
 {
     private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
 
@@ -83,7 +83,7 @@ public class PersonSearchReference : global::BRARARIO.Interop.InteropReference
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(123)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 94271, RefRangeEnd = 94394, XrefRangeStart = 94271, XrefRangeEnd = 94394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe PersonSearchReference(global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.PersonSearchReference>.NativeClassPtr))
+    public unsafe PersonSearchReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.PersonSearchReference>.NativeClassPtr))
     {
         global::System.IntPtr exception;
         global::System.IntPtr* args = stackalloc global::System.IntPtr[1];

@@ -36,7 +36,7 @@ public sealed class PlayingDataFlags_ConvertPositionMaskToString : Node
     /// <summary>
     /// The single exec input serves as both the exec input and the delegate input.
     /// </summary>
-    public override IInputDelegateSocket InputDelegate => this.m_execInExecInput;
+    public override IInputDelegateSocket InputDelegate => this.m_execInExecInput.Cast<IInputDelegateSocket>();
 
     public override IReadOnlyList<IOutputExecSocket> OutputExecutes => this.m_outputExecutes;
 

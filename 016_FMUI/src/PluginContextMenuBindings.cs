@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
-using BRARARIO.Input;
+using SI.Input;
 using BRARARIO.UI;
 using UnityEngine.AddressableAssets;
 using UnityEngine.UIElements;

@@ -137,7 +137,7 @@ namespace FM.UI
 			// The one argument slot holds a native object pointer; a null list is passed as a zero
 			// pointer, not rejected here.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(ids);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ids);
 			// As with the parameterless form, this runs the native constructor on the object the
 			// base chain just allocated.
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0,
@@ -193,7 +193,7 @@ namespace FM.UI
 			IntPtr obj;
 			// The caller owns the list and the native method fills it; nothing is returned.
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Virtual dispatch, as in ID, so a native subclass can report its own properties.
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke
 				(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
@@ -208,7 +208,7 @@ namespace FM.UI
 		{
 			IntPtr obj;
 			void** ptr = stackalloc void*[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(properties);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
 			// Static variant that fills the list without an instance.
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke
 				(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)ptr, out obj);

@@ -52,7 +52,7 @@ public class CreateFeature1GameEventContext : BRARARIO.Bindable.Events.EventCont
         return;
     }
 
-    protected override void OnSetup()
+    public override void OnSetup()
     {
     }
 
@@ -72,7 +72,7 @@ public sealed class FilterOnlineLobbiesEvent : BRARARIO.Core.EventBase<FilterOnl
         set;
     }
 
-    protected override void Reset()
+    public override void Reset()
     {
         return;
     }

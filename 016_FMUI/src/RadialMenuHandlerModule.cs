@@ -5,7 +5,7 @@ namespace FM.UI
     using BRARARIO.Core;
     using BRARARIO.UI;
     using BRARARIO.UI.Events;
-    using BRARARIO.VisualScripting;
+    using SI.VisualScripting;
 
     using UnityEngine;
     using UnityEngine.AddressableAssets;

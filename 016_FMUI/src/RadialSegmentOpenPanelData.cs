@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
-using BRARARIO.Translation;
+using SI.Translation;
 
 namespace FM.UI;
 

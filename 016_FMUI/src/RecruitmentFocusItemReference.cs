@@ -9,7 +9,7 @@ namespace FM.UI;
 /// native runtime through handles cached in the static constructor.
 /// </summary>
 [System.Serializable]
-public class RecruitmentFocusItemReference : BRARARIO.Interop.InteropReference {
+public class RecruitmentFocusItemReference : SI.Interop.InteropReference {
 	/// <summary>
 	/// Allocates the native object first and chains to the pointer constructor, so this.Pointer
 	/// exists before the native constructor runs on it. Reversing that order would invoke the
@@ -22,7 +22,7 @@ public class RecruitmentFocusItemReference : BRARARIO.Interop.InteropReference {
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
-	public unsafe RecruitmentFocusItemReference(Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.RecruitmentFocusItemReference>.NativeClassPtr)) {
+	public unsafe RecruitmentFocusItemReference(Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FM.UI.RecruitmentFocusItemReference>.NativeClassPtr)) {
 		// The argument array has exactly one slot per native parameter and lives on the stack only
 		// for this call.
 		void** __args = stackalloc void*[1];

@@ -98,7 +98,7 @@ public class RegionReference : global::FM.UI.DatabaseRecordReference
     /// </summary>
     [Il2CppInterop.Common.Attributes.CallerCount(2)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 94986, RefRangeEnd = 94988, XrefRangeStart = 94986, XrefRangeEnd = 94988, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe RegionReference(global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.RegionReference>.NativeClassPtr))
+    public unsafe RegionReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.RegionReference>.NativeClassPtr))
     {
         nint num = default(nint);
         // One argument slot holding the list's native pointer. Its stack memory lives only for

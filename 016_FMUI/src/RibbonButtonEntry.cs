@@ -3,7 +3,7 @@ using FM.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using BRARARIO.Bindable.Reference.Core;
-using BRARARIO.Translation;
+using SI.Translation;
 using System;
 using System.Collections.Generic;
 using UnityEngine.AddressableAssets;

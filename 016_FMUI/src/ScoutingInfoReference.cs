@@ -10,7 +10,7 @@ namespace FM.UI
     /// native method whose pointer the static constructor resolves.
     /// </summary>
     [Serializable]
-    public class ScoutingInfoReference : BRARARIO.Interop.InteropReference
+    public class ScoutingInfoReference : SI.Interop.InteropReference
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0;
@@ -46,7 +46,7 @@ namespace FM.UI
         /// Same two steps as the parameterless constructor, but hands the ids list to the native
         /// constructor.
         /// </summary>
-        public unsafe ScoutingInfoReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScoutingInfoReference>.NativeClassPtr))
+        public unsafe ScoutingInfoReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScoutingInfoReference>.NativeClassPtr))
         {
             // The runtime takes arguments as an array of pointers, one slot per parameter, so the
             // list goes in as its native object pointer.

@@ -174,9 +174,9 @@ public class ScreenSettingsManager : BRARARIO.Core.ManualSingleton<ScreenSetting
         set => SetObjectField(ResolutionConfigReferenceField, value);
     }
 
-    public BRARARIO.Input.SIInputActionReference m_fullscreenShortcut
+    public SI.Input.SIInputActionReference m_fullscreenShortcut
     {
-        get => GetObjectField<BRARARIO.Input.SIInputActionReference>(FullscreenShortcutField);
+        get => GetObjectField<SI.Input.SIInputActionReference>(FullscreenShortcutField);
         set => SetObjectField(FullscreenShortcutField, value);
     }
 

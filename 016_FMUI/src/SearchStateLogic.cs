@@ -1,7 +1,6 @@
 namespace FM.UI
 {
     using System;
-    using Bindable;
     using SI;
     using BRARARIO.UI;
     using Il2CppInterop.Common.Attributes;

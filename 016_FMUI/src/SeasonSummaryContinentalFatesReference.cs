@@ -79,7 +79,7 @@ namespace FM.UI
             // One argument slot holding the native pointer of the list. The slot lives on the
             // stack only for the duration of the call.
             void** __args = stackalloc void*[1];
-            *__args = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Results go into the caller's list, so the list must already exist. The returned
             // pointer carries nothing for a void method.
             IntPtr ret9 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_Void_List_1_PropertyID_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc_9);
@@ -92,7 +92,7 @@ namespace FM.UI
         {
             IntPtr exc_10;
             void** __args = stackalloc void*[1];
-            *__args = IL2CPP.Il2CppObjectBaseToPtr(properties);
+            *__args = (void*)IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static counterpart of GetProperties. It fills the given list without needing an
             // instance.
             IntPtr ret10 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, IntPtr.Zero, (void**)__args, out exc_10);

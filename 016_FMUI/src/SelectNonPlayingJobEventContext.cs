@@ -107,7 +107,8 @@ namespace FM.UI
             var il2cpp_object_get_virtual_method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_SelectNonPlayingJobEvent_0);
             // A null evt is passed as a zero pointer rather than rejected here. What happens with
             // it is up to the native method.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new System.IntPtr[] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt) }, out var exc);
+            System.IntPtr* args = stackalloc System.IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(evt) };
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 
@@ -132,7 +133,8 @@ namespace FM.UI
             var il2cpp_object_get_virtual_method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0);
             // A null stream is passed as a zero pointer, not rejected. The same exception rethrow
             // as the other calls follows.
-            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new System.IntPtr[] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream) }, out var exc);
+            System.IntPtr* args = stackalloc System.IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stream) };
+            var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_object_get_virtual_method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
             if (exc != System.IntPtr.Zero) throw new Il2CppInterop.Runtime.Il2CppException(exc);
         }
 

@@ -218,12 +218,12 @@ namespace FM.UI
             }
         }
         
-        public unsafe global::BRARARIO.Interop.InteropReference m_targetReference
+        public unsafe global::SI.Interop.InteropReference m_targetReference
         {
             get
             {
                 global::System.IntPtr ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FM.UI.SetNicknameEventContext.NativeFieldInfoPtr_m_targetReference));
-                return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::BRARARIO.Interop.InteropReference>(*(IntPtr*) ptr);
+                return *(IntPtr*) ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::SI.Interop.InteropReference>(*(IntPtr*) ptr);
             }
             set
             {

@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
-using BRARARIO.Interop;
+using SI.Interop;
 using UnityEngine;
 
 namespace FM.UI
@@ -96,7 +96,7 @@ namespace FM.UI
         /// Goes through the native getter and setter, so any logic they hold runs. The
         /// _Target_k__BackingField property below touches the field directly instead.
         /// </summary>
-        public unsafe BRARARIO.Interop.InteropReference Target
+        public unsafe SI.Interop.InteropReference Target
         {
             [CallerCount(98)]
             [CachedScanResults(RefRangeStart = 2202, RefRangeEnd = 2300, XrefRangeStart = 2202, XrefRangeEnd = 2300, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -114,7 +114,7 @@ namespace FM.UI
                 System.IntPtr intPtr3 = intPtr2;
                 // A zero return maps to null. Any other pointer is wrapped as an InteropReference
                 // through the object pool.
-                return intPtr3 != System.IntPtr.Zero ? Il2CppObjectPool.Get<BRARARIO.Interop.InteropReference>(intPtr3) : null;
+                return intPtr3 != System.IntPtr.Zero ? Il2CppObjectPool.Get<SI.Interop.InteropReference>(intPtr3) : null;
             }
             [CallerCount(13)]
             [CachedScanResults(RefRangeStart = 83718, RefRangeEnd = 83731, XrefRangeStart = 83718, XrefRangeEnd = 83731, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -124,7 +124,7 @@ namespace FM.UI
                 // The native invoke takes an array of argument pointers. One slot on the stack
                 // holds the single argument and lives only for this call.
                 void** intPtr = stackalloc void*[1];
-                *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(BRARARIO.Interop.InteropReference)value);
+                *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(SI.Interop.InteropReference)value);
                 System.IntPtr returnedException;
                 IL2CPP.il2cpp_runtime_invoke(SetPieceRoutineOptionEvent.NativeMethodInfoPtr_set_Target_Public_set_Void_InteropReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out returnedException);
                 Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -286,7 +286,7 @@ namespace FM.UI
         /// Reads and writes the backing field directly, skipping the native getter and setter and
         /// any logic in them. Use the Target property unless that bypass is wanted.
         /// </summary>
-        public unsafe BRARARIO.Interop.InteropReference _Target_k__BackingField
+        public unsafe SI.Interop.InteropReference _Target_k__BackingField
         {
             get
             {
@@ -296,7 +296,7 @@ namespace FM.UI
                 System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineOptionEvent.NativeFieldInfoPtr__Target_k__BackingField));
                 System.IntPtr intPtr2 = *(System.IntPtr*)(void*)intPtr;
                 // An empty slot reads back as null.
-                return intPtr2 != System.IntPtr.Zero ? Il2CppObjectPool.Get<BRARARIO.Interop.InteropReference>(intPtr2) : null;
+                return intPtr2 != System.IntPtr.Zero ? Il2CppObjectPool.Get<SI.Interop.InteropReference>(intPtr2) : null;
             }
             set
             {
@@ -306,7 +306,7 @@ namespace FM.UI
                 // Stores through the IL2CPP GC write barrier rather than with a raw pointer write,
                 // so the collector registers the new reference held by the native object. A null
                 // value stores a zero pointer and clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineOptionEvent.NativeFieldInfoPtr__Target_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(BRARARIO.Interop.InteropReference)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(SetPieceRoutineOptionEvent.NativeFieldInfoPtr__Target_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(SI.Interop.InteropReference)value));
             }
         }
         

@@ -9,7 +9,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
 using Il2CppInterop.Common.XrefScans;
-using BRARARIO.Interop;
+using SI.Interop;
 
 namespace FM.UI
 {
@@ -33,7 +33,7 @@ namespace FM.UI
         }
 
         [CallerCount(7), CachedScanResultsAttribute(RefRangeStart = 98523, RefRangeEnd = 98530, XrefRangeStart = 98523, XrefRangeEnd = 98530, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe SetTransferStatusReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.SetTransferStatusReference>.NativeClassPtr))
+        public unsafe SetTransferStatusReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FM.UI.SetTransferStatusReference>.NativeClassPtr))
         {
             IntPtr exception;
             // The argument block holds one pointer per native parameter, which here is just the

@@ -9,7 +9,7 @@ using UnityEngine.UIElements;
 
 namespace FM.UI
 {
-	public sealed class SimulateButtonClickEvent : EventBase<SimulateButtonClickEvent>
+	public sealed class SimulateButtonClickEvent : BRARARIO.Core.EventBase<SimulateButtonClickEvent>
 	{
         public VisualElement EventCaller { get; set; } = null!;
 		public string OptionalButtonName { get; set; } = null!;

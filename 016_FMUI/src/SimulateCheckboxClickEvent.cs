@@ -6,7 +6,7 @@ using BRARARIO.Bindable;
 
 namespace FM.UI
 {
-    public sealed class SimulateCheckboxClickEvent : EventBase<SimulateCheckboxClickEvent>
+    public sealed class SimulateCheckboxClickEvent : BRARARIO.Core.EventBase<SimulateCheckboxClickEvent>
     {
         public VisualElement EventCaller { get; set; }
         /// <summary>
@@ -42,7 +42,7 @@ namespace FM.UI
         /// Events of this type are pooled and reused, so both properties are cleared here;
         /// otherwise a reused event would still carry the previous caller and checkbox name.
         /// </summary>
-        protected override void Reset()
+        public override void Reset()
         {
             EventCaller = null;
             OptionalCheckboxName = null;

@@ -142,7 +142,7 @@ namespace FM.UI
         /// <summary>
         /// Set-only through this wrapper; the stored configuration is reachable through m_bindFunc.
         /// </summary>
-        public unsafe global::BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig<global::BRARARIO.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::BRARARIO.VisualScripting.VisualArgs> BindFunc
+        public unsafe global::SI.VisualScripting.DataDrivenVisualRunnerConfig<global::SI.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::SI.VisualScripting.VisualArgs> BindFunc
         {
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 243711, XrefRangeEnd = 243717, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -362,13 +362,13 @@ namespace FM.UI
             }
         }
         
-        public unsafe global::BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig<global::BRARARIO.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::BRARARIO.VisualScripting.VisualArgs> m_bindFunc
+        public unsafe global::SI.VisualScripting.DataDrivenVisualRunnerConfig<global::SI.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::SI.VisualScripting.VisualArgs> m_bindFunc
         {
             get
             {
                 global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))) + (int)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::FM.UI.Sliding.NativeFieldInfoPtr_m_bindFunc)));
                 global::System.IntPtr value = *((global::System.IntPtr*)(void*)intPtr);
-                global::BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig<global::BRARARIO.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::BRARARIO.VisualScripting.VisualArgs> obj = ((value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig<global::BRARARIO.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::BRARARIO.VisualScripting.VisualArgs>>(value));
+                global::SI.VisualScripting.DataDrivenVisualRunnerConfig<global::SI.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::SI.VisualScripting.VisualArgs> obj = ((value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SI.VisualScripting.DataDrivenVisualRunnerConfig<global::SI.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::SI.VisualScripting.VisualArgs>>(value));
                 return obj;
             }
             set
@@ -597,13 +597,13 @@ namespace FM.UI
             {
             }
             
-            public unsafe global::BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig<global::BRARARIO.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::BRARARIO.VisualScripting.VisualArgs> BindFunc
+            public unsafe global::SI.VisualScripting.DataDrivenVisualRunnerConfig<global::SI.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::SI.VisualScripting.VisualArgs> BindFunc
             {
                 get
                 {
                     global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(this))) + (int)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::FM.UI.Sliding.UxmlSerializedData.NativeFieldInfoPtr_BindFunc)));
                     global::System.IntPtr value = *((global::System.IntPtr*)(void*)intPtr);
-                    global::BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig<global::BRARARIO.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::BRARARIO.VisualScripting.VisualArgs> obj = ((value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.VisualScripting.DataDrivenVisualRunnerConfig<global::BRARARIO.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::BRARARIO.VisualScripting.VisualArgs>>(value));
+                    global::SI.VisualScripting.DataDrivenVisualRunnerConfig<global::SI.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::SI.VisualScripting.VisualArgs> obj = ((value == global::System.IntPtr.Zero) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SI.VisualScripting.DataDrivenVisualRunnerConfig<global::SI.VisualScripting.VisualArgs<global::BRARARIO.Bindable.BindingBag, global::FM.UI.Sliding>, global::SI.VisualScripting.VisualArgs>>(value));
                     return obj;
                 }
                 set

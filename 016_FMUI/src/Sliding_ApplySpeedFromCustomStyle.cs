@@ -1,6 +1,6 @@
 using FM.UI;
 using System.Collections.Generic;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -44,7 +44,7 @@ namespace FM.UI
         /// <summary>
         /// Read-only. Returns null when the native getter returns a zero pointer.
         /// </summary>
-        public override unsafe BRARARIO.VisualScripting.IInputExecSocket InputExecute
+        public override unsafe SI.VisualScripting.IInputExecSocket InputExecute
         {
             get
             {
@@ -54,11 +54,11 @@ namespace FM.UI
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 // A zero pointer from the native getter gives null rather than a wrapper around
                 // nothing. The getters below follow the same rule.
-                return result == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputExecSocket>(result);
+                return result == 0 ? null : Il2CppObjectPool.Get<SI.VisualScripting.IInputExecSocket>(result);
             }
         }
 
-        public override unsafe BRARARIO.VisualScripting.IInputDelegateSocket InputDelegate
+        public override unsafe SI.VisualScripting.IInputDelegateSocket InputDelegate
         {
             get
             {
@@ -66,11 +66,11 @@ namespace FM.UI
                 nint num;
                 nint result = IL2CPP.il2cpp_runtime_invoke(Sliding_ApplySpeedFromCustomStyle.NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                return result == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputDelegateSocket>(result);
+                return result == 0 ? null : Il2CppObjectPool.Get<SI.VisualScripting.IInputDelegateSocket>(result);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket> OutputExecutes
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputExecSocket> OutputExecutes
         {
             get
             {
@@ -80,11 +80,11 @@ namespace FM.UI
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
                 // The list is the native Il2CppSystem read-only list, not a managed one. It is
                 // read through that interface, and its contents stay in the native object.
-                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket>>(result);
+                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputExecSocket>>(result);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket> AsyncExecutes
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputAsyncExecSocket> AsyncExecutes
         {
             get
             {
@@ -92,11 +92,11 @@ namespace FM.UI
                 nint num;
                 nint result = IL2CPP.il2cpp_runtime_invoke(Sliding_ApplySpeedFromCustomStyle.NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(result);
+                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputAsyncExecSocket>>(result);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket> OutputDelegates
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDelegateSocket> OutputDelegates
         {
             get
             {
@@ -104,11 +104,11 @@ namespace FM.UI
                 nint num;
                 nint result = IL2CPP.il2cpp_runtime_invoke(Sliding_ApplySpeedFromCustomStyle.NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket>>(result);
+                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDelegateSocket>>(result);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket> DataInputs
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IInputDataSocket> DataInputs
         {
             get
             {
@@ -116,11 +116,11 @@ namespace FM.UI
                 nint num;
                 nint result = IL2CPP.il2cpp_runtime_invoke(Sliding_ApplySpeedFromCustomStyle.NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket>>(result);
+                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IInputDataSocket>>(result);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket> DataOutputs
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDataSocket> DataOutputs
         {
             get
             {
@@ -128,7 +128,7 @@ namespace FM.UI
                 nint num;
                 nint result = IL2CPP.il2cpp_runtime_invoke(Sliding_ApplySpeedFromCustomStyle.NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out num);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
-                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket>>(result);
+                return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDataSocket>>(result);
             }
         }
 
@@ -201,7 +201,7 @@ namespace FM.UI
         /// through as a native pointer.
         /// </summary>
         public override unsafe void ExecuteInternal(
-          BRARARIO.Core.Blackboard<BRARARIO.VisualScripting.DataID> context)
+          BRARARIO.Core.Blackboard<SI.VisualScripting.DataID> context)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint num;
@@ -271,7 +271,7 @@ namespace FM.UI
         /// <summary>
         /// Reads and writes the native field directly, with no native code run on either access.
         /// </summary>
-        public unsafe BRARARIO.VisualScripting.InputExecSocket m_execInExecInput
+        public unsafe SI.VisualScripting.InputExecSocket m_execInExecInput
         {
             get
             {
@@ -283,7 +283,7 @@ namespace FM.UI
                 nint pointer = *(nint*)num;
                 // A zero slot gives null. Otherwise the pool returns the managed wrapper for that
                 // native pointer.
-                return pointer == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputExecSocket>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<SI.VisualScripting.InputExecSocket>(pointer);
             }
             set
             {
@@ -296,13 +296,13 @@ namespace FM.UI
             }
         }
 
-        public unsafe BRARARIO.VisualScripting.OutputExecSocket m_execOutExecOutput
+        public unsafe SI.VisualScripting.OutputExecSocket m_execOutExecOutput
         {
             get
             {
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sliding_ApplySpeedFromCustomStyle.NativeFieldInfoPtr_m_execOutExecOutput));
                 nint pointer = *(nint*)num;
-                return pointer == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.OutputExecSocket>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<SI.VisualScripting.OutputExecSocket>(pointer);
             }
             set
             {
@@ -315,13 +315,13 @@ namespace FM.UI
         /// The generic argument Sliding must match the native field's socket type. This is what
         /// lets the pool wrap the pointer as InputDataSocket&lt;Sliding&gt;.
         /// </summary>
-        public unsafe BRARARIO.VisualScripting.InputDataSocket<Sliding> m_target
+        public unsafe SI.VisualScripting.InputDataSocket<Sliding> m_target
         {
             get
             {
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sliding_ApplySpeedFromCustomStyle.NativeFieldInfoPtr_m_target));
                 nint pointer = *(nint*)num;
-                return pointer == 0 ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<Sliding>>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<SI.VisualScripting.InputDataSocket<Sliding>>(pointer);
             }
             set
             {
@@ -334,13 +334,13 @@ namespace FM.UI
         /// Exposes the native list object itself, so changes made through it land in the native
         /// node.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket> m_outputExecutes
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputExecSocket> m_outputExecutes
         {
             get
             {
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sliding_ApplySpeedFromCustomStyle.NativeFieldInfoPtr_m_outputExecutes));
                 nint pointer = *(nint*)num;
-                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket>>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputExecSocket>>(pointer);
             }
             set
             {
@@ -349,13 +349,13 @@ namespace FM.UI
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket> m_asyncExecutes
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputAsyncExecSocket> m_asyncExecutes
         {
             get
             {
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sliding_ApplySpeedFromCustomStyle.NativeFieldInfoPtr_m_asyncExecutes));
                 nint pointer = *(nint*)num;
-                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputAsyncExecSocket>>(pointer);
             }
             set
             {
@@ -364,13 +364,13 @@ namespace FM.UI
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket> m_outputDelegates
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDelegateSocket> m_outputDelegates
         {
             get
             {
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sliding_ApplySpeedFromCustomStyle.NativeFieldInfoPtr_m_outputDelegates));
                 nint pointer = *(nint*)num;
-                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket>>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDelegateSocket>>(pointer);
             }
             set
             {
@@ -379,13 +379,13 @@ namespace FM.UI
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket> m_dataInputs
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IInputDataSocket> m_dataInputs
         {
             get
             {
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sliding_ApplySpeedFromCustomStyle.NativeFieldInfoPtr_m_dataInputs));
                 nint pointer = *(nint*)num;
-                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket>>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IInputDataSocket>>(pointer);
             }
             set
             {
@@ -394,13 +394,13 @@ namespace FM.UI
             }
         }
 
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket> m_dataOutputs
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDataSocket> m_dataOutputs
         {
             get
             {
                 nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sliding_ApplySpeedFromCustomStyle.NativeFieldInfoPtr_m_dataOutputs));
                 nint pointer = *(nint*)num;
-                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket>>(pointer);
+                return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDataSocket>>(pointer);
             }
             set
             {

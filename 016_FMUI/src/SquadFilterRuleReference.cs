@@ -71,7 +71,7 @@ public class SquadFilterRuleReference : FilterRuleReference
 
     [CallerCount(7)]
     [CachedScanResults(RefRangeStart = 98523, RefRangeEnd = 98530, XrefRangeStart = 98523, XrefRangeEnd = 98530, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe SquadFilterRuleReference(global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::FM.UI.SquadFilterRuleReference>.NativeClassPtr))
+    public unsafe SquadFilterRuleReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::FM.UI.SquadFilterRuleReference>.NativeClassPtr))
     {
         IntPtr ret;
         var __a0 = stackalloc IntPtr[1];

@@ -8,7 +8,7 @@ namespace FM.UI;
 /// resolved for it in the static constructor.
 /// </summary>
 [Serializable]
-public class StaffMeetingReference : global::BRARARIO.Interop.InteropReference
+public class StaffMeetingReference : global::SI.Interop.InteropReference
 {
  	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
  	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0;
@@ -66,7 +66,7 @@ public class StaffMeetingReference : global::BRARARIO.Interop.InteropReference
  	}
 
  	[CallerCount(123)]
- 	public unsafe StaffMeetingReference (global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this (IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StaffMeetingReference>.NativeClassPtr))
+ 	public unsafe StaffMeetingReference (global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this (IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StaffMeetingReference>.NativeClassPtr))
  	{
  		nint* args = stackalloc nint[1];
  		// A null list becomes a zero pointer here rather than throwing; only this is checked for

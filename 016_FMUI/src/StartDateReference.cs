@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using BRARARIO.Bindable.Reference.Core;
-using BRARARIO.Interop;
+using SI.Interop;
 using Il2CppCollections = Il2CppSystem.Collections.Generic;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;

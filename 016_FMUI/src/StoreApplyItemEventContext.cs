@@ -66,7 +66,7 @@ namespace FM.UI
 			// The argument array is one stack slot holding the native pointer of evt. Unlike this,
 			// evt is not checked for null here.
 			void** ptr = (void**)(&zero);
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(evt);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(evt);
 			IntPtr exc;
 			// Dispatched virtually, like the other overrides in this class.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StoreApplyItemEventContext.NativeMethodInfoPtr_FillEvent_Public_Virtual_Void_StoreApplyItemEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
@@ -103,7 +103,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = (void**)(&zero);
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stream);
 			IntPtr exc;
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), StoreApplyItemEventContext.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_SerializationStream_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

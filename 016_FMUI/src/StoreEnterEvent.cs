@@ -7,7 +7,7 @@ public sealed class StoreEnterEvent : EventBase<StoreEnterEvent>
 	/// <summary>
 	/// The event declares no fields, so reset has nothing to clear.
 	/// </summary>
-	protected override void Reset()
+	public override void Reset()
 	{
 	}
 }

@@ -11,7 +11,7 @@ public class StorePurchaseItemEventContext : EventContext<StorePurchaseItemEvent
 
 	public override uint SerializableIdentity => 6u;
 
-	protected override void OnSetup()
+	public override void OnSetup()
 	{
 		m_storeItemIdBinding.GenerateHashes();
 		AddValue(m_storeItemIdBinding);
@@ -38,6 +38,6 @@ public class StorePurchaseItemEventContext : EventContext<StorePurchaseItemEvent
 	{
 		base.FillEvent(evt);
 
-		evt.storeItemId = m_storeItemId;
+		evt.StoreItemId = m_storeItemId;
 	}
 }

@@ -1,7 +1,7 @@
 namespace FM.UI;
 
 [System.Serializable]
-public class StoreReference : BRARARIO.Interop.InteropReference
+public class StoreReference : SI.Interop.InteropReference
 {
 	private static readonly nint NativeFieldInfoPtr__Instance_k__BackingField;
 	

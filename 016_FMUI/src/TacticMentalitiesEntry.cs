@@ -6,6 +6,7 @@ using System;
 using UnityEngine;
 using System.Collections.Generic;
 using BRARARIO.Core;
+using TacticMentalitiesOptionEntry = FM.UI.TacticMentalitiesOptionEntry;
 
 
 [Serializable]

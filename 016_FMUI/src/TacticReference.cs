@@ -8,7 +8,7 @@ using System;
 using Il2CppInterop.Common;
 using System.Runtime.CompilerServices;
 using Il2CppSystem.Collections.Generic;
-using BRARARIO.Interop;
+using SI.Interop;
 
 namespace FM.UI;
 /// <summary>

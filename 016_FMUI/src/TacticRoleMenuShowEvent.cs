@@ -15,7 +15,7 @@ namespace FM.UI;
 /// the team selection index, the possession state and the tactic, each held by the native object
 /// and reached through the handles below.
 /// </summary>
-public sealed unsafe class TacticRoleMenuShowEvent : EventBase<TacticRoleMenuShowEvent>
+public sealed unsafe class TacticRoleMenuShowEvent : BRARARIO.Core.EventBase<TacticRoleMenuShowEvent>
 {
 	/// <summary>
 	/// Each handle is filled once by the static constructor and only read afterwards.

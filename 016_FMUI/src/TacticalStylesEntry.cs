@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using FM.GamePlugin;
-using FM.Graphics.Visuals;
 using VALMEBEX.Input;
 using FM.UI;
 using Il2CppInterop.Common.Attributes;

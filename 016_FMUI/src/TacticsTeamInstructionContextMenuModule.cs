@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using BRARARIO;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
-using BRARARIO.Translation;
+using SI.Translation;
 using BRARARIO.UI;
 using System;
 using UnityEngine.UIElements;

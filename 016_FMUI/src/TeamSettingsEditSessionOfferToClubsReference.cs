@@ -9,8 +9,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable.Attributes;
 using BRARARIO.Bindable.Reference.Core;
-using BRARARIO.Interop;
-using BRARARIO.VisualScripting;
+using SI.Interop;
+using SI.VisualScripting;
 
 namespace FM.UI;
 

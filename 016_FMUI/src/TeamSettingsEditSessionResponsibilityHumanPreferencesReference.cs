@@ -177,7 +177,7 @@ public class TeamSettingsEditSessionResponsibilityHumanPreferencesReference : SI
         // One slot holds the single argument. Il2CppObjectBaseToPtr is used rather than the
         // NotNull form, so a null list reaches the native constructor as a zero pointer.
         void** ptr = stackalloc void*[1];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ids);
+        *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ids);
         var num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0,
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
@@ -249,7 +249,7 @@ public class TeamSettingsEditSessionResponsibilityHumanPreferencesReference : SI
         // A single-slot argument array holds the list pointer. A null list is passed as a zero
         // pointer and is not rejected on the managed side.
         void** ptr = stackalloc void*[1];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+        *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         var num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
@@ -268,7 +268,7 @@ public class TeamSettingsEditSessionResponsibilityHumanPreferencesReference : SI
     {
         nint exception;
         void** ptr = stackalloc void*[1];
-        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
+        *ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(properties);
         var num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_GetPropertiesInternal_Public_Static_Void_List_1_PropertyID_0, 0, ptr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

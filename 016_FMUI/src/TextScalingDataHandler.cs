@@ -18,7 +18,7 @@ namespace FM.UI
 
         public override IDataHandler.HandlerPriority Priority => IDataHandler.HandlerPriority.Highest;
 
-        protected override StringDictionary<PropertyHandler> Handlers => s_handlers;
+        public override StringDictionary<PropertyHandler> Handlers => s_handlers;
 
         private static StringDictionary<PropertyHandler> CreatePropertyLookup()
         {

@@ -30,7 +30,7 @@ public sealed class TouchlineShoutMenuEvent : BRARARIO.Core.EventBase<TouchlineS
 	/// <summary>
 	/// Clears all four properties so a reused instance keeps nothing from its previous raise.
 	/// </summary>
-	protected override void Reset()
+	public override void Reset()
 	{
 		Target = null;
 		Match = null;

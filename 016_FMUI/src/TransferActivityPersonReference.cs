@@ -11,7 +11,7 @@ namespace FM.UI
     /// managed one.
     /// </summary>
     [Serializable]
-    public class TransferActivityPersonReference : BRARARIO.Interop.InteropReference
+    public class TransferActivityPersonReference : SI.Interop.InteropReference
     {
         /// <summary>
         /// Each of these handles is set once by the static constructor and read by the wrappers
@@ -88,7 +88,7 @@ namespace FM.UI
 
         [CallerCount(123)]
         [CachedScanResults(RefRangeStart = 94271, RefRangeEnd = 94394, XrefRangeStart = 94271, XrefRangeEnd = 94394, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe TransferActivityPersonReference(Il2CppSystem.Collections.Generic.List<BRARARIO.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransferActivityPersonReference>.NativeClassPtr))
+        public unsafe TransferActivityPersonReference(Il2CppSystem.Collections.Generic.List<SI.Interop.InteropReference.Pair> ids) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransferActivityPersonReference>.NativeClassPtr))
         {
             nint ptr;
             // One slot per native parameter, in signature order. The slot holds the native pointer

@@ -11,7 +11,7 @@ namespace FM.UI
     /// exception comes back as a managed throw.
     /// </summary>
     [global::System.Serializable()]
-    public class TransferBlockedDueToStaffLimitsReference : BRARARIO.Interop.InteropReference
+    public class TransferBlockedDueToStaffLimitsReference : SI.Interop.InteropReference
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_List_1_Pair_0;
@@ -76,7 +76,7 @@ namespace FM.UI
 
         [global::Il2CppInterop.Common.Attributes.CallerCountAttribute(123)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 94271, RefRangeEnd = 94394, XrefRangeStart = 94271, XrefRangeEnd = 94394, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public TransferBlockedDueToStaffLimitsReference(global::Il2CppSystem.Collections.Generic.List<global::BRARARIO.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(((global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.TransferBlockedDueToStaffLimitsReference>.NativeClassPtr))))
+        public TransferBlockedDueToStaffLimitsReference(global::Il2CppSystem.Collections.Generic.List<global::SI.Interop.InteropReference.Pair> ids) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(((global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::FM.UI.TransferBlockedDueToStaffLimitsReference>.NativeClassPtr))))
         {
             unsafe
             {

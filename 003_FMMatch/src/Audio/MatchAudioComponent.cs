@@ -316,7 +316,7 @@ namespace FM.Match.Audio
                     // were its first field.
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_get_SubCompetitionType_Public_get_SubCompetitionType_0,
-                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                     // Turns a native exception reported through intPtr into a managed throw. It
                     // has to run before the return value is touched. Moving it below the unbox
                     // would read a result that a throwing call never produced.
@@ -344,7 +344,7 @@ namespace FM.Match.Audio
                     IntPtr intPtr = default(IntPtr);
                     IntPtr value = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_get_MatchGender_Public_get_MatchGender_0,
-                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                     // Any native exception is rethrown here, before the boxed result is read.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     return *(MatchGender*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -366,7 +366,7 @@ namespace FM.Match.Audio
                     IntPtr intPtr = default(IntPtr);
                     IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_get_AnthemAudioEvent_Public_get_AssetReferenceT_1_AudioEvent_0,
-                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref intPtr);
+                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
                     // Rethrows any native exception before the returned object pointer is
                     // examined.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -534,7 +534,7 @@ namespace FM.Match.Audio
                 // zeroed state.
                 IntPtr intPtr = default(IntPtr);
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -684,7 +684,7 @@ namespace FM.Match.Audio
             // code.
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1618,7 +1618,7 @@ namespace FM.Match.Audio
                 // instance argument. Nothing is unboxed, unlike the AnthemData getters.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_get_IsHighlight_Public_get_Boolean_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Reads the boxed bool returned by the native getter.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -1658,7 +1658,7 @@ namespace FM.Match.Audio
                 // Same reference-type invoke as IsHighlight, here on the replay getter.
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_get_IsReplay_Public_get_Boolean_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed bool result is read only after the exception check above.
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -1703,7 +1703,7 @@ namespace FM.Match.Audio
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSoundDataLoaded_Private_Void_byref_ResourceHandle_1_AudioDatabase_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             // A native exception thrown inside the callback is rethrown here as a managed
             // exception. Without this check the failure would be silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
@@ -1720,7 +1720,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -1735,7 +1735,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -1750,7 +1750,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustVolumesForAttendance_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -1766,7 +1766,7 @@ namespace FM.Match.Audio
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(data);
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnReplayStarted_Private_Void_ReplayStartedData_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1786,7 +1786,7 @@ namespace FM.Match.Audio
             // native handler unchanged.
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnReplayEnded_Private_Void_ReplayEndedData_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1801,7 +1801,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleStateStarted_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -1816,7 +1816,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleStateEnded_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -1835,7 +1835,7 @@ namespace FM.Match.Audio
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1850,7 +1850,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Virtual_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr2);
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }
 
@@ -1870,7 +1870,7 @@ namespace FM.Match.Audio
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_OnOneShotMatchAudioCutsceneBehaviourStarted_Private_Void_OnOneShotMatchAudioCutsceneBehaviourStartedEvent_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1890,7 +1890,7 @@ namespace FM.Match.Audio
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_OnOneShotMatchAudioCutsceneBehaviourPaused_Private_Void_OnOneShotMatchAudioCutsceneBehaviourPausedEvent_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1910,7 +1910,7 @@ namespace FM.Match.Audio
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_OnLoopingMatchAudioCutsceneBehaviourChanged_Private_Void_OnLoopingMatchAudioCutsceneBehaviourChangedEvent_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             // The native exception check follows the call, as in every other wrapper here.
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
@@ -1930,7 +1930,7 @@ namespace FM.Match.Audio
             *(IntPtr*)((long)intPtr2 + (long)sizeof(IntPtr) * 1L) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoopEventLoadedHome_Private_Void_byref_ResourceHandle_1_AudioEvent_PlaySoundParams_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1951,7 +1951,7 @@ namespace FM.Match.Audio
             *(IntPtr*)((long)intPtr2 + (long)sizeof(IntPtr) * 1L) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoopEventLoadedAway_Private_Void_byref_ResourceHandle_1_AudioEvent_PlaySoundParams_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1972,7 +1972,7 @@ namespace FM.Match.Audio
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_OnAddCommentary_Public_Void_String_MatchCommentaryEvent_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -1990,7 +1990,7 @@ namespace FM.Match.Audio
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(key);
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRemoveCommentary_Public_Void_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -2008,7 +2008,7 @@ namespace FM.Match.Audio
             *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(commentaryInfo));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySound_Private_Void_MatchCommentaryEvent_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -2031,7 +2031,7 @@ namespace FM.Match.Audio
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_OnCallSoundLoaded_Private_Void_byref_ResourceHandle_1_AudioEvent_ValueTuple_3_PlayOneShotParams_SoundChannel_MatchCommentaryEvent_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -2053,7 +2053,7 @@ namespace FM.Match.Audio
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_OnPlayOnceLoaded_Private_Void_byref_ResourceHandle_1_AudioEvent_ValueTuple_2_PlaySoundParams_Int32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -2074,7 +2074,7 @@ namespace FM.Match.Audio
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_AnthemLoadAndPlayOnceAsync_Private_Void_AssetReferenceT_1_AudioEvent_PlaySoundParams_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -2096,7 +2096,7 @@ namespace FM.Match.Audio
             *(IntPtr*)((long)intPtr2 + (long)sizeof(IntPtr) * 1L) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnthemOnPlayOnceLoaded_Private_Void_byref_ResourceHandle_1_AudioEvent_PlaySoundParams_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 
@@ -2114,7 +2114,7 @@ namespace FM.Match.Audio
             *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaySoundDelayed_Public_Void_MatchFrame_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr3);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
             Il2CppException.RaiseExceptionIfNecessary(intPtr3);
         }
 

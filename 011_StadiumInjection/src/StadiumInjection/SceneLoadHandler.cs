@@ -167,9 +167,12 @@ namespace StadiumInjection
 
                 try
                 {
-                    float timeOfDay = matchInterface.GetStadiumLightingAndWeatherSetup(matchHandle).m_time;
+                    var lightingSetup = matchInterface.GetStadiumLightingAndWeatherSetup(matchHandle);
+                    float timeOfDay = lightingSetup.m_time;
                     // The cast truncates the time toward zero: for example, 19.75 becomes hour 19.
                     StadiumInjectionPlugin.CurrentMatchHour = (int)timeOfDay;
+                    StadiumInjectionPlugin.CurrentPrecipitationType = (int)lightingSetup.m_precipitationType;
+                    StadiumInjectionPlugin.CurrentPrecipitationIntensity = lightingSetup.m_precipitationIntensity;
                     StadiumInjectionPlugin.Log.LogInfo($"  [Early] Match Hour: {(int)timeOfDay}:00");
                 }
                 catch { }

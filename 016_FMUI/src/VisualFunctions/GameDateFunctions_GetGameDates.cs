@@ -11,7 +11,7 @@ using Il2CppInterop.Common.Attributes;
 using FM.UI.VisualFunctions;
 using FM.UI;
 using BRARARIO.Core;
-using BRARARIO.VisualScripting;
+using SI.VisualScripting;
 using FM.GamePlugin;
 using Il2CppSystem.Collections.Generic;
 
@@ -22,7 +22,7 @@ namespace FM.UI.VisualFunctions
     /// outputs a list of GameDate. It holds no state of its own; every member reads or calls into
     /// the native object behind this wrapper.
     /// </summary>
-    public sealed class GameDateFunctions_GetGameDates : BRARARIO.VisualScripting.Node
+    public sealed class GameDateFunctions_GetGameDates : SI.VisualScripting.Node
     {
         public override unsafe string Name {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -38,7 +38,7 @@ namespace FM.UI.VisualFunctions
             }
         }
 
-        public override unsafe BRARARIO.VisualScripting.IInputExecSocket InputExecute {
+        public override unsafe SI.VisualScripting.IInputExecSocket InputExecute {
             [Il2CppInterop.Common.Attributes.CallerCount(212)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1550, RefRangeEnd = 1762, XrefRangeStart = 1550, XrefRangeEnd = 1762, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
@@ -48,66 +48,66 @@ namespace FM.UI.VisualFunctions
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer from the native side means no socket, and it is returned as null
                 // rather than wrapped.
-                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputExecSocket>(il2cppObject);
+                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<SI.VisualScripting.IInputExecSocket>(il2cppObject);
             }
         }
 
-        public override unsafe BRARARIO.VisualScripting.IInputDelegateSocket InputDelegate {
+        public override unsafe SI.VisualScripting.IInputDelegateSocket InputDelegate {
             [Il2CppInterop.Common.Attributes.CallerCount(212)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1550, RefRangeEnd = 1762, XrefRangeStart = 1550, XrefRangeEnd = 1762, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 var il2cppObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDelegate_Public_Virtual_get_IInputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.IInputDelegateSocket>(il2cppObject);
+                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<SI.VisualScripting.IInputDelegateSocket>(il2cppObject);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket> OutputExecutes {
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputExecSocket> OutputExecutes {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 var il2cppObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned list wraps the native list object itself, so its contents reflect
                 // whatever the native node holds when it is read.
-                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputExecSocket>>(il2cppObject);
+                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputExecSocket>>(il2cppObject);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket> AsyncExecutes {
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputAsyncExecSocket> AsyncExecutes {
             [Il2CppInterop.Common.Attributes.CallerCount(2)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 83456, RefRangeEnd = 83458, XrefRangeStart = 83456, XrefRangeEnd = 83458, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 var il2cppObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AsyncExecutes_Public_Virtual_get_IReadOnlyList_1_IOutputAsyncExecSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(il2cppObject);
+                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputAsyncExecSocket>>(il2cppObject);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket> OutputDelegates {
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDelegateSocket> OutputDelegates {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 var il2cppObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OutputDelegates_Public_Virtual_get_IReadOnlyList_1_IOutputDelegateSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDelegateSocket>>(il2cppObject);
+                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDelegateSocket>>(il2cppObject);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket> DataInputs {
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IInputDataSocket> DataInputs {
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             get {
                 var il2cppObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataInputs_Public_Virtual_get_IReadOnlyList_1_IInputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IInputDataSocket>>(il2cppObject);
+                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IInputDataSocket>>(il2cppObject);
             }
         }
 
-        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket> DataOutputs {
+        public override unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDataSocket> DataOutputs {
             [Il2CppInterop.Common.Attributes.CallerCount(4)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 7053, RefRangeEnd = 7057, XrefRangeStart = 7053, XrefRangeEnd = 7057, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 var il2cppObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataOutputs_Public_Virtual_get_IReadOnlyList_1_IOutputDataSocket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<BRARARIO.VisualScripting.IOutputDataSocket>>(il2cppObject);
+                return il2cppObject == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<SI.VisualScripting.IOutputDataSocket>>(il2cppObject);
             }
         }
 
@@ -168,7 +168,7 @@ namespace FM.UI.VisualFunctions
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 249804, XrefRangeEnd = 249811, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe void ExecuteInternal(BRARARIO.Core.Blackboard<BRARARIO.VisualScripting.DataID> context)
+        public override unsafe void ExecuteInternal(BRARARIO.Core.Blackboard<SI.VisualScripting.DataID> context)
         {
             // The native invoke takes an array of argument pointers. One slot is enough for the
             // single context argument. It lives on the stack and is valid only until this method
@@ -251,7 +251,7 @@ namespace FM.UI.VisualFunctions
         /// <summary>
         /// The node's single data input, holding a TypedValue.
         /// </summary>
-        public unsafe BRARARIO.VisualScripting.InputDataSocket<BRARARIO.Core.TypedValue> m_dataInValue
+        public unsafe SI.VisualScripting.InputDataSocket<BRARARIO.Core.TypedValue> m_dataInValue
         {
             get
             {
@@ -260,7 +260,7 @@ namespace FM.UI.VisualFunctions
                 // layout needs no change here.
                 var value = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInValue));
                 // A zero field value means no socket is attached and is returned as null.
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.InputDataSocket<BRARARIO.Core.TypedValue>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<SI.VisualScripting.InputDataSocket<BRARARIO.Core.TypedValue>>(value);
             }
             set
             {
@@ -275,14 +275,14 @@ namespace FM.UI.VisualFunctions
         /// <summary>
         /// The node's data output, carrying a List of GameDate.
         /// </summary>
-        public unsafe BRARARIO.VisualScripting.OutputDataSocket<Il2CppSystem.Collections.Generic.List<FM.GamePlugin.GameDate>> m_dataOutList
+        public unsafe SI.VisualScripting.OutputDataSocket<Il2CppSystem.Collections.Generic.List<FM.GamePlugin.GameDate>> m_dataOutList
         {
             get
             {
                 // Raw field read at the runtime-reported offset; this wrapper adds no bounds or
                 // type checks.
                 var value = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutList));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<BRARARIO.VisualScripting.OutputDataSocket<Il2CppSystem.Collections.Generic.List<FM.GamePlugin.GameDate>>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<SI.VisualScripting.OutputDataSocket<Il2CppSystem.Collections.Generic.List<FM.GamePlugin.GameDate>>>(value);
             }
             set
             {
@@ -297,12 +297,12 @@ namespace FM.UI.VisualFunctions
         /// Backing list for OutputExecutes. Assigning it here replaces the native list object; it
         /// does not copy items into the existing one.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket> m_outputExecutes
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputExecSocket> m_outputExecutes
         {
             get
             {
                 var value = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputExecutes));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputExecSocket>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputExecSocket>>(value);
             }
             set
             {
@@ -314,12 +314,12 @@ namespace FM.UI.VisualFunctions
         /// <summary>
         /// Backing list for AsyncExecutes. Assigning it here replaces the native list object.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket> m_asyncExecutes
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputAsyncExecSocket> m_asyncExecutes
         {
             get
             {
                 var value = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_asyncExecutes));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputAsyncExecSocket>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputAsyncExecSocket>>(value);
             }
             set
             {
@@ -331,12 +331,12 @@ namespace FM.UI.VisualFunctions
         /// <summary>
         /// Backing list for OutputDelegates. Assigning it here replaces the native list object.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket> m_outputDelegates
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDelegateSocket> m_outputDelegates
         {
             get
             {
                 var value = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_outputDelegates));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDelegateSocket>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDelegateSocket>>(value);
             }
             set
             {
@@ -348,12 +348,12 @@ namespace FM.UI.VisualFunctions
         /// <summary>
         /// Backing list for DataInputs. Assigning it here replaces the native list object.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket> m_dataInputs
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IInputDataSocket> m_dataInputs
         {
             get
             {
                 var value = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataInputs));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IInputDataSocket>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IInputDataSocket>>(value);
             }
             set
             {
@@ -365,12 +365,12 @@ namespace FM.UI.VisualFunctions
         /// <summary>
         /// Backing list for DataOutputs. Assigning it here replaces the native list object.
         /// </summary>
-        public unsafe Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket> m_dataOutputs
+        public unsafe Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDataSocket> m_dataOutputs
         {
             get
             {
                 var value = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataOutputs));
-                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BRARARIO.VisualScripting.IOutputDataSocket>>(value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SI.VisualScripting.IOutputDataSocket>>(value);
             }
             set
             {

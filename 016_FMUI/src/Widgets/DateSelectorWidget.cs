@@ -8,7 +8,7 @@ using UnityEngine.UIElements;
 using UnityEngine.AddressableAssets;
 using BRARARIO.Bindable;
 using BRARARIO.UI;
-using BRARARIO.UI.FloatingElement;
+using static BRARARIO.UI.FloatingElement;
 using SI.VisualScripting;
 
 namespace FM.UI.Widgets

@@ -5,6 +5,7 @@ using BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Reference.Core;
 using UnityEngine;
 using UnityEngine.UIElements;
+using TypedValue = BRARARIO.Core.TypedValue;
 
 // ReSharper disable once CheckNamespace
 

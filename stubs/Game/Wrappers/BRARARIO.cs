@@ -42,6 +42,7 @@ namespace BRARARIO.Bindable
 
         public enum HandlerPriority
         {
+            Standard, Highest, Max
         }
     }
 }
@@ -71,7 +72,8 @@ namespace BRARARIO.Core
     {
         Unstarted,
         Working,
-        Finished
+        Finished,
+        COMPLETED = Finished
     }
 
     public partial class Persistence : Il2CppSystem.Object

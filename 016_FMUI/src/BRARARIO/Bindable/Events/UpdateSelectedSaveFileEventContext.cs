@@ -5,7 +5,7 @@ namespace BRARARIO.Bindable.Events
     /// object, so this wrapper holds no state of its own beyond the pointer.
     /// </summary>
     [global::System.Serializable]
-    public unsafe class UpdateSelectedSaveFileEventContext : global::BRARARIO.Bindable.EventContext<global::BRARARIO.Bindable.Events.UpdateSelectedSaveFileEvent>
+    public unsafe class UpdateSelectedSaveFileEventContext : global::BRARARIO.Bindable.Events.EventContext<global::BRARARIO.Bindable.Events.UpdateSelectedSaveFileEvent>
     {
         /// <summary>
         /// The getter boxes the struct stored at the field's address, so the caller gets a copy;
@@ -35,7 +35,7 @@ namespace BRARARIO.Bindable.Events
         /// <summary>
         /// Reference-type field: the slot holds an object pointer, not the object itself.
         /// </summary>
-        public global::BRARARIO.Bindable.EventContextBase.BindingData m_sourceBinding
+        public global::BRARARIO.Bindable.Events.EventContextBase.BindingData m_sourceBinding
         {
             get
             {
@@ -46,7 +46,7 @@ namespace BRARARIO.Bindable.Events
                 if (intPtr2 == global::System.IntPtr.Zero) return null;
                 // The pool hands back a managed wrapper for the native pointer, so callers get a
                 // BindingData they can use directly.
-                return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.Bindable.EventContextBase.BindingData>(intPtr2);
+                return global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.Bindable.Events.EventContextBase.BindingData>(intPtr2);
             }
             set
             {
@@ -129,7 +129,7 @@ namespace BRARARIO.Bindable.Events
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 0, RefRangeStart = 0, XrefRangeStart = 81180, XrefRangeEnd = 81185, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-        public override unsafe global::BRARARIO.Bindable.EventContextBase Copy()
+        public override unsafe global::BRARARIO.Bindable.Events.EventContextBase Copy()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr intPtr;
@@ -137,14 +137,14 @@ namespace BRARARIO.Bindable.Events
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Check the raw pointer before wrapping: zero means the native copy returned null.
             global::System.IntPtr intPtr3 = intPtr2;
-            global::BRARARIO.Bindable.EventContextBase eventContextBase;
+            global::BRARARIO.Bindable.Events.EventContextBase eventContextBase;
             if (intPtr2 == global::System.IntPtr.Zero)
             {
                 eventContextBase = null;
             }
             else
             {
-                eventContextBase = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.Bindable.EventContextBase>(intPtr3);
+                eventContextBase = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::BRARARIO.Bindable.Events.EventContextBase>(intPtr3);
             }
             return eventContextBase;
         }

@@ -1,0 +1,9 @@
+namespace FM.Match;
+
+/// <summary>
+/// What the match client is doing.
+/// </summary>
+public enum MatchClientStatus
+{
+    WaitForStream,
+}

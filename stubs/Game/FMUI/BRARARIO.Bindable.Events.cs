@@ -1,0 +1,82 @@
+// Stand-in for the game's BRARARIO.Bindable.Events classes: the event contexts that the FM.UI
+// context wrappers derive from (a context is filled from its bindings, serialised and copied before
+// its event is sent), their binding data, and the open-panel event types.
+// Native objects of the runtime stand-in, each bound by name and made through its IntPtr constructor.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using BRARARIO.Core;
+
+namespace BRARARIO.Bindable.Events
+{
+    /// <summary>The base of every event context: what the wrappers override, with plain defaults.</summary>
+    public partial class EventContextBase : Il2CppSystem.Object
+    {
+        static EventContextBase() { Il2CppClassPointerStore<EventContextBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "EventContextBase"); }
+        public EventContextBase(IntPtr pointer) : base(pointer) { }
+        public virtual uint SerializableIdentity => 0;
+        public virtual bool HasDependencies => false;
+
+        public virtual EventContextBase Copy() => null;
+
+        /// <summary>Copies the state kept by this base class between two contexts (none is kept here).</summary>
+        public void Copy(EventContextBase other) { }
+        public virtual void Serialize(SerializationStream stream) { }
+        public virtual void BindDataBeforeQueue() { }
+        public virtual void OnSetup() { }
+        public virtual void OnPrepareToSend() { }
+        public virtual void OnSent() { }
+        public virtual void OnTeardown() { }
+        public virtual bool IsSendable() => true;
+        public virtual void AddInputActionCallbackContext(UnityEngine.InputSystem.InputAction.CallbackContext callbackContext) { }
+
+        public partial class BindingData : Il2CppSystem.Object
+        {
+            static BindingData() { Il2CppClassPointerStore<BindingData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventContextBase>.NativeClassPtr, "BindingData"); }
+            public BindingData(IntPtr pointer) : base(pointer) { }
+        }
+        public partial class AddressableData : Il2CppSystem.Object
+        {
+            static AddressableData() { Il2CppClassPointerStore<AddressableData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventContextBase>.NativeClassPtr, "AddressableData"); }
+            public AddressableData(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    /// <summary>The context of one event type: it fills the event before the event is sent.</summary>
+    public partial class EventContext<T> : EventContextBase
+    {
+        static EventContext() { Il2CppClassPointerStore<EventContext<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "EventContext`1<" + typeof(T).FullName + ">"); }
+        public EventContext(IntPtr pointer) : base(pointer) { }
+        public EventContext() : this(NewNative<EventContext<T>>()) { }
+        public virtual void FillEvent(T evt) { }
+    }
+
+    public partial class OpenPanelEventContext : EventContextBase
+    {
+        static OpenPanelEventContext() { Il2CppClassPointerStore<OpenPanelEventContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "OpenPanelEventContext"); }
+        public OpenPanelEventContext(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class IOpenPanelEvent : Il2CppSystem.Object
+    {
+        static IOpenPanelEvent() { Il2CppClassPointerStore<IOpenPanelEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "IOpenPanelEvent"); }
+        public IOpenPanelEvent(IntPtr pointer) : base(pointer) { }
+        public partial class Argument : Il2CppSystem.ValueType
+        {
+            static Argument() { Il2CppClassPointerStore<Argument>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<IOpenPanelEvent>.NativeClassPtr, "Argument"); }
+            public Argument(IntPtr pointer) : base(pointer) { }
+        }
+    }
+
+    public partial class ReferenceBinding : Il2CppSystem.ValueType
+    {
+        static ReferenceBinding() { Il2CppClassPointerStore<ReferenceBinding>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "ReferenceBinding"); }
+        public ReferenceBinding(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class RandomiseManagerMorphValuesEvent : EventBase<RandomiseManagerMorphValuesEvent>
+    {
+        static RandomiseManagerMorphValuesEvent() { Il2CppClassPointerStore<RandomiseManagerMorphValuesEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "RandomiseManagerMorphValuesEvent"); }
+        public RandomiseManagerMorphValuesEvent(IntPtr pointer) : base(pointer) { }
+    }
+}

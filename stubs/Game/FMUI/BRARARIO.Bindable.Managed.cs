@@ -1,0 +1,269 @@
+// Stand-in for the members of the game's binding classes (BRARARIO.Bindable, BRARARIO.Core) that the
+// managed FM.UI elements call: binding paths and the binder that resolves them against a data
+// context, keys into the binding tree, typed values and the streams event contexts write into.
+// Plain managed behaviour: a binder keeps the values set for each path and tells the callbacks
+// that track a path when its value changes; a key names one node of the tree and keeps its value.
+using System;
+using System.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using BRARARIO.Core;
+using BRARARIO.Bindable.Bindings;
+
+namespace BRARARIO.Bindable
+{
+    public partial class BindingPath
+    {
+        public BindingPath() : this(NewNative<BindingPath>()) { }
+
+        public bool IsEmpty => string.IsNullOrEmpty(ManagedState.Of<Holder>(Pointer).Path);
+
+        public void CopyFrom(BindingPath other) => ManagedState.Of<Holder>(Pointer).Path = other?.ToString();
+
+        sealed class Hashes { public uint[] Values = Array.Empty<uint>(); }
+
+        /// <summary>The hash of each segment, as GenerateHashes last made them.</summary>
+        public uint[] SegmentHashes => ManagedState.Of<Hashes>(Pointer).Values;
+
+        public void GenerateHashes() =>
+            ManagedState.Of<Hashes>(Pointer).Values = Array.ConvertAll(Path, BRARARIO.Bindable.Reference.Core.ReferenceID.Hash);
+
+        /// <summary>Reads the value this path names from the references a binder resolved.</summary>
+        public TypedValue GetFrom(Binder.BoundReferences references) => references?.Get(ToString());
+
+        /// <summary>Stores the value this path names under the key.</summary>
+        public void DereferenceResults(Binder.BoundReferences references, Key key) => key.SetValue(GetFrom(references));
+    }
+
+    /// <summary>Resolves binding paths against a data context and tells trackers of changes.</summary>
+    public partial class Binder
+    {
+        public sealed class BoundReferences
+        {
+            readonly Dictionary<string, TypedValue> m_values = new();
+
+            public TypedValue Get(string path) => path != null && m_values.TryGetValue(path, out var v) ? v : null;
+            public void Set(string path, TypedValue value) => m_values[path] = value;
+        }
+
+        sealed class State
+        {
+            public UnityEngine.UIElements.VisualElement Template;
+            public UnityEngine.UIElements.VisualElement Element;
+            public Il2CppSystem.Object Context;
+            public bool Binding;
+            public readonly BoundReferences References = new();
+            public readonly Dictionary<string, ValueChangedCallback> Trackers = new();
+        }
+        State Data => ManagedState.Of<State>(Pointer);
+
+        public static Binder Create(UnityEngine.UIElements.VisualElement template)
+        {
+            var binder = new Binder(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Binder>.NativeClassPtr));
+            binder.Data.Template = template;
+            return binder;
+        }
+
+        public BoundReferences References => Data.References;
+
+        public void BeginDataBind(UnityEngine.UIElements.VisualElement template, UnityEngine.UIElements.VisualElement elementSetup = null)
+        {
+            Data.Template = template;
+            Data.Element = elementSetup;
+            Data.Binding = true;
+        }
+
+        public void EndDataBind() => Data.Binding = false;
+
+        public void ContextChanged(Il2CppSystem.Object context) => Data.Context = context;
+
+        /// <summary>Makes sure the path has an entry in the references.</summary>
+        public void Dereference(string path)
+        {
+            if (References.Get(path) == null) References.Set(path, null);
+        }
+
+        public void TrackChanges(string path, ValueChangedCallback callback) => Data.Trackers[path] = callback;
+
+        public void RemoteChanges(string path, ValueChangedCallback callback)
+        {
+            if (Data.Trackers.TryGetValue(path, out var tracked) && tracked == callback) Data.Trackers.Remove(path);
+        }
+    }
+
+    public partial class BindingRoot
+    {
+        sealed class State { public bool Bound; }
+
+        public bool IsBound => ManagedState.Of<State>(Pointer).Bound;
+        public void BindAll() => ManagedState.Of<State>(Pointer).Bound = true;
+        public void Unbind() => ManagedState.Of<State>(Pointer).Bound = false;
+
+        public IBindingHandler CreateBindingHandler(UnityEngine.UIElements.VisualElement element) =>
+            new IBindingHandler(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IBindingHandler>.NativeClassPtr));
+    }
+
+    public partial class PanelID
+    {
+        sealed class State { public bool IsMenu; public bool IsCard; }
+
+        public bool m_isMenu { get => ManagedState.Of<State>(Pointer).IsMenu; set => ManagedState.Of<State>(Pointer).IsMenu = value; }
+        public bool m_isCard { get => ManagedState.Of<State>(Pointer).IsCard; set => ManagedState.Of<State>(Pointer).IsCard = value; }
+    }
+
+    /// <summary>Events that an element switches on and off together, kept by name.</summary>
+    public partial class EventList
+    {
+        sealed class State { public bool Active; public readonly Dictionary<object, object> Events = new(); }
+
+        public bool Active => ManagedState.Of<State>(Pointer).Active;
+        public void SetStatus(bool active) => ManagedState.Of<State>(Pointer).Active = active;
+        public void Add(object key, object events) => ManagedState.Of<State>(Pointer).Events[key] = events;
+        public bool Remove(object key) => ManagedState.Of<State>(Pointer).Events.Remove(key);
+    }
+
+    public partial class RemapInfo
+    {
+        sealed class State { public LocalizedStringTable.Assets.Key Key; }
+
+        public LocalizedStringTable.Assets.Key Key { get => ManagedState.Of<State>(Pointer).Key; set => ManagedState.Of<State>(Pointer).Key = value; }
+    }
+
+    public partial class BindableUxmlEntry
+    {
+        sealed class State
+        {
+            public readonly Dictionary<string, string> Remappings = new();
+            public string Uxml;
+            public string ImplementationReference;
+        }
+
+        public Dictionary<string, string> Remappings => ManagedState.Of<State>(Pointer).Remappings;
+        public string Uxml { get => ManagedState.Of<State>(Pointer).Uxml; set => ManagedState.Of<State>(Pointer).Uxml = value; }
+        public string ImplementationReference { get => ManagedState.Of<State>(Pointer).ImplementationReference; set => ManagedState.Of<State>(Pointer).ImplementationReference = value; }
+    }
+
+    /// <summary>Sets the colour of the text an SIText shows.</summary>
+    public partial interface ITextProvider
+    {
+        void SetColor(UnityEngine.Color color);
+    }
+
+    public partial class SIText
+    {
+        sealed class State { public bool UseCustomColour; public ITextProvider TextProvider; }
+
+        public bool m_useCustomColour { get => ManagedState.Of<State>(Pointer).UseCustomColour; set => ManagedState.Of<State>(Pointer).UseCustomColour = value; }
+        public ITextProvider m_textProvider { get => ManagedState.Of<State>(Pointer).TextProvider; set => ManagedState.Of<State>(Pointer).TextProvider = value; }
+    }
+
+}
+
+namespace BRARARIO.Bindable.Bindings
+{
+    /// <summary>A key names one node of the binding tree; the node keeps the value set on it.</summary>
+    public partial struct Key : IEquatable<Key>
+    {
+        public int Handle;
+
+        sealed class Node
+        {
+            public string Path;
+            public TypedValue Value;
+            public readonly List<Action<Key>> Updated = new();
+        }
+
+        static readonly List<Node> s_nodes = new() { null };
+
+        Node Target => Handle > 0 && Handle < s_nodes.Count ? s_nodes[Handle] : null;
+
+        public Key(Il2CppSystem.Object owner, string name, BRARARIO.Bindable.BindingPath path)
+        {
+            lock (s_nodes)
+            {
+                s_nodes.Add(new Node { Path = path != null && !path.IsEmpty ? path.ToString() : name });
+                Handle = s_nodes.Count - 1;
+            }
+        }
+
+        public bool IsValid => Target != null;
+        public string Path => Target?.Path;
+        public TypedValue Value => Target?.Value;
+
+        public void SetValue(TypedValue value)
+        {
+            var node = Target;
+            if (node == null) return;
+            node.Value = value;
+            foreach (var callback in node.Updated.ToArray()) callback(this);
+        }
+
+        public void AddBindingUpdatedCallback(Action<Key> callback) => Target?.Updated.Add(callback);
+
+        /// <summary>Lets go of the node: its value and callbacks are dropped.</summary>
+        public void Release()
+        {
+            var node = Target;
+            if (node == null) return;
+            node.Value = null;
+            node.Updated.Clear();
+        }
+
+        public bool Equals(Key other) => Handle == other.Handle;
+        public override bool Equals(object obj) => obj is Key other && Equals(other);
+        public override int GetHashCode() => Handle;
+        public static bool operator ==(Key a, Key b) => a.Handle == b.Handle;
+        public static bool operator !=(Key a, Key b) => a.Handle != b.Handle;
+    }
+
+    public partial class Property
+    {
+        sealed class State { public string Path; }
+
+        public string Path { get => ManagedState.Of<State>(Pointer).Path; set => ManagedState.Of<State>(Pointer).Path = value; }
+    }
+}
+
+namespace BRARARIO.Core
+{
+    /// <summary>A value of any type that the binding tree hands around.</summary>
+    public partial class TypedValue
+    {
+        sealed class State { public object Value; public Type Type; }
+
+        public object Value => ManagedState.Of<State>(Pointer).Value;
+        public Type Type => ManagedState.Of<State>(Pointer).Type;
+
+        public static TypedValue Of(object value, Type type)
+        {
+            var typed = new TypedValue(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TypedValue>.NativeClassPtr));
+            var state = ManagedState.Of<State>(typed.Pointer);
+            state.Value = value;
+            state.Type = type ?? value?.GetType();
+            return typed;
+        }
+
+        public static implicit operator TypedValue(int value) => Of(value, typeof(int));
+        public static implicit operator TypedValue(string value) => Of(value, typeof(string));
+
+        public static TypedValue Boolean(TypedValue value) => Of(value?.Value is bool b && b, typeof(bool));
+        public static TypedValue Int(TypedValue value) => Of(value?.Value is IConvertible c ? c.ToInt32(null) : 0, typeof(int));
+        public static TypedValue String(TypedValue value) => Of(value?.Value?.ToString(), typeof(string));
+
+        /// <summary>A value that holds a kit; when required is false a missing kit is allowed.</summary>
+        public static TypedValue Kit(TypedValue value, bool required) => Of(value?.Value as Il2CppSystem.Object, typeof(Il2CppSystem.Object));
+
+        public Il2CppSystem.Object AsKit() => Value as Il2CppSystem.Object;
+
+        /// <summary>The value as T; the default when it holds something else.</summary>
+        public T As<T>() => Value is T typed ? typed : default;
+    }
+
+    /// <summary>Keeps what an event context writes, in order.</summary>
+    public partial class SerializationStream
+    {
+        public void Write(string value) => Written.Add(value);
+        public void WriteString(string value) => Written.Add(value);
+        public void FillSerializationData(BRARARIO.Bindable.BindingPath binding) => Written.Add(binding?.ToString());
+    }
+}
