@@ -177,18 +177,25 @@ namespace BRARARIO.Bindable.Bindings
 
         Node Target => Handle > 0 && Handle < s_nodes.Count ? s_nodes[Handle] : null;
 
-        public Key(Il2CppSystem.Object owner, string name, BRARARIO.Bindable.BindingPath path)
+        /// <summary>A key of its own for the owner's field; path names the data it binds to.</summary>
+        public Key(object owner, string name, string path)
         {
             lock (s_nodes)
             {
-                s_nodes.Add(new Node { Path = path != null && !path.IsEmpty ? path.ToString() : name });
+                s_nodes.Add(new Node { Path = string.IsNullOrEmpty(path) ? name : path });
                 Handle = s_nodes.Count - 1;
             }
         }
 
         public bool IsValid => Target != null;
         public string Path => Target?.Path;
-        public TypedValue Value => Target?.Value;
+
+        /// <summary>The node's value (a TypedValue); a value of another type is wrapped in one when set.</summary>
+        public object Value
+        {
+            get => Target?.Value;
+            set => SetValue(value as TypedValue ?? (value == null ? null : TypedValue.Of(value, value.GetType())));
+        }
 
         public void SetValue(TypedValue value)
         {
@@ -254,6 +261,8 @@ namespace BRARARIO.Core
         public static TypedValue Kit(TypedValue value, bool required) => Of(value?.Value as Il2CppSystem.Object, typeof(Il2CppSystem.Object));
 
         public Il2CppSystem.Object AsKit() => Value as Il2CppSystem.Object;
+
+        public static explicit operator UnityEngine.Vector3(TypedValue value) => value?.Value is UnityEngine.Vector3 v ? v : default;
 
         /// <summary>The value as T; the default when it holds something else.</summary>
         public T As<T>() => Value is T typed ? typed : default;

@@ -333,11 +333,87 @@ namespace BRARARIO.UI
         }
     }
 
+    /// <summary>What a room's navigation is told: the panel to open, its data and whether it is mirrored.</summary>
     public partial class SControllerPanelNavigationData : Il2CppSystem.ValueType
     {
         static SControllerPanelNavigationData() { Il2CppClassPointerStore<SControllerPanelNavigationData>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.UI.dll", "BRARARIO.UI", "SControllerPanelNavigationData"); }
         public SControllerPanelNavigationData(IntPtr pointer) : base(pointer) { }
         public SControllerPanelNavigationData() : this(NewNative<SControllerPanelNavigationData>()) { }
+        sealed class State { public object Data; public bool IsSymmetrical; public UnityEngine.AddressableAssets.AssetReferenceT<BRARARIO.Bindable.PanelID> PanelID; }
+
+        public object m_data { get => ManagedState.Of<State>(Pointer).Data; set => ManagedState.Of<State>(Pointer).Data = value; }
+        public bool m_isSymmetrical { get => ManagedState.Of<State>(Pointer).IsSymmetrical; set => ManagedState.Of<State>(Pointer).IsSymmetrical = value; }
+        public UnityEngine.AddressableAssets.AssetReferenceT<BRARARIO.Bindable.PanelID> m_panelID { get => ManagedState.Of<State>(Pointer).PanelID; set => ManagedState.Of<State>(Pointer).PanelID = value; }
+    }
+
+    /// <summary>A request to open a panel by its address, with the data it shows.</summary>
+    public partial class AddressedPanelRequest : Il2CppSystem.Object
+    {
+        static AddressedPanelRequest() { Il2CppClassPointerStore<AddressedPanelRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.UI.dll", "BRARARIO.UI", "AddressedPanelRequest"); }
+        public AddressedPanelRequest(IntPtr pointer) : base(pointer) { }
+        sealed class State { public UnityEngine.AddressableAssets.AssetReferenceT<BRARARIO.Bindable.PanelID> PanelID; public bool Open; public object Data; }
+
+        public AddressedPanelRequest(UnityEngine.AddressableAssets.AssetReferenceT<BRARARIO.Bindable.PanelID> panelID, bool open, object data) : this(NewNative<AddressedPanelRequest>())
+        {
+            var state = ManagedState.Of<State>(Pointer);
+            state.PanelID = panelID;
+            state.Open = open;
+            state.Data = data;
+        }
+
+        public UnityEngine.AddressableAssets.AssetReferenceT<BRARARIO.Bindable.PanelID> PanelID => ManagedState.Of<State>(Pointer).PanelID;
+        public bool Open => ManagedState.Of<State>(Pointer).Open;
+        public object Data => ManagedState.Of<State>(Pointer).Data;
+    }
+
+    /// <summary>A club as the UI sees it.</summary>
+    public partial class IClub : Il2CppSystem.Object
+    {
+        static IClub() { Il2CppClassPointerStore<IClub>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.UI.dll", "BRARARIO.UI", "IClub"); }
+        public IClub(IntPtr pointer) : base(pointer) { }
+        sealed class State { public string Name; }
+
+        public string Name { get => ManagedState.Of<State>(Pointer).Name; set => ManagedState.Of<State>(Pointer).Name = value; }
+    }
+
+    /// <summary>Handles a game room's events; navigation requests are kept in the order they came.</summary>
+    public partial class IRoomEventsHandler : Il2CppSystem.Object
+    {
+        static IRoomEventsHandler() { Il2CppClassPointerStore<IRoomEventsHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.UI.dll", "BRARARIO.UI", "IRoomEventsHandler"); }
+        public IRoomEventsHandler(IntPtr pointer) : base(pointer) { }
+        sealed class State { public readonly System.Collections.Generic.List<SControllerPanelNavigationData> Navigations = new(); }
+
+        public System.Collections.Generic.IReadOnlyList<SControllerPanelNavigationData> Navigations => ManagedState.Of<State>(Pointer).Navigations;
+        public void TriggerNavigationEvent(SControllerPanelNavigationData data) => ManagedState.Of<State>(Pointer).Navigations.Add(data);
+    }
+
+    public partial class GameRoomsManager : UnityEngine.MonoBehaviour
+    {
+        static GameRoomsManager() { Il2CppClassPointerStore<GameRoomsManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.UI.dll", "BRARARIO.UI", "GameRoomsManager"); }
+        public GameRoomsManager(IntPtr pointer) : base(pointer) { }
+    }
+
+    /// <summary>Services registered for a data context, found by type.</summary>
+    public partial class IServiceContainer : Il2CppSystem.Object
+    {
+        static IServiceContainer() { Il2CppClassPointerStore<IServiceContainer>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.UI.dll", "BRARARIO.UI", "IServiceContainer"); }
+        public IServiceContainer(IntPtr pointer) : base(pointer) { }
+        sealed class State { public readonly System.Collections.Generic.Dictionary<Type, object> Services = new(); }
+        static readonly System.Collections.Generic.Dictionary<object, IServiceContainer> s_byContext = new();
+
+        /// <summary>The container of the data context; null when the context has none.</summary>
+        public static IServiceContainer NestedLookup(object dataContext)
+        {
+            lock (s_byContext) return dataContext != null && s_byContext.TryGetValue(dataContext, out var c) ? c : null;
+        }
+
+        public static void Register(object dataContext, IServiceContainer container)
+        {
+            lock (s_byContext) s_byContext[dataContext] = container;
+        }
+
+        public T Get<T>() => ManagedState.Of<State>(Pointer).Services.TryGetValue(typeof(T), out var s) && s is T typed ? typed : default;
+        public void Add<T>(T service) => ManagedState.Of<State>(Pointer).Services[typeof(T)] = service;
     }
 }
 

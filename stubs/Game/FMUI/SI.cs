@@ -15,6 +15,9 @@ namespace SI.Interop
     public partial class InteropReference
     {
         public InteropReference() : this(NewNative<InteropReference>()) { }
+        /// <summary>The id of the interop reference kind, combined with a type's UID in its ReferenceID.</summary>
+        public static readonly uint InteropTypeID = ReferenceID.Hash(nameof(InteropReference));
+
         public virtual ReferenceID ID => default;
         public virtual void GetProperties(Il2CppSystem.Collections.Generic.List<PropertyID> properties) { }
 

@@ -18,7 +18,7 @@ namespace BRARARIO.Core
         public ManualSingleton(IntPtr pointer) : base(pointer) { }
     }
 
-    /// <summary>Hands each published event to the callbacks subscribed to its type.</summary>
+    /// <summary>Keeps the callbacks subscribed to each event type.</summary>
     public partial class EventSubsystem : Il2CppSystem.Object
     {
         static EventSubsystem() { Il2CppClassPointerStore<EventSubsystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Core.dll", "BRARARIO.Core", "EventSubsystem"); }
@@ -30,13 +30,6 @@ namespace BRARARIO.Core
         public void Subscribe<TEvent>(Action<TEvent> callback)
         {
             lock (State) State.ByType[typeof(TEvent)] = Delegate.Combine(State.ByType.GetValueOrDefault(typeof(TEvent)), callback);
-        }
-
-        public void Publish<TEvent>(TEvent evt)
-        {
-            Delegate callbacks;
-            lock (State) callbacks = State.ByType.GetValueOrDefault(typeof(TEvent));
-            (callbacks as Action<TEvent>)?.Invoke(evt);
         }
     }
 

@@ -27,8 +27,6 @@ namespace BRARARIO.Bindable
         }
 
         sealed class Holder { public int Index; }
-
-        public int Index => ManagedState.Of<Holder>(Pointer).Index;
     }
 
     /// <summary>A reference that stands for a fixed value.</summary>
@@ -43,13 +41,11 @@ namespace BRARARIO.Bindable
         }
 
         sealed class Holder { public T Value; }
-
-        public T Value => ManagedState.Of<Holder>(Pointer).Value;
     }
 
     /// <summary>
     /// A serialised data reference: the reference (selection) it stands for and the C# object it
-    /// has loaded. Load takes the object saved under the raw key; Release lets it go.
+    /// holds once loaded; Release lets the object go.
     /// </summary>
     public partial class DataReference<T> : Il2CppSystem.Object
     {
@@ -72,33 +68,10 @@ namespace BRARARIO.Bindable
             set => State.Value = value;
         }
 
-        public void Load(string rawKey, Key key, object context)
-        {
-            if (SavedData.TryGet(rawKey, out T value)) State.Value = value;
-        }
+        /// <summary>The C# object loaded is the one the reference holds.</summary>
+        public void Load(string rawKey, Key key, object context) { }
 
         public void Release() => State.Value = default;
-    }
-
-    /// <summary>The data saved under raw keys, that references load.</summary>
-    public static partial class SavedData
-    {
-        static readonly Dictionary<string, object> Values = new();
-
-        public static void Save(string rawKey, object value)
-        {
-            lock (Values) Values[rawKey] = value;
-        }
-
-        public static bool TryGet<T>(string rawKey, out T value)
-        {
-            lock (Values)
-            {
-                if (Values.TryGetValue(rawKey, out object found) && found is T typed) { value = typed; return true; }
-            }
-            value = default;
-            return false;
-        }
     }
 }
 
@@ -131,8 +104,6 @@ namespace SI.DataStructures
             get => State.Factory;
             set => State.Factory = value;
         }
-
-        public IReadOnlyDictionary<int, int> Importance => State.Importance;
 
         public void Add(int index, int importance) => State.Importance[index] = importance;
     }
