@@ -1,7 +1,8 @@
 // Stand-in for the LiveChartsCore charting library that the game carries, as FM.UI's files name it:
 // its namespaces (one type of each stands for a namespace that is only imported), the chart points
-// and their context that tooltips and label formatters get, the label position enums, and the polar
-// axis that the managed chart's callbacks take. Points are native objects bound by name.
+// and their context that tooltips and label formatters get, the label position enums, the polar
+// axis that the managed chart's callbacks take and the polar line series' point hooks. Points are
+// native objects bound by name.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -45,6 +46,13 @@ namespace LiveChartsCore.Kernel
 namespace LiveChartsCore.Kernel.Sketches
 {
     public partial interface IPolarAxis { }
+
+    /// <summary>A polar line series as the chart code sees it: hooks run for each point measured and created.</summary>
+    public partial interface IPolarLineSeries<TDrawingContext>
+    {
+        Delegate OnPointMeasured { get; set; }
+        Delegate OnPointCreated { get; set; }
+    }
 }
 
 namespace LiveChartsCore.Measure
