@@ -34,11 +34,4 @@ public class MatchPreferencesManager
     public float SlowestUnspeedUpTime { get; set; }
 
     public float LoopTime { get; set; }
-
-    /// <summary>The default settings have arrived: listeners are told.</summary>
-    public void ReceiveDefaultSettings(Key key, TypedValue value)
-    {
-        IsDefaultSettingsReceived = true;
-        OnDefaultSettingsReceived?.Invoke(key, value);
-    }
 }

@@ -1,11 +1,14 @@
 // Stand-in for the game's BRARARIO.Bindable.Events classes: the event contexts that the FM.UI
 // context wrappers derive from (a context is filled from its bindings, serialised and copied before
-// its event is sent), their binding data, and the open-panel event types.
+// its event is sent), their binding data, and the open-panel event types. What a context's bindings
+// are given is kept beside the native object; a binding set up with a callback gets a key of its own
+// whose changes the callback is told.
 // Native objects of the runtime stand-in, each bound by name and made through its IntPtr constructor.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
+using BRARARIO.Bindable.Bindings;
 
 namespace BRARARIO.Bindable.Events
 {
@@ -30,6 +33,36 @@ namespace BRARARIO.Bindable.Events
         public virtual bool IsSendable() => true;
         public virtual void AddInputActionCallbackContext(UnityEngine.InputSystem.InputAction.CallbackContext callbackContext) { }
 
+        sealed class BindingState
+        {
+            public readonly System.Collections.Generic.List<BindingPath> Values = new();
+            public BindingTransform Transform;
+        }
+        BindingState ContextBindings => ManagedState.Of<BindingState>(Pointer);
+
+        /// <summary>Adds the binding to the values the context reads.</summary>
+        protected void AddValue(BindingPath binding) => ContextBindings.Values.Add(binding);
+
+        /// <summary>Gives the other context the values this one reads.</summary>
+        protected void CopyEventToContext(EventContextBase target)
+        {
+            if (target == null || target == this) return;
+            target.ContextBindings.Values.Clear();
+            target.ContextBindings.Values.AddRange(ContextBindings.Values);
+        }
+
+        /// <summary>Adds the binding; the callback is told each value its key is given.</summary>
+        protected void Setup(ref BindingPath binding, Action<Key, TypedValue> onValueChanged)
+        {
+            binding ??= new BindingPath();
+            AddValue(binding);
+            var key = new Key(this, binding.ToString(), binding.ToString());
+            if (onValueChanged != null) key.AddBindingUpdatedCallback(changed => onValueChanged(changed, changed.Value as TypedValue));
+        }
+
+        /// <summary>Turns the context's binding paths into keys.</summary>
+        protected BindingTransform bindingTransform => ContextBindings.Transform ??= new BindingTransform(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindingTransform>.NativeClassPtr));
+
         public partial class BindingData : Il2CppSystem.Object
         {
             static BindingData() { Il2CppClassPointerStore<BindingData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EventContextBase>.NativeClassPtr, "BindingData"); }
@@ -49,6 +82,15 @@ namespace BRARARIO.Bindable.Events
         public EventContext(IntPtr pointer) : base(pointer) { }
         public EventContext() : this(NewNative<EventContext<T>>()) { }
         public virtual void FillEvent(T evt) { }
+    }
+
+    /// <summary>Makes a key for each binding path added, bound to that path.</summary>
+    public partial class BindingTransform : Il2CppSystem.Object
+    {
+        static BindingTransform() { Il2CppClassPointerStore<BindingTransform>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "BindingTransform"); }
+        public BindingTransform(IntPtr pointer) : base(pointer) { }
+
+        public Key AddBinding(BindingPath path) => new Key(this, path?.ToString(), path?.ToString());
     }
 
     public partial class OpenPanelEventContext : EventContextBase

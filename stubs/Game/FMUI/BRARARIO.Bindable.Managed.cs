@@ -2,7 +2,8 @@
 // managed FM.UI elements call: binding paths and the binder that resolves them against a data
 // context, keys into the binding tree, typed values and the streams event contexts write into.
 // Plain managed behaviour: a binder keeps the values set for each path and tells the callbacks
-// that track a path when its value changes; a key names one node of the tree and keeps its value.
+// that track a path when its value changes; a key names one node of the tree and keeps its value,
+// and tells its receivers (actions, other keys) of each value it is given.
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
@@ -48,7 +49,7 @@ namespace BRARARIO.Bindable
 
         sealed class State
         {
-            public UnityEngine.UIElements.VisualElement Template;
+            public UnityEngine.UIElements.VisualTreeAsset TemplateAsset;
             public UnityEngine.UIElements.VisualElement Element;
             public Il2CppSystem.Object Context;
             public bool Binding;
@@ -57,18 +58,19 @@ namespace BRARARIO.Bindable
         }
         State Data => ManagedState.Of<State>(Pointer);
 
-        public static Binder Create(UnityEngine.UIElements.VisualElement template)
+        /// <summary>A binder of the elements that the UXML asset describes.</summary>
+        public static Binder Create(UnityEngine.UIElements.VisualTreeAsset template)
         {
             var binder = new Binder(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Binder>.NativeClassPtr));
-            binder.Data.Template = template;
+            binder.Data.TemplateAsset = template;
             return binder;
         }
 
         public BoundReferences References => Data.References;
 
-        public void BeginDataBind(UnityEngine.UIElements.VisualElement template, UnityEngine.UIElements.VisualElement elementSetup = null)
+        public void BeginDataBind(UnityEngine.UIElements.VisualTreeAsset template, UnityEngine.UIElements.VisualElement elementSetup = null)
         {
-            Data.Template = template;
+            Data.TemplateAsset = template;
             Data.Element = elementSetup;
             Data.Binding = true;
         }
@@ -134,13 +136,19 @@ namespace BRARARIO.Bindable
         sealed class State
         {
             public readonly Dictionary<string, string> Remappings = new();
-            public string Uxml;
-            public string ImplementationReference;
+            public UnityEngine.AddressableAssets.AssetReference Uxml;
+            public ImplementationReference ImplementationReference;
         }
 
         public Dictionary<string, string> Remappings => ManagedState.Of<State>(Pointer).Remappings;
-        public string Uxml { get => ManagedState.Of<State>(Pointer).Uxml; set => ManagedState.Of<State>(Pointer).Uxml = value; }
-        public string ImplementationReference { get => ManagedState.Of<State>(Pointer).ImplementationReference; set => ManagedState.Of<State>(Pointer).ImplementationReference = value; }
+        public UnityEngine.AddressableAssets.AssetReference Uxml { get => ManagedState.Of<State>(Pointer).Uxml; set => ManagedState.Of<State>(Pointer).Uxml = value; }
+        public ImplementationReference ImplementationReference { get => ManagedState.Of<State>(Pointer).ImplementationReference; set => ManagedState.Of<State>(Pointer).ImplementationReference = value; }
+    }
+
+    /// <summary>Names the class that implements a bindable UXML entry.</summary>
+    public sealed partial class ImplementationReference
+    {
+        public string Class;
     }
 
     /// <summary>Sets the colour of the text an SIText shows.</summary>
@@ -171,6 +179,10 @@ namespace BRARARIO.Bindable.Bindings
             public string Path;
             public TypedValue Value;
             public readonly List<Action<Key>> Updated = new();
+            public string Alias;
+            public uint? ChildID;
+            public readonly Dictionary<uint, int> Children = new();
+            public readonly List<LocalizedStringTable.Assets.Key> TranslationKeys = new();
         }
 
         static readonly List<Node> s_nodes = new() { null };
@@ -216,11 +228,108 @@ namespace BRARARIO.Bindable.Bindings
             node.Updated.Clear();
         }
 
+        static Key NewNode(uint? childID)
+        {
+            lock (s_nodes)
+            {
+                s_nodes.Add(new Node { ChildID = childID });
+                return new Key { Handle = s_nodes.Count - 1 };
+            }
+        }
+
+        /// <summary>The node's name under its parent.</summary>
+        public string Alias
+        {
+            get => Target?.Alias;
+            set { if (Target != null) Target.Alias = value; }
+        }
+
+        /// <summary>The node's value as the binding runtime holds it.</summary>
+        public KeyRuntime Runtime => new KeyRuntime(Target?.Value);
+
+        /// <summary>
+        /// Finds the child with the id. When there is none, child is a new node for that id, not
+        /// yet added, and false comes back.
+        /// </summary>
+        public bool GetChild(uint id, out Key child)
+        {
+            var node = Target;
+            if (node != null && node.Children.TryGetValue(id, out int handle))
+            {
+                child = new Key { Handle = handle };
+                return true;
+            }
+            child = NewNode(id);
+            return false;
+        }
+
+        /// <summary>Adds the node as a child, under the id it was made for (else its own handle); false when that id is taken.</summary>
+        public bool AddChild(Key child)
+        {
+            var node = Target;
+            var added = child.Target;
+            if (node == null || added == null) return false;
+            uint id = added.ChildID ?? (uint)child.Handle;
+            if (node.Children.ContainsKey(id)) return false;
+            node.Children[id] = child.Handle;
+            return true;
+        }
+
+        /// <summary>The node made for the path, or an invalid key when there is none.</summary>
+        internal static Key FindByPath(string path)
+        {
+            lock (s_nodes)
+                for (int i = 1; i < s_nodes.Count; i++)
+                    if (s_nodes[i].Path == path) return new Key { Handle = i };
+            return default;
+        }
+
+        /// <summary>Each value the node is given is given to the receiver too.</summary>
+        public void BindSender(Key receiver) => AddBindingUpdatedCallback(sent => receiver.SetValue(sent.Value as TypedValue));
+
+        /// <summary>The action is told each value the node is given.</summary>
+        public void BindReceiverAction(Action<Key, TypedValue> action) => AddBindingUpdatedCallback(changed => action(changed, changed.Value as TypedValue));
+
+        /// <summary>The translation keys of the texts bound under the node.</summary>
+        public List<LocalizedStringTable.Assets.Key> TranslationKeys => Target?.TranslationKeys ?? new List<LocalizedStringTable.Assets.Key>();
+
+        /// <summary>The node as text: its path.</summary>
+        public string Format() => Target?.Path ?? string.Empty;
+
+        /// <summary>Sets the node's value on the other key.</summary>
+        public void CopyTo(Key to) => to.SetValue(Target?.Value);
+
         public bool Equals(Key other) => Handle == other.Handle;
         public override bool Equals(object obj) => obj is Key other && Equals(other);
         public override int GetHashCode() => Handle;
         public static bool operator ==(Key a, Key b) => a.Handle == b.Handle;
         public static bool operator !=(Key a, Key b) => a.Handle != b.Handle;
+    }
+
+    /// <summary>The keys of the binding tree by their paths.</summary>
+    public partial class BindingManager
+    {
+        public static BindingManager main { get; } = new BindingManager();
+
+        /// <summary>The key made for the path; an invalid key when none was.</summary>
+        public Key FindKey(string path) => Key.FindByPath(path);
+
+        /// <summary>The key of the path, made now when there is none yet.</summary>
+        public Key RegisterDynamicKey(string path)
+        {
+            var key = Key.FindByPath(path);
+            return key.IsValid ? key : new Key(this, path, path);
+        }
+
+        public void SetValue(Key key, TypedValue value) => key.SetValue(value);
+    }
+
+    /// <summary>A key's value as the binding runtime holds it.</summary>
+    public readonly partial struct KeyRuntime
+    {
+        public readonly TypedValue Value;
+
+        public KeyRuntime(TypedValue value) { Value = value; }
     }
 
     public partial class Property
@@ -264,8 +373,40 @@ namespace BRARARIO.Core
 
         public static explicit operator UnityEngine.Vector3(TypedValue value) => value?.Value is UnityEngine.Vector3 v ? v : default;
 
+        /// <summary>The value, converted to the type its reader asks for.</summary>
+        public Variant GetValue() => new Variant(Value);
+
         /// <summary>The value as T; the default when it holds something else.</summary>
         public T As<T>() => Value is T typed ? typed : default;
+    }
+
+    public partial class ValueWithChangeNotify<T>
+    {
+        sealed class SenderState { public ChangeNotification<T> Notification; }
+
+        /// <summary>The value's change notification.</summary>
+        public ChangeNotification<T> GetOnChanged() => ManagedState.Of<SenderState>(Pointer).Notification ??= new ChangeNotification<T>(this);
+    }
+
+    /// <summary>Tells a key of each change of a value.</summary>
+    public sealed partial class ChangeNotification<T>
+    {
+        readonly ValueWithChangeNotify<T> m_value;
+        Key m_sender;
+
+        internal ChangeNotification(ValueWithChangeNotify<T> value) { m_value = value; }
+
+        /// <summary>The key the value's changes are sent to, made on first use.</summary>
+        public Key FindSenderKey()
+        {
+            if (!m_sender.IsValid)
+            {
+                m_sender = new Key(this, null, null);
+                var sender = m_sender;
+                m_value.OnChanged += changed => sender.SetValue(TypedValue.Of(changed, typeof(T)));
+            }
+            return m_sender;
+        }
     }
 
     /// <summary>Keeps what an event context writes, in order.</summary>

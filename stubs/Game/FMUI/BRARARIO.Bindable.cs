@@ -480,7 +480,7 @@ namespace BRARARIO.Bindable
         public IURPQualityManager(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class UIAssetReference : UnityEngine.AddressableAssets.AssetReference
+    public partial class UIAssetReference : UnityEngine.AddressableAssets.AssetReferenceT<UnityEngine.UIElements.VisualTreeAsset>
     {
         static UIAssetReference() { Il2CppClassPointerStore<UIAssetReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "UIAssetReference"); }
         public UIAssetReference(IntPtr pointer) : base(pointer) { }

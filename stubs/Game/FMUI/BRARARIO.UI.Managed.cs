@@ -1,6 +1,7 @@
 // Stand-in for the members of the game's UI and visual-scripting classes (BRARARIO.UI, BRARARIO.Core,
 // SI.*) that the managed FM.UI elements and nodes call: the recolourable image, the UXML attribute
-// reader, resource-handle state, socket descriptions and blackboard data identifiers, and the
+// reader, resource-handle state, socket descriptions and blackboard data identifiers (the sockets
+// themselves are in SI.VisualScripting.Managed.cs), and the
 // service locator. Plain managed behaviour; values set are kept beside the native object.
 using System;
 using System.Collections.Generic;
@@ -104,6 +105,9 @@ namespace SI.VisualScripting
         public DataID DataTypeID { get => ManagedState.Of<State>(Pointer).DataTypeID; set => ManagedState.Of<State>(Pointer).DataTypeID = value; }
         public DataTypeInfo DataTypeInfo { get => ManagedState.Of<State>(Pointer).DataTypeInfo; set => ManagedState.Of<State>(Pointer).DataTypeInfo = value; }
         public object DefaultValue { get => ManagedState.Of<State>(Pointer).DefaultValue; set => ManagedState.Of<State>(Pointer).DefaultValue = value; }
+
+        /// <summary>The type of the data the socket carries.</summary>
+        public Type DataType => DataTypeInfo?.DataType;
     }
 
     public partial class DataTypeInfo
@@ -112,31 +116,6 @@ namespace SI.VisualScripting
 
         public Type DataType { get => ManagedState.Of<State>(Pointer).DataType; set => ManagedState.Of<State>(Pointer).DataType = value; }
         public string Serialized { get => ManagedState.Of<State>(Pointer).Serialized; set => ManagedState.Of<State>(Pointer).Serialized = value; }
-    }
-
-    public partial class IInputExecSocket
-    {
-        public SocketInfo SocketInfo { get => ManagedState.Of<SocketState>(Pointer).Info; set => ManagedState.Of<SocketState>(Pointer).Info = value; }
-    }
-
-    public partial class IOutputExecSocket
-    {
-        public SocketInfo SocketInfo { get => ManagedState.Of<SocketState>(Pointer).Info; set => ManagedState.Of<SocketState>(Pointer).Info = value; }
-    }
-
-    public partial class IInputDataSocket
-    {
-        public SocketInfo SocketInfo { get => ManagedState.Of<SocketState>(Pointer).Info; set => ManagedState.Of<SocketState>(Pointer).Info = value; }
-    }
-
-    public partial class IOutputDataSocket
-    {
-        public SocketInfo SocketInfo { get => ManagedState.Of<SocketState>(Pointer).Info; set => ManagedState.Of<SocketState>(Pointer).Info = value; }
-    }
-
-    internal sealed class SocketState
-    {
-        public SocketInfo Info;
     }
 }
 

@@ -3,6 +3,7 @@
 // override, the execution and data sockets, the data identifiers of the blackboard a node runs
 // on, and the data-driven runner configuration. FM.UI also names this namespace
 // BRARARIO.VisualScripting; the types stand here once and those callers name SI.VisualScripting.
+// The socket interfaces are classes, as IL2CPP wrappers make them, under one ISocket base.
 // Native objects of the runtime stand-in, each bound by name and made through its IntPtr constructor.
 using System;
 using Il2CppInterop.Runtime;
@@ -30,43 +31,50 @@ namespace SI.VisualScripting
         public virtual void ExecuteInternal(Blackboard<DataID> context) { }
     }
 
-    public partial class IInputExecSocket : Il2CppSystem.Object
+    /// <summary>A socket of a node: what every input and output socket has in common.</summary>
+    public partial class ISocket : Il2CppSystem.Object
+    {
+        static ISocket() { Il2CppClassPointerStore<ISocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "ISocket"); }
+        public ISocket(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class IInputExecSocket : IInputDelegateSocket
     {
         static IInputExecSocket() { Il2CppClassPointerStore<IInputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IInputExecSocket"); }
         public IInputExecSocket(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class IInputDelegateSocket : Il2CppSystem.Object
+    public partial class IInputDelegateSocket : ISocket
     {
         static IInputDelegateSocket() { Il2CppClassPointerStore<IInputDelegateSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IInputDelegateSocket"); }
         public IInputDelegateSocket(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class IOutputExecSocket : Il2CppSystem.Object
+    public partial class IOutputExecSocket : ISocket
     {
         static IOutputExecSocket() { Il2CppClassPointerStore<IOutputExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IOutputExecSocket"); }
         public IOutputExecSocket(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class IOutputAsyncExecSocket : Il2CppSystem.Object
+    public partial class IOutputAsyncExecSocket : ISocket
     {
         static IOutputAsyncExecSocket() { Il2CppClassPointerStore<IOutputAsyncExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IOutputAsyncExecSocket"); }
         public IOutputAsyncExecSocket(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class IOutputDelegateSocket : Il2CppSystem.Object
+    public partial class IOutputDelegateSocket : ISocket
     {
         static IOutputDelegateSocket() { Il2CppClassPointerStore<IOutputDelegateSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IOutputDelegateSocket"); }
         public IOutputDelegateSocket(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class IInputDataSocket : Il2CppSystem.Object
+    public partial class IInputDataSocket : ISocket
     {
         static IInputDataSocket() { Il2CppClassPointerStore<IInputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IInputDataSocket"); }
         public IInputDataSocket(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class IOutputDataSocket : Il2CppSystem.Object
+    public partial class IOutputDataSocket : ISocket
     {
         static IOutputDataSocket() { Il2CppClassPointerStore<IOutputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "IOutputDataSocket"); }
         public IOutputDataSocket(IntPtr pointer) : base(pointer) { }
@@ -86,14 +94,38 @@ namespace SI.VisualScripting
         public OutputExecSocket() : this(NewNative<OutputExecSocket>()) { }
     }
 
-    public partial class InputDataSocket<T> : IInputDataSocket
+    public partial class OutputAsyncExecSocket : IOutputAsyncExecSocket
+    {
+        static OutputAsyncExecSocket() { Il2CppClassPointerStore<OutputAsyncExecSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "OutputAsyncExecSocket"); }
+        public OutputAsyncExecSocket(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class OutputDelegateSocket : IOutputDelegateSocket
+    {
+        static OutputDelegateSocket() { Il2CppClassPointerStore<OutputDelegateSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "OutputDelegateSocket"); }
+        public OutputDelegateSocket(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class InputDataSocket : IInputDataSocket
+    {
+        static InputDataSocket() { Il2CppClassPointerStore<InputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "InputDataSocket"); }
+        public InputDataSocket(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class OutputDataSocket : IOutputDataSocket
+    {
+        static OutputDataSocket() { Il2CppClassPointerStore<OutputDataSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "OutputDataSocket"); }
+        public OutputDataSocket(IntPtr pointer) : base(pointer) { }
+    }
+
+    public partial class InputDataSocket<T> : InputDataSocket
     {
         static InputDataSocket() { Il2CppClassPointerStore<InputDataSocket<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "InputDataSocket`1<" + typeof(T).FullName + ">"); }
         public InputDataSocket(IntPtr pointer) : base(pointer) { }
         public InputDataSocket() : this(NewNative<InputDataSocket<T>>()) { }
     }
 
-    public partial class OutputDataSocket<T> : IOutputDataSocket
+    public partial class OutputDataSocket<T> : OutputDataSocket
     {
         static OutputDataSocket() { Il2CppClassPointerStore<OutputDataSocket<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "OutputDataSocket`1<" + typeof(T).FullName + ">"); }
         public OutputDataSocket(IntPtr pointer) : base(pointer) { }
@@ -112,6 +144,12 @@ namespace SI.VisualScripting
         public override int GetHashCode() => (int)Value;
     }
 
+    public enum ValueSocketType
+    {
+        PassByValue,
+        PassByReference
+    }
+
     public enum SocketEvaluationType
     {
         Eager,
@@ -123,6 +161,13 @@ namespace SI.VisualScripting
         static SocketInfo() { Il2CppClassPointerStore<SocketInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "SocketInfo"); }
         public SocketInfo(IntPtr pointer) : base(pointer) { }
         public SocketInfo() : this(NewNative<SocketInfo>()) { }
+    }
+
+    /// <summary>What a node of a running graph is attached to.</summary>
+    public partial class NodeData : Il2CppSystem.Object
+    {
+        static NodeData() { Il2CppClassPointerStore<NodeData>.NativeClassPtr = IL2CPP.GetIl2CppClass("SI.VisualScripting.dll", "SI.VisualScripting", "NodeData"); }
+        public NodeData(IntPtr pointer) : base(pointer) { }
     }
 
     public partial class DataTypeInfo : Il2CppSystem.Object

@@ -1,12 +1,20 @@
 // Stand-in for the game's mscorlib wrappers (Il2CppSystem) that FM.UI names beside the core ones:
 // boxed primitives, generic value types (held boxed, as the wrappers hand them around), delegates,
-// Uri, Version, WeakReference and the plain structs DateTime, DateTimeOffset and GCHandle.
+// Uri, Version, WeakReference, the plain structs DateTime, DateTimeOffset and GCHandle, and the
+// generic collections HashSet, Queue and Stack; and the object's pointer under the name the
+// hand-written wrappers give it.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem
 {
+    public partial class Object
+    {
+        /// <summary>The native object, as the hand-written wrappers name it.</summary>
+        protected IntPtr Il2CppObjectPtr => Pointer;
+    }
+
     public sealed partial class Boolean : ValueType
     {
         static Boolean() { Il2CppClassPointerStore<Boolean>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Boolean"); }
@@ -200,6 +208,12 @@ namespace Il2CppSystem.Collections.Generic
     public partial class List<T>
     {
         public int EnsureCapacity(int capacity) => Items.EnsureCapacity(capacity);
+    }
+
+    public partial class Stack<T> : Object
+    {
+        static Stack() { Il2CppClassPointerStore<Stack<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Collections.Generic", "Stack`1<" + typeof(T).FullName + ">"); }
+        public Stack(IntPtr pointer) : base(pointer) { }
     }
 
     public partial class Queue<T> : Object

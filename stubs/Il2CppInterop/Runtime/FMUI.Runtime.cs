@@ -1,13 +1,22 @@
 // Stand-in for the parts of Il2CppInterop that FM.UI's wrappers import beside the core: the
 // namespaces their `using` lines name (xref scans, field wrappers, the version-specific native
-// structs, start-up, host, maps), the method record that method handles point to and the DoNotSave
-// attribute. Only what the files name.
+// structs, start-up, host, maps), the method record that method handles point to, the DoNotSave
+// attribute and the RuntimeFieldCecil attribute that names the field a class pointer is kept in.
+// Only what the files name.
 using System;
 
 namespace Il2CppInterop.Common.Attributes
 {
     [AttributeUsage(AttributeTargets.All)]
     public partial class DoNotSaveAttribute : Attribute { }
+
+    /// <summary>Names the type and field that a member's native pointer is read from.</summary>
+    [AttributeUsage(AttributeTargets.All)]
+    public partial class RuntimeFieldCecilAttribute : Attribute
+    {
+        public Type FieldType { get; set; }
+        public string FieldName { get; set; }
+    }
 }
 
 namespace Il2CppInterop.Common.XrefScans

@@ -1,12 +1,21 @@
 // Stand-in for the UI Toolkit names (UnityEngine.UIElements, UnityEngine.UIElementsModule) that
 // FM.UI's wrappers use beside the element tree: events and their callbacks, controls, assets, the
-// UXML serialised data, scheduling, mesh generation. Native objects bound by name; value types laid
-// out as the engine's.
+// UXML serialised data, scheduling, mesh generation, and comparing a style enum with a value.
+// Native objects bound by name; value types laid out as the engine's.
 using System;
 using Il2CppInterop.Runtime;
 
 namespace UnityEngine.UIElements
 {
+    public partial struct StyleEnum<T> : IEquatable<StyleEnum<T>>
+    {
+        public bool Equals(StyleEnum<T> other) => keyword == other.keyword && System.Collections.Generic.EqualityComparer<T>.Default.Equals(value, other.value);
+        public override bool Equals(object obj) => obj is StyleEnum<T> other && Equals(other);
+        public override int GetHashCode() => HashCode.Combine(value, keyword);
+        public static bool operator ==(StyleEnum<T> a, StyleEnum<T> b) => a.Equals(b);
+        public static bool operator !=(StyleEnum<T> a, StyleEnum<T> b) => !a.Equals(b);
+    }
+
     public enum MouseButton { LeftMouse = 0, RightMouse = 1, MiddleMouse = 2 }
 
     public enum TimeUnit { Second = 0, Millisecond = 1 }
