@@ -287,7 +287,10 @@ namespace Il2CppInterop.Runtime
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
         {
             var cls = Class(klass);
-            int size = cls.ManagedType != null ? SizeOf(cls.ManagedType) : FieldSlotSize;
+            EnsureInitialised(cls);
+            // A wrapper of a native struct is a class here: its value holds one slot per field.
+            int size = cls.ManagedType == null ? FieldSlotSize
+                : cls.ManagedType.IsValueType ? SizeOf(cls.ManagedType) : Math.Max(cls.TotalSlots, 1) * FieldSlotSize;
             IntPtr box = Alloc(ObjectHeaderSize + Math.Max(size, 8));
             *(IntPtr*)box = klass;
             if (data != IntPtr.Zero) Buffer.MemoryCopy((void*)data, (byte*)box + ObjectHeaderSize, size, size);
