@@ -284,6 +284,11 @@ namespace BRARARIO.Bindable.Bindings
             return default;
         }
 
+        internal void SetPath(string path)
+        {
+            if (Target != null) Target.Path = path;
+        }
+
         /// <summary>Each value the node is given is given to the receiver too.</summary>
         public void BindSender(Key receiver) => AddBindingUpdatedCallback(sent => receiver.SetValue(sent.Value as TypedValue));
 
@@ -306,10 +311,13 @@ namespace BRARARIO.Bindable.Bindings
         public static bool operator !=(Key a, Key b) => a.Handle != b.Handle;
     }
 
-    /// <summary>The keys of the binding tree by their paths.</summary>
-    public partial class BindingManager
+    /// <summary>The binding tree: its keys by their paths.</summary>
+    public partial class BindingManager : Il2CppSystem.Object
     {
-        public static BindingManager main { get; } = new BindingManager();
+        static BindingManager() { Il2CppClassPointerStore<BindingManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Bindings", "BindingManager"); }
+        public BindingManager(IntPtr pointer) : base(pointer) { }
+
+        public static BindingManager main { get; } = new BindingManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindingManager>.NativeClassPtr));
 
         /// <summary>The key made for the path; an invalid key when none was.</summary>
         public Key FindKey(string path) => Key.FindByPath(path);
@@ -322,6 +330,19 @@ namespace BRARARIO.Bindable.Bindings
         }
 
         public void SetValue(Key key, TypedValue value) => key.SetValue(value);
+
+        /// <summary>
+        /// The key of the path: the one there is, else the one create makes, which is then known
+        /// under the path. True when it was made now.
+        /// </summary>
+        public bool TryAddOrGetValue(string path, out Key key, Func<Key> create, bool overwriteAlias, object owner)
+        {
+            key = Key.FindByPath(path);
+            if (key.IsValid) return false;
+            key = create != null ? create() : new Key(owner, path, path);
+            key.SetPath(path);
+            return true;
+        }
     }
 
     /// <summary>A key's value as the binding runtime holds it.</summary>
