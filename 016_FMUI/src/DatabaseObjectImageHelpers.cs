@@ -112,4 +112,14 @@ public abstract class DatabaseObjectImageHelpers : Il2CppSystem.Object
         : base(pointer)
     {
     }
+
+    public static unsafe string ConvertObjectIDToAddressableID(int objectID, DatabaseTableType type)
+    {
+        nint* args = stackalloc nint[2];
+        args[0] = (nint)(&objectID);
+        args[1] = (nint)(&type);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertObjectIDToAddressableID_Public_Static_String_Int32_DatabaseTableType_0, 0, (void**)args, out nint exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);
+    }
 }

@@ -72,6 +72,10 @@ namespace FM.UI
 			{
 
 			}
+
+			protected DatabaseRecordReference(IntPtr pointer) : base(pointer)
+			{
+			}
 			#endregion
 
 			#region api

@@ -4,13 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using BRARARIO.Bindable.BindingMechanisms;
-using BRARARIO.Bindable.BindingPropertyAccessor;
-using BRARARIO.Bindable.BindingPropertyAccessor.PropertySkeleton_Binding;
-using BRARARIO.Bindable.Contexts;
-using BRARARIO.Bindable.Contexts.ContextSkeleton_Binding;
-using BRARARIO.Bindable.NativeStructures.Native;
-using BRARARIO.Bindable.NativeStructures.Native.NativeProperty;
 using BRARARIO.Bindable.Reference.Core;
 
 namespace FM.UI;

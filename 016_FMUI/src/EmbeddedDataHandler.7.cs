@@ -1,14 +1,8 @@
 using FM.GamePlugin;
 using FM.Graphics;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Binders;
 using BRARARIO.Bindable.Bindings;
-using BRARARIO.Bindable.Providers;
-using BRARARIO.Bindable.Resolvers.References;
-using BRARARIO.Bindable.Resolvers.Tables;
-using BRARARIO.Bindable.Resolvers.Tables.Keys;
 using BRARARIO.Core;
-using BRARARIO.Core.Resolvers;
 using SI.Input;
 using BRARARIO.UI;
 using System;
@@ -73,8 +67,12 @@ namespace FM.UI
 		/// Shared by several handlers so each link kind keeps its own text colour.
 		/// </summary>
 		[Serializable]
-		public sealed class GenericStyleData : System.Object
+		public sealed class GenericStyleData : Il2CppSystem.Object
 		{
+			public GenericStyleData(System.IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public Color m_colour;
 			/// <summary>
 			/// Read-only view; edit m_colour in the asset to change it.

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
-using SI.Services.Extensions;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;

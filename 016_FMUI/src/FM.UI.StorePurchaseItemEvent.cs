@@ -58,6 +58,13 @@ public sealed class StorePurchaseItemEvent : global::BRARARIO.Core.EventBase<Sto
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return *(uint*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
+        set
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StoreItemId_Public_set_Void_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
     }
 
     static StorePurchaseItemEvent()

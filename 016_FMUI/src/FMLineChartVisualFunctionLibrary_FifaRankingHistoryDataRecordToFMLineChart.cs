@@ -126,7 +126,7 @@ namespace FM.UI
         {
             // The input is passed through to FMLineChartVisualFunctionLibrary unchanged, so any
             // check on an empty or null ranking history happens there.
-            m_dataOutList.Value = FMLineChartVisualFunctionLibrary.FifaRankingHistoryDataRecordToFMLineChart(GetInValue(m_dataInValue));
+            m_dataOutList.Value = FMLineChartVisualFunctionLibrary.GetListFromFifaRankingHistory(GetInValue(m_dataInValue));
         }
     }
 }

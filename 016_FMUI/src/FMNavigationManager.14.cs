@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using BRARARIO.Core.Metrics;
 using BRARARIO.UI;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
@@ -395,6 +394,11 @@ public sealed partial class FMNavigationManager : MonoBehaviour
 			IntPtr* ptr = null;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 
 		static __c()

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.UI;
-using BRARARIO.UI.Pitch;
 using UnityEngine.UIElements;
 
 namespace FM.UI

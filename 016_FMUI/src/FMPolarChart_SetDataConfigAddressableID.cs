@@ -85,7 +85,7 @@ namespace FM.UI
 		{
 			// The identifier is passed on as read, and the chart is asked to update its properties
 			// from it once, not on every later change.
-			m_target.Value.ListenUpdatePropertiesOnce(m_dataInAddressableID.Value);
+			m_target.Value.SetDataConfigAddressableID(m_dataInAddressableID.Value);
 		}
 		#endregion
 	}

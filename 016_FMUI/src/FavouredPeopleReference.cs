@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
-using BRARARIO.Services.Reference;
 using Il2CppSystem.Collections.Generic;
 
 namespace FM.UI;

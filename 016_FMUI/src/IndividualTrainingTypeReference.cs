@@ -3,7 +3,6 @@ using System;
 using UnityEngine.Events;
 using UnityEngine;
 using UnityEngine.UI;
-using SI.LinqExtensions;
 using SI.VisualScripting;
 using BRARARIO.Bindable.Reference.Core;
 using Il2CppInterop.Runtime.Injection;

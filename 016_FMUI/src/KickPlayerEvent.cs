@@ -1,9 +1,7 @@
 using BRARARIO.Bindable;
 using BRARARIO.Core;
-using BRARARIO.Debug;
 using SI.Input;
 using BRARARIO.Match;
-using BRARARIO.Services;
 using BRARARIO.UI;
 using UnityEngine;
 using UnityEngine.UI;

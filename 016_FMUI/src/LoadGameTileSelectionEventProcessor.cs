@@ -3,7 +3,6 @@
 using FM.GamePlugin;
 using FM.Graphics;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Connectors;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 

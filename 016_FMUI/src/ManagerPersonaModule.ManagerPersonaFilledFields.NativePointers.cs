@@ -73,6 +73,8 @@ public partial class ManagerPersonaModule
 
         private static readonly IntPtr NativeMethodInfoPtr_AddToPanelDefault_Public_Static_Void_PanelBuilder_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_AddToPanelSaved_Public_Void_PanelBuilder_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_UpdateManagerPersonaFilledFields_Public_Void_BindingSubsystem_Key_0;

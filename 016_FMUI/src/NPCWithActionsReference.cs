@@ -10,12 +10,7 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Collections.ObjectModel;
 using Il2CppSystem.Collections.Specialized;
 using BRARARIO.Bindable.Reference.Core;
-using BRARARIO.Bindable.Reference.UI;
-using SI.Notifications;
 using SI.Services;
-using SI.Update;
-using SI.Utilities;
-using SI.Utilities.Extensions;
 using VALMEBEX.Input;
 // ReSharper disable ArrangeAccessorOwnerBody
 #pragma warning disable CS0108, CS1591

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using BRARARIO.Bindable.Reference.Compatibility;
 using BRARARIO.Core;
 using SI.Debug;
 using UnityEngine;

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Attributes;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
-using BRARARIO.Bindable.Observables;
 using BRARARIO.Core;
 using SI.Input;
 using SI.Match;

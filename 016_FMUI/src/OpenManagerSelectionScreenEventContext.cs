@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime.Attributes;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
-using BRARARIO.Bindable.Observables;
 using BRARARIO.Core;
 using BRARARIO.UI;
 

@@ -35,7 +35,7 @@ namespace FM.UI
             // The native method takes PanelHistoryNode by value, so the boxed node is unboxed and
             // the pointer to its raw data is passed, not the object pointer; a null node throws
             // before the native call.
-            IntPtr obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(historyNode));
+            IntPtr obj = (IntPtr)(&historyNode);
             ptr[0] = (void*)obj;
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
             // Calls the native private method directly through its method info, so the call

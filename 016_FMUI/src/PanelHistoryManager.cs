@@ -894,7 +894,7 @@ public sealed class PanelHistoryManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(historyNode));
+		*ptr = (IntPtr)(&historyNode);
 		// onCompleted is optional and is passed as a zero pointer when it is null.
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onCompleted);
 		IntPtr exc = default(IntPtr);
@@ -913,7 +913,7 @@ public sealed class PanelHistoryManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(panelID);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(node));
+		ptr[1] = (IntPtr)(&node);
 		IntPtr exc = default(IntPtr);
 		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddNode_Private_Void_PanelID_PanelHistoryNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

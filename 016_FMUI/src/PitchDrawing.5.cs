@@ -2,9 +2,6 @@ namespace FM.UI;
 
 using System;
 using System.Runtime.CompilerServices;
-using SI.Bindings;
-using SI.Extensions;
-using SI.GamePlugin;
 using SI.Match;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using BRARARIO.Bindable;
 using SI.VisualScripting;
-using BRARARIO.UI.Binding;
 
 namespace FM.UI
 {

@@ -3,8 +3,6 @@ using UnityEngine;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Reference.Core;
 using SI.Interop;
-using BRARARIO.Bindable.Reference.Contexts;
-using BRARARIO.Bindable.Reference.Properties;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
-using BRARARIO.Services;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;

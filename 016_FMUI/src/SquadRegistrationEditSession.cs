@@ -19,7 +19,7 @@ public class SquadRegistrationEditSession : InteropReference
     /// Allocating the native object does not run its constructor, so the native .ctor is invoked
     /// explicitly once the wrapper is bound to the new pointer.
     /// </summary>
-    public SquadRegistrationEditSession() : this(IL2CPP.il2cpp_object_new(
+    public unsafe SquadRegistrationEditSession() : this(IL2CPP.il2cpp_object_new(
         Il2CppClassPointerStore<SquadRegistrationEditSession>.NativeClassPtr))
     {
         var ___exception_ptr = IntPtr.Zero;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
-using BRARARIO.Debug;
 using UnityEngine;
 
 #nullable enable

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
-using SI.Services.Localization;
 using UnityEngine;
 namespace FM.UI;
 

@@ -7,7 +7,6 @@ using System;
 using BRARARIO.Core;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Interactivity;
 using BRARARIO.UI;
 using FM;
 using VALMEBEX.Input;

@@ -560,7 +560,39 @@ public sealed class FMTacticInstructionsWidget : PitchDrawing
         NativeMethodInfoPtr_UpdateSize_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FMTacticInstructionsWidget>.NativeClassPtr, 100684485);
         NativeMethodInfoPtr_UpdateLayers_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FMTacticInstructionsWidget>.NativeClassPtr, 100684486);
         NativeMethodInfoPtr_PrepareLayer_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FMTacticInstructionsWidget>.NativeClassPtr, 100684487);
+        NativeMethodInfoPtr_get_CurrentInstructions_Public_get_TacticInstructionsProcessedPayload_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FMTacticInstructionsWidget>.NativeClassPtr, 100684488);
+        NativeMethodInfoPtr_set_CurrentInstructions_Public_set_Void_TacticInstructionsProcessedPayload_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FMTacticInstructionsWidget>.NativeClassPtr, 100684489);
+        NativeMethodInfoPtr_UpdateFromCurrentInstructions_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FMTacticInstructionsWidget>.NativeClassPtr, 100684490);
     }
+
+    public unsafe SI.VisualScripting.TacticInstructionsProcessedPayload CurrentInstructions
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentInstructions_Public_get_TacticInstructionsProcessedPayload_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SI.VisualScripting.TacticInstructionsProcessedPayload>(result);
+        }
+        set
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentInstructions_Public_set_Void_TacticInstructionsProcessedPayload_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    public unsafe void UpdateFromCurrentInstructions()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFromCurrentInstructions_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CurrentInstructions_Public_get_TacticInstructionsProcessedPayload_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_CurrentInstructions_Public_set_Void_TacticInstructionsProcessedPayload_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateFromCurrentInstructions_Public_Void_0;
 
     /// <summary>
     /// Wraps a native object that already exists, without running any constructor. Use it for

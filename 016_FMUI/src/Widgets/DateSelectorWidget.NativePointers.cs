@@ -162,5 +162,18 @@ public partial class DateSelectorWidget
         NativeMethodInfoPtr_set_ItemTemplate_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, 100744799);
         NativeMethodInfoPtr_set_MainComponentParamName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, 100744800);
         NativeMethodInfoPtr_set_MainComponentTemplate_Public_set_Void_AssetReferenceT_1_VisualTreeAsset_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, 100744801);
+        NativeMethodInfoPtr_Initialise_Public_Void_GameDate_GameDate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DateSelectorWidget>.NativeClassPtr, 100744802);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Initialise_Public_Void_GameDate_GameDate_0;
+
+    // The date range that the InitialiseDateSelector node hands the picker.
+    public unsafe void Initialise(FM.GamePlugin.GameDate lowerDate, FM.GamePlugin.GameDate upperDate)
+    {
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = (IntPtr)(&lowerDate);
+        ptr[1] = (IntPtr)(&upperDate);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_GameDate_GameDate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -290,7 +290,7 @@ public sealed partial class FMCombobox : VisualElement
             {
                 // This writes the element's private backing field directly, which the nested data
                 // class can do because it is declared inside FMCombobox.
-                field.m_rowParamName = RowParamName;
+                field.RowParamName = RowParamName;
             }
             if (SelectionValueBinding_UxmlAttributeFlags.HasFlag(Il2CppUxmlSerializedData.UxmlAttributeFlags.WasUsed))
             {

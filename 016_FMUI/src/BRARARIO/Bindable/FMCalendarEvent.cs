@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable.Reference.Core;
-using BRARARIO.Services;
 using BRARARIO.UI;
 using UnityEngine.UIElements;
 namespace BRARARIO.Bindable;
