@@ -1,8 +1,9 @@
 // The match's weather stage for FootyWeer (006): the main camera above the touchline, the pitch (a
 // flat 68 x 105 m renderer that the plug-in finds as its rain area) and the URP Unlit shader the
 // drops and haze are drawn with. The match's weather (--weather) reaches the plug-in only through
-// its hook on FM.Match.Animation.Match3DAnimation.Initialise; until the host can play FM.Match, the
-// plug-in's config.json decides (forceWeather + mode).
+// its hook on FM.Match.Animation.Match3DAnimation.Initialise, which FMMatch (Match.FMMatch.cs) calls
+// at kick-off with the weather on the match; its director reads the match clock there. Without
+// FM.Match the plug-in's config.json decides (forceWeather + mode).
 //   --footyweer-edit "FRAME:key=value[,key=value][;FRAME:...]" edits the plug-in's config.json at
 //   that frame of each match, as a user would during the match (keys are JSON paths such as
 //   mode, forceWeather or weatherDirector.enabled). The summary tells the weather the plug-in

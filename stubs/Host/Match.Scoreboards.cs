@@ -1,24 +1,15 @@
 // The match's own score bar, as the game's match UI shows it: a UI Toolkit document (MatchUI) whose
 // ScoreBug holds the teams (HomeTeamText, AwayTeamText), the score, the clock and the kit colour
-// setters (SIStyleSetter_HColourPrimary, ...); the clock runs from kick-off (or from --minute).
-// When FM.Match is there (classes found by name), the game initialises its MatchCommentaryComponent
-// with the teams' ids and kits before kick-off (Initialise, its set-up stored as the native body
-// would) and each frame ticks its FM.Match.Match (TickComponents, with the match frame's goals, time
-// in seconds and added time).
+// setters (SIStyleSetter_HColourPrimary, ...); the clock is the match's (FMMatch, Match.FMMatch.cs,
+// which also initialises the commentary with the kits and ticks FM.Match.Match with the match frame).
 // At kick-off it loads the match ball for the competition (FM.Graphics.Props.BallManager.LoadBallAssets).
 // The summary prints the scoreboard the plug-in shows: the bar's state, the layout and its labels.
 //   --home-name NAME, --away-name NAME      the teams as the bar shows them (default "Club <id>")
 //   --home-colours #RRGGBB,#RRGGBB           a team's primary and secondary kit colour (also --away-colours)
-//   --minute M                               the match minute at the first frame (default 0: kick-off)
-//   --added-time MINUTES                     the match frame's added time (default 0)
 using System;
 using System.Globalization;
 using System.Reflection;
 using BepInEx.Unity.IL2CPP;
-using BRARARIO.Match;
-using HarmonyLib;
-using Il2CppInterop.Runtime;
-using SI.Match;
 using UnityEngine;
 using UnityEngine.UIElements;
 
@@ -28,23 +19,16 @@ namespace Host
     {
         public const string MatchUiPath = "MatchPlaybackController/MatchUI";
         const string OverlayName = "FMScoreboardsOverlay";
-        static readonly string[] FrameMembers = { "m_currentMatchFrame", "m_matchFrame", "CurrentMatchFrame", "MatchFrame" };
 
         MatchOptions options;
         Label clock;
-        float kickOffAt;
         int frame;
-        UnityEngine.Object match;
-        Type matchType;
-        MethodInfo tick;
 
         public void Build(MatchOptions o)
         {
             options = o;
             frame = 0;
-            match = null;
-            matchType = AccessTools.TypeByName("FM.Match.Match");
-            tick = matchType?.GetMethod("TickComponents", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            FMMatch.Build(o);
             GameObject ui = MatchScene.Ensure(MatchUiPath);
             var document = ui.AddComponent<UIDocument>();
             document.panelSettings = new PanelSettings { name = "MatchPanelSettings" };
@@ -60,8 +44,8 @@ namespace Host
             bug.style.height = 36f;
             screen.Add(bug);
 
-            string[] home = o.Get("home-colours", "#C8102E,#FFFFFF").Split(',');
-            string[] away = o.Get("away-colours", "#1D428A,#FFFFFF").Split(',');
+            string[] home = o.Get("home-colours", FMMatch.HomeColours).Split(',');
+            string[] away = o.Get("away-colours", FMMatch.AwayColours).Split(',');
             float x = 0f;
             Add(bug, new VisualElement { name = "SIStyleSetter_HColourPrimary" }, ref x, 6f).style.backgroundColor = Colour(home[0]);
             Add(bug, new VisualElement { name = "SIStyleSetter_HColourSecondary" }, ref x, 4f).style.backgroundColor = Colour(home[^1]);
@@ -72,19 +56,7 @@ namespace Host
             Add(bug, new VisualElement { name = "SIStyleSetter_AColourSecondary" }, ref x, 4f).style.backgroundColor = Colour(away[^1]);
             Add(bug, new VisualElement { name = "SIStyleSetter_AColourPrimary" }, ref x, 6f).style.backgroundColor = Colour(away[0]);
             clock = (Label)Add(bug, new Label("00:00") { name = "MatchClockText" }, ref x, 72f);
-
-            Type commentary = AccessTools.TypeByName("FM.Match.MatchCommentaryComponent");
-            if (commentary != null)
-            {
-                var setup = new MatchEnvironmentSetup { homeTeamKit = Kit(o.HomeClubId, home), awayTeamKit = Kit(o.AwayClubId, away) };
-                object component = AddComponent(MatchScene.Ensure("MatchPlaybackController/MatchComponents/MatchCommentary"), commentary);
-                commentary.GetProperty("m_environmentSetup").SetValue(component, setup);
-                commentary.GetMethod("Initialise").Invoke(component, new object[] { setup });
-            }
         }
-
-        static TeamKitSetup Kit(int teamId, string[] colours) =>
-            new TeamKitSetup { teamID = (uint)teamId, playerKit = new PlayerKitSetup { shirtForegroundColor = Colour(colours[0]), shirtBackgroundColor = Colour(colours[^1]) } };
 
         static VisualElement Add(VisualElement bar, VisualElement e, ref float x, float width)
         {
@@ -97,7 +69,7 @@ namespace Host
             return e;
         }
 
-        static Color Colour(string hex)
+        internal static Color Colour(string hex)
         {
             uint rgb = uint.Parse(hex.Trim().TrimStart('#'), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
             return new Color32((byte)(rgb >> 16), (byte)(rgb >> 8), (byte)rgb, 255);
@@ -105,15 +77,10 @@ namespace Host
 
         public void Frame()
         {
-            if (frame++ == 0)
-            {
-                kickOffAt = Time.time;
-                LoadBall();
-            }
-            float time = options.Get("minute", 0f) * 60f + Time.time - kickOffAt;
-            int seconds = (int)time;
+            if (frame++ == 0) LoadBall();
+            FMMatch.Frame();
+            int seconds = (int)FMMatch.Seconds;
             if (clock != null) clock.text = $"{seconds / 60:00}:{seconds % 60:00}";
-            TickMatch(time);
         }
 
         /// <summary>The game's ball manager loads the competition's ball at kick-off (the winter ball in snow).</summary>
@@ -131,38 +98,6 @@ namespace Host
 
         static object AddComponent(GameObject go, Type type) =>
             typeof(GameObject).GetMethod(nameof(GameObject.AddComponent), Type.EmptyTypes).MakeGenericMethod(type).Invoke(go, null);
-
-        /// <summary>FM.Match's Match ticks its components with the current match frame (goals, time in seconds).</summary>
-        void TickMatch(float seconds)
-        {
-            if (tick == null) return;
-            match ??= (UnityEngine.Object)AddComponent(MatchScene.Ensure("MatchPlaybackController"), matchType);
-            foreach (string name in FrameMembers)
-            {
-                PropertyInfo p = matchType.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                FieldInfo f = p == null ? matchType.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) : null;
-                Type frameType = p?.PropertyType ?? f?.FieldType;
-                if (frameType == null || (p != null && !p.CanWrite)) continue;
-                object current = frameType.IsValueType ? Activator.CreateInstance(frameType)
-                    : Activator.CreateInstance(frameType, IL2CPP.il2cpp_object_new(Il2CppClassPointerStore.GetNativeClassPointer(frameType)));
-                Set(current, "HomeGoals", options.HomeGoals);
-                Set(current, "AwayGoals", options.AwayGoals);
-                Set(current, "CurrentTime", seconds);
-                Set(current, "InjuryTime", options.Get("added-time", 0));
-                if (p != null) p.SetValue(match, current); else f.SetValue(match, current);
-                break;
-            }
-            tick.Invoke(match, Array.ConvertAll(tick.GetParameters(), a => a.ParameterType.IsValueType ? Activator.CreateInstance(a.ParameterType) : null));
-        }
-
-        static void Set(object target, string name, object value)
-        {
-            const BindingFlags all = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            PropertyInfo p = target.GetType().GetProperty(name, all);
-            if (p != null && p.CanWrite) { p.SetValue(target, Convert.ChangeType(value, p.PropertyType, CultureInfo.InvariantCulture)); return; }
-            FieldInfo f = target.GetType().GetField(name, all);
-            f?.SetValue(target, Convert.ChangeType(value, f.FieldType, CultureInfo.InvariantCulture));
-        }
 
         public void Summary()
         {

@@ -2,8 +2,8 @@
 // MatchPlaybackController/MatchComponents with the procedural stadium (Stadium/StadiumGenerator:
 // the StadiumBuilder and Stadium components, Pitch, Crowd, Main Stands with Ground[Holder] and its
 // GoalNetGenerator, Roof, Surrounds, Adboards, Corners[Holder], PresetLighting with its lights and
-// reflection probes), the CityGeneratorComponent, the officials, the main camera and the 3D
-// match (Match3DAnimation, initialised with the match set-up). The match interface of the
+// reflection probes), the CityGeneratorComponent, the officials and the main camera; the
+// MatchPlaybackController and the 3D match are FMMatch's (Match.FMMatch.cs). The match interface of the
 // MatchPlaybackController answers the stadium, the clubs, the competition and the weather of the
 // command line; the builder is set up with the stadium and fires Completed at frame 10 of the match.
 // The game's classes are the project's wrappers (FM.Match, FM.Graphics), found by name at run time
@@ -53,7 +53,6 @@ namespace Host
         static bool leaveReporter;
 
         Component builder;
-        object engineSetup;
         int frame;
 
         public StadiumPart()
@@ -99,8 +98,8 @@ namespace Host
             }
             RegisterBodies();
 
-            Component controller = Add(MatchScene.Ensure("MatchPlaybackController"), "FM.Match", "FM.Match.MatchPlaybackController");
-            if (matchInterface != IntPtr.Zero) Set(controller, "MatchInterface", Wrap(matchInterfaceType, matchInterface));
+            FMMatch.Build(o);
+            if (matchInterface != IntPtr.Zero) Set(FMMatch.Controller, "MatchInterface", Wrap(matchInterfaceType, matchInterface));
 
             GameObject generator = MatchScene.Ensure(GeneratorPath);
             foreach (string name in new[] { "Pitch/Quad", "Crowd/CrowdInstances", "Main Stands/Stand[North]", "Main Stands/Stand[South]",
@@ -135,13 +134,11 @@ namespace Host
                 camera.tag = "MainCamera";
                 camera.AddComponent<Camera>();
             }
-
-            Component animation = Add(MatchScene.Ensure(ComponentsPath + "/Match3D"), "FM.Match", "FM.Match.Animation.Match3DAnimation");
-            engineSetup = InitialiseMatch(animation, o, pitch);
         }
 
         public void Frame()
         {
+            FMMatch.Frame();
             if (++frame != CompletedFrame || builder == null) return;
             var completed = builder.GetType().GetProperty("Completed")?.GetValue(builder) as Il2CppSystem.Action;
             completed?.Invoke();
@@ -185,7 +182,7 @@ namespace Host
             GameObject nets = GameObject.Find(GoalNetPart.NetsPath);
             Console.WriteLine($"  Camera far clip {camera?.farClipPlane}, LOD bias {QualitySettings.lodBias}" +
                 (nets == null ? string.Empty : ", goal nets at z " + string.Join(" / ", Children(nets.transform).Select(n => n.localPosition.z.ToString("0.##", CultureInfo.InvariantCulture)))) +
-                (engineSetup == null ? string.Empty : $", match engine pitch {Get(engineSetup, "Stadium.pitchSetupInfo.pitchWidth")}x{Get(engineSetup, "Stadium.pitchSetupInfo.pitchLength")}"));
+                (FMMatch.Setup == null ? string.Empty : $", match engine pitch {Get(FMMatch.Setup, "Stadium.pitchSetupInfo.pitchWidth")}x{Get(FMMatch.Setup, "Stadium.pitchSetupInfo.pitchLength")}"));
             BasePlugin plugin = Plugin();
             if (plugin != null)
                 Console.WriteLine($"  Config {plugin.Config.ConfigFilePath} ({(File.Exists(plugin.Config.ConfigFilePath) ? "written" : "missing")}): " +
@@ -230,24 +227,6 @@ namespace Host
                 plugin.Config.SaveOnConfigSet = false;
                 plugin.Config[pair.Substring(0, dot).Trim(), pair.Substring(dot + 1, eq - dot - 1).Trim()].SetSerializedValue(pair.Substring(eq + 1).Trim());
             }
-        }
-
-        // ---- the 3D match ----
-
-        /// <summary>Match3DAnimation.Initialise(ref MatchSetup) with the command line's stadium and pitch; the set-up it ends with is kept in m_setup.</summary>
-        static object InitialiseMatch(Component animation, MatchOptions o, Vector2 pitch)
-        {
-            MethodInfo initialise = animation?.GetType().GetMethods().FirstOrDefault(m => m.Name == "Initialise" && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType.IsByRef);
-            if (initialise == null) return null;
-            Type setupType = initialise.GetParameters()[0].ParameterType.GetElementType();
-            object setup = Make(setupType,
-                ("Stadium.stadiumSetupInfo.stadiumID", StadiumId(o)),
-                ("Stadium.pitchSetupInfo.pitchWidth", pitch.x),
-                ("Stadium.pitchSetupInfo.pitchLength", pitch.y));
-            var args = new[] { setup };
-            initialise.Invoke(animation, args);
-            Set(animation, "m_setup", args[0]);
-            return args[0];
         }
 
         // ---- the game's native methods ----
@@ -319,7 +298,7 @@ namespace Host
 
         static readonly Dictionary<string, Type> Types = new();
 
-        static Type FindType(string assembly, string fullName)
+        internal static Type FindType(string assembly, string fullName)
         {
             if (Types.TryGetValue(fullName, out Type known)) return known;
             Type found = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName)).FirstOrDefault(t => t != null);
@@ -346,11 +325,13 @@ namespace Host
             return cls != IntPtr.Zero ? cls : IL2CPP.GetIl2CppClass(t.Assembly.GetName().Name + ".dll", t.Namespace ?? string.Empty, t.Name);
         }
 
-        /// <summary>The game's component of that wrapper class on the object (none when the wrapper is not loaded).</summary>
-        static Component Add(GameObject go, string assembly, string fullName)
+        /// <summary>The game's component of that wrapper class on the object, added if missing (none when the wrapper is not loaded).</summary>
+        internal static Component Add(GameObject go, string assembly, string fullName)
         {
             Type t = FindType(assembly, fullName);
-            return t == null ? null : go.AddComponent(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ClassOf(t))));
+            if (t == null) return null;
+            Il2CppSystem.Type type = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ClassOf(t)));
+            return go.GetComponent(type) ?? go.AddComponent(type);
         }
 
         static object Wrap(Type t, IntPtr pointer) =>
@@ -391,18 +372,18 @@ namespace Host
         }
 
         /// <summary>A value of the game's type (struct, or native object) with the members at the paths set.</summary>
-        static object Make(Type t, params (string Path, object Value)[] members)
+        internal static object Make(Type t, params (string Path, object Value)[] members)
         {
             object made = t.IsValueType ? Activator.CreateInstance(t) : Wrap(t, IL2CPP.il2cpp_object_new(ClassOf(t)));
             foreach (var (path, value) in members) made = Set(made, path, value);
             return made;
         }
 
-        static MemberInfo Member(Type t, string name) =>
+        internal static MemberInfo Member(Type t, string name) =>
             (MemberInfo)t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
             ?? t.GetProperty(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
 
-        static object Get(object target, string path)
+        internal static object Get(object target, string path)
         {
             foreach (string name in path.Split('.'))
             {
@@ -418,7 +399,7 @@ namespace Host
         }
 
         /// <summary>Sets the member at the path (through struct members, written back); gives the target (boxed structs are copies).</summary>
-        static object Set(object target, string path, object value)
+        internal static object Set(object target, string path, object value)
         {
             if (target == null) return null;
             int dot = path.IndexOf('.');
