@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using FM.Match.Camera;
 using Il2CppInterop.Runtime.Runtime;
 using SI.DataStructures;

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using SI.Anim;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using FM.Match.Camera;
 using FM.UI;
 using BRARARIO.Core;

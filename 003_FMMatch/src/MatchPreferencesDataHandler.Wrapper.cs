@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 
 namespace FM.Match;
 

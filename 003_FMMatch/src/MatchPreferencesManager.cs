@@ -1,5 +1,5 @@
 using System;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using FM.Match.Camera;
 using SI.Interop;

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using FM.Match.Camera;
 
 namespace FM.Match;

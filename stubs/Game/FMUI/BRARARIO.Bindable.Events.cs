@@ -8,7 +8,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 
 namespace BRARARIO.Bindable.Events
 {
@@ -114,11 +114,5 @@ namespace BRARARIO.Bindable.Events
     {
         static ReferenceBinding() { Il2CppClassPointerStore<ReferenceBinding>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "ReferenceBinding"); }
         public ReferenceBinding(IntPtr pointer) : base(pointer) { }
-    }
-
-    public partial class RandomiseManagerMorphValuesEvent : EventBase<RandomiseManagerMorphValuesEvent>
-    {
-        static RandomiseManagerMorphValuesEvent() { Il2CppClassPointerStore<RandomiseManagerMorphValuesEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Events", "RandomiseManagerMorphValuesEvent"); }
-        public RandomiseManagerMorphValuesEvent(IntPtr pointer) : base(pointer) { }
     }
 }

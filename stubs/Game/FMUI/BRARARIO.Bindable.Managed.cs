@@ -1,6 +1,7 @@
 // Stand-in for the members of the game's binding classes (BRARARIO.Bindable, BRARARIO.Core) that the
 // managed FM.UI elements call: binding paths and the binder that resolves them against a data
-// context, keys into the binding tree, typed values and the streams event contexts write into.
+// context, keys into the binding tree, the tree's keys by path and its container nodes, typed
+// values and the streams event contexts write into.
 // Plain managed behaviour: a binder keeps the values set for each path and tells the callbacks
 // that track a path when its value changes; a key names one node of the tree and keeps its value,
 // and tells its receivers (actions, other keys) of each value it is given.
@@ -9,7 +10,7 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 
 namespace BRARARIO.Bindable
 {
@@ -167,169 +168,175 @@ namespace BRARARIO.Bindable
 
 }
 
-namespace BRARARIO.Bindable.Bindings
+namespace BRARARIO.Bindable
 {
-    /// <summary>A key names one node of the binding tree; the node keeps the value set on it.</summary>
-    public partial struct Key : IEquatable<Key>
+    public partial class Bindings
     {
-        public int Handle;
-
-        sealed class Node
+        /// <summary>A key names one node of the binding tree; the node keeps the value set on it.</summary>
+        public partial struct Key : IEquatable<Key>
         {
-            public string Path;
-            public TypedValue Value;
-            public readonly List<Action<Key>> Updated = new();
-            public string Alias;
-            public uint? ChildID;
-            public readonly Dictionary<uint, int> Children = new();
-            public readonly List<LocalizedStringTable.Assets.Key> TranslationKeys = new();
-        }
+            public int Handle;
 
-        static readonly List<Node> s_nodes = new() { null };
-
-        Node Target => Handle > 0 && Handle < s_nodes.Count ? s_nodes[Handle] : null;
-
-        /// <summary>A key of its own for the owner's field; path names the data it binds to.</summary>
-        public Key(object owner, string name, string path)
-        {
-            lock (s_nodes)
+            sealed class Node
             {
-                s_nodes.Add(new Node { Path = string.IsNullOrEmpty(path) ? name : path });
-                Handle = s_nodes.Count - 1;
+                public string Path;
+                public TypedValue Value;
+                public readonly List<Action<Key>> Updated = new();
+                public string Alias;
+                public uint? ChildID;
+                public readonly Dictionary<uint, int> Children = new();
+                public readonly List<LocalizedStringTable.Assets.Key> TranslationKeys = new();
             }
-        }
 
-        public bool IsValid => Target != null;
-        public string Path => Target?.Path;
+            static readonly List<Node> s_nodes = new() { null };
 
-        /// <summary>The node's value (a TypedValue); a value of another type is wrapped in one when set.</summary>
-        public object Value
-        {
-            get => Target?.Value;
-            set => SetValue(value as TypedValue ?? (value == null ? null : TypedValue.Of(value, value.GetType())));
-        }
+            Node Target => Handle > 0 && Handle < s_nodes.Count ? s_nodes[Handle] : null;
 
-        public void SetValue(TypedValue value)
-        {
-            var node = Target;
-            if (node == null) return;
-            node.Value = value;
-            foreach (var callback in node.Updated.ToArray()) callback(this);
-        }
-
-        public void AddBindingUpdatedCallback(Action<Key> callback) => Target?.Updated.Add(callback);
-
-        /// <summary>Lets go of the node: its value and callbacks are dropped.</summary>
-        public void Release()
-        {
-            var node = Target;
-            if (node == null) return;
-            node.Value = null;
-            node.Updated.Clear();
-        }
-
-        static Key NewNode(uint? childID)
-        {
-            lock (s_nodes)
+            /// <summary>A key of its own for the owner's field; path names the data it binds to.</summary>
+            public Key(object owner, string name, string path)
             {
-                s_nodes.Add(new Node { ChildID = childID });
-                return new Key { Handle = s_nodes.Count - 1 };
+                lock (s_nodes)
+                {
+                    s_nodes.Add(new Node { Path = string.IsNullOrEmpty(path) ? name : path });
+                    Handle = s_nodes.Count - 1;
+                }
             }
-        }
 
-        /// <summary>The node's name under its parent.</summary>
-        public string Alias
-        {
-            get => Target?.Alias;
-            set { if (Target != null) Target.Alias = value; }
-        }
+            public bool IsValid => Target != null;
+            public string Path => Target?.Path;
 
-        /// <summary>The node's value as the binding runtime holds it.</summary>
-        public KeyRuntime Runtime => new KeyRuntime(Target?.Value);
-
-        /// <summary>
-        /// Finds the child with the id. When there is none, child is a new node for that id, not
-        /// yet added, and false comes back.
-        /// </summary>
-        public bool GetChild(uint id, out Key child)
-        {
-            var node = Target;
-            if (node != null && node.Children.TryGetValue(id, out int handle))
+            /// <summary>The node's value (a TypedValue); a value of another type is wrapped in one when set.</summary>
+            public object Value
             {
-                child = new Key { Handle = handle };
+                get => Target?.Value;
+                set => SetValue(value as TypedValue ?? (value == null ? null : TypedValue.Of(value, value.GetType())));
+            }
+
+            public void SetValue(TypedValue value)
+            {
+                var node = Target;
+                if (node == null) return;
+                node.Value = value;
+                foreach (var callback in node.Updated.ToArray()) callback(this);
+            }
+
+            public void AddBindingUpdatedCallback(Action<Key> callback) => Target?.Updated.Add(callback);
+
+            /// <summary>Lets go of the node: its value and callbacks are dropped.</summary>
+            public void Release()
+            {
+                var node = Target;
+                if (node == null) return;
+                node.Value = null;
+                node.Updated.Clear();
+            }
+
+            internal static Key NewNode(uint? childID)
+            {
+                lock (s_nodes)
+                {
+                    s_nodes.Add(new Node { ChildID = childID });
+                    return new Key { Handle = s_nodes.Count - 1 };
+                }
+            }
+
+            /// <summary>The node's name under its parent.</summary>
+            public string Alias
+            {
+                get => Target?.Alias;
+                set { if (Target != null) Target.Alias = value; }
+            }
+
+            /// <summary>The node's value as the binding runtime holds it.</summary>
+            public KeyRuntime Runtime => new KeyRuntime(Target?.Value);
+
+            /// <summary>
+            /// Finds the child with the id. When there is none, child is a new node for that id, not
+            /// yet added, and false comes back.
+            /// </summary>
+            public bool GetChild(uint id, out Key child)
+            {
+                var node = Target;
+                if (node != null && node.Children.TryGetValue(id, out int handle))
+                {
+                    child = new Key { Handle = handle };
+                    return true;
+                }
+                child = NewNode(id);
+                return false;
+            }
+
+            /// <summary>Adds the node as a child, under the id it was made for (else its own handle); false when that id is taken.</summary>
+            public bool AddChild(Key child)
+            {
+                var node = Target;
+                var added = child.Target;
+                if (node == null || added == null) return false;
+                uint id = added.ChildID ?? (uint)child.Handle;
+                if (node.Children.ContainsKey(id)) return false;
+                node.Children[id] = child.Handle;
                 return true;
             }
-            child = NewNode(id);
-            return false;
+
+            /// <summary>The node made for the path, or an invalid key when there is none.</summary>
+            internal static Key FindByPath(string path)
+            {
+                lock (s_nodes)
+                    for (int i = 1; i < s_nodes.Count; i++)
+                        if (s_nodes[i].Path == path) return new Key { Handle = i };
+                return default;
+            }
+
+            internal void SetPath(string path)
+            {
+                if (Target != null) Target.Path = path;
+            }
+
+            /// <summary>Each value the node is given is given to the receiver too.</summary>
+            public void BindSender(Key receiver) => AddBindingUpdatedCallback(sent => receiver.SetValue(sent.Value as TypedValue));
+
+            /// <summary>The action is told each value the node is given.</summary>
+            public void BindReceiverAction(Action<Key, TypedValue> action) => AddBindingUpdatedCallback(changed => action(changed, changed.Value as TypedValue));
+
+            /// <summary>The translation keys of the texts bound under the node.</summary>
+            public List<LocalizedStringTable.Assets.Key> TranslationKeys => Target?.TranslationKeys ?? new List<LocalizedStringTable.Assets.Key>();
+
+            /// <summary>The node as text: its path.</summary>
+            public string Format() => Target?.Path ?? string.Empty;
+
+            /// <summary>Sets the node's value on the other key.</summary>
+            public void CopyTo(Key to) => to.SetValue(Target?.Value);
+
+            public bool Equals(Key other) => Handle == other.Handle;
+            public override bool Equals(object obj) => obj is Key other && Equals(other);
+            public override int GetHashCode() => Handle;
+            public static bool operator ==(Key a, Key b) => a.Handle == b.Handle;
+            public static bool operator !=(Key a, Key b) => a.Handle != b.Handle;
         }
 
-        /// <summary>Adds the node as a child, under the id it was made for (else its own handle); false when that id is taken.</summary>
-        public bool AddChild(Key child)
+        /// <summary>The binding tree: its keys by their paths.</summary>
+        public partial class BindingManager : Bindings
         {
-            var node = Target;
-            var added = child.Target;
-            if (node == null || added == null) return false;
-            uint id = added.ChildID ?? (uint)child.Handle;
-            if (node.Children.ContainsKey(id)) return false;
-            node.Children[id] = child.Handle;
-            return true;
+            static BindingManager() { Il2CppClassPointerStore<BindingManager>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Bindings>.NativeClassPtr, "BindingManager"); }
+            public BindingManager(IntPtr pointer) : base(pointer) { }
+
+            static BindingManager s_main;
+
+            /// <summary>The game's binding tree, made on first use (once the class is bound).</summary>
+            public static BindingManager main => s_main ??= new BindingManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindingManager>.NativeClassPtr));
+
+            /// <summary>The key made for the path; an invalid key when none was.</summary>
+            public Key FindKey(string path) => Key.FindByPath(path);
+
+            /// <summary>The key of the path, made now when there is none yet.</summary>
+            public Key RegisterDynamicKey(string path)
+            {
+                var key = Key.FindByPath(path);
+                return key.IsValid ? key : new Key(this, path, path);
+            }
+
+            public void SetValue(Key key, TypedValue value) => key.SetValue(value);
         }
-
-        /// <summary>The node made for the path, or an invalid key when there is none.</summary>
-        internal static Key FindByPath(string path)
-        {
-            lock (s_nodes)
-                for (int i = 1; i < s_nodes.Count; i++)
-                    if (s_nodes[i].Path == path) return new Key { Handle = i };
-            return default;
-        }
-
-        internal void SetPath(string path)
-        {
-            if (Target != null) Target.Path = path;
-        }
-
-        /// <summary>Each value the node is given is given to the receiver too.</summary>
-        public void BindSender(Key receiver) => AddBindingUpdatedCallback(sent => receiver.SetValue(sent.Value as TypedValue));
-
-        /// <summary>The action is told each value the node is given.</summary>
-        public void BindReceiverAction(Action<Key, TypedValue> action) => AddBindingUpdatedCallback(changed => action(changed, changed.Value as TypedValue));
-
-        /// <summary>The translation keys of the texts bound under the node.</summary>
-        public List<LocalizedStringTable.Assets.Key> TranslationKeys => Target?.TranslationKeys ?? new List<LocalizedStringTable.Assets.Key>();
-
-        /// <summary>The node as text: its path.</summary>
-        public string Format() => Target?.Path ?? string.Empty;
-
-        /// <summary>Sets the node's value on the other key.</summary>
-        public void CopyTo(Key to) => to.SetValue(Target?.Value);
-
-        public bool Equals(Key other) => Handle == other.Handle;
-        public override bool Equals(object obj) => obj is Key other && Equals(other);
-        public override int GetHashCode() => Handle;
-        public static bool operator ==(Key a, Key b) => a.Handle == b.Handle;
-        public static bool operator !=(Key a, Key b) => a.Handle != b.Handle;
-    }
-
-    /// <summary>The binding tree: its keys by their paths.</summary>
-    public partial class BindingManager : Il2CppSystem.Object
-    {
-        static BindingManager() { Il2CppClassPointerStore<BindingManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Bindings", "BindingManager"); }
-        public BindingManager(IntPtr pointer) : base(pointer) { }
-
-        public static BindingManager main { get; } = new BindingManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BindingManager>.NativeClassPtr));
-
-        /// <summary>The key made for the path; an invalid key when none was.</summary>
-        public Key FindKey(string path) => Key.FindByPath(path);
-
-        /// <summary>The key of the path, made now when there is none yet.</summary>
-        public Key RegisterDynamicKey(string path)
-        {
-            var key = Key.FindByPath(path);
-            return key.IsValid ? key : new Key(this, path, path);
-        }
-
-        public void SetValue(Key key, TypedValue value) => key.SetValue(value);
 
         /// <summary>
         /// The key of the path: the one there is, else the one create makes, which is then known
@@ -343,21 +350,35 @@ namespace BRARARIO.Bindable.Bindings
             key.SetPath(path);
             return true;
         }
-    }
 
-    /// <summary>A key's value as the binding runtime holds it.</summary>
-    public readonly partial struct KeyRuntime
-    {
-        public readonly TypedValue Value;
+        /// <summary>A node of the tree that holds others: a new key, named after the panel it is made for.</summary>
+        public readonly partial struct Container
+        {
+            readonly Key m_key;
 
-        public KeyRuntime(TypedValue value) { Value = value; }
-    }
+            public Container(BindingSubsystem subsystem, PanelID panelID)
+            {
+                m_key = Key.NewNode(null);
+                m_key.Alias = panelID?.Name;
+            }
 
-    public partial class Property
-    {
-        sealed class State { public string Path; }
+            public static implicit operator Key(Container container) => container.m_key;
+        }
 
-        public string Path { get => ManagedState.Of<State>(Pointer).Path; set => ManagedState.Of<State>(Pointer).Path = value; }
+        /// <summary>A key's value as the binding runtime holds it.</summary>
+        public readonly partial struct KeyRuntime
+        {
+            public readonly TypedValue Value;
+
+            public KeyRuntime(TypedValue value) { Value = value; }
+        }
+
+        public partial class Property
+        {
+            sealed class State { public string Path; }
+
+            public string Path { get => ManagedState.Of<State>(Pointer).Path; set => ManagedState.Of<State>(Pointer).Path = value; }
+        }
     }
 }
 

@@ -1,6 +1,7 @@
 // Stand-in for the game's BRARARIO.Bindable.Reference.Core types that the FM.UI reference wrappers
 // use: the reference and property identifiers (unmanaged structs that the wrappers read in place),
-// the reference interfaces and bases, and the small types of the dynamic-card configuration.
+// the reference interfaces and bases (the context references keep the instance they hand out),
+// and the small types of the dynamic-card configuration.
 // An identifier made from a name is the FNV-1a hash of that name, so the same name gives the same ID.
 using System;
 using Il2CppInterop.Runtime;
@@ -113,6 +114,9 @@ namespace BRARARIO.Bindable.Reference.Core
         static ClientContextReference() { Il2CppClassPointerStore<ClientContextReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Reference.Core", "ClientContextReference"); }
         public ClientContextReference(IntPtr pointer) : base(pointer) { }
         public ClientContextReference() : this(NewNative<ClientContextReference>()) { }
+
+        /// <summary>The shared instance a client context reference type hands out.</summary>
+        protected static ClientContextReference m_Instance;
     }
 
     public partial class DynamicContextReference : BRARARIO.Bindable.DynamicReference
@@ -120,6 +124,9 @@ namespace BRARARIO.Bindable.Reference.Core
         static DynamicContextReference() { Il2CppClassPointerStore<DynamicContextReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Reference.Core", "DynamicContextReference"); }
         public DynamicContextReference(IntPtr pointer) : base(pointer) { }
         public DynamicContextReference() : this(NewNative<DynamicContextReference>()) { }
+
+        /// <summary>The shared instance a context reference type hands out.</summary>
+        protected static DynamicContextReference m_Instance;
     }
 
     public partial class DynamicReferenceWithNotify : BRARARIO.Bindable.DynamicReference

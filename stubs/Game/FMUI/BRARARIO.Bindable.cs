@@ -1,5 +1,6 @@
 // Stand-in for the game's BRARARIO.Bindable classes that the FM.UI wrappers derive from or hand to
-// the native runtime: data handlers and their property handlers, binding paths, keys and trees,
+// the native runtime: data handlers and their property handlers (made from managed delegates, and
+// added to a handler table by path), binding paths, keys and trees (a tree's access sets key values),
 // panels and the panel manager, dialogs, menus, bindable UI elements and the small value types
 // they carry. Native objects of the runtime stand-in, each bound by name and made through its
 // IntPtr constructor; value types that the wrappers hold boxed derive from ValueType, those they
@@ -8,7 +9,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 
 namespace BRARARIO.Bindable
 {
@@ -35,6 +36,54 @@ namespace BRARARIO.Bindable
     public partial class PropertyHandler
     {
         public PropertyHandler() : this(NewNative<PropertyHandler>()) { }
+
+        sealed class Callbacks
+        {
+            public Action<IDataHandler, HandlerAccess, TypedValue, Key> Open;
+            public Action<IDataHandler, Key, TypedValue> Close;
+            public Action<IDataHandler, Key, TypedValue, TypedValue> Update;
+            public string Path;
+            public IDataHandler.PropertyAccessMode Access;
+        }
+
+        Callbacks State => ManagedState.Of<Callbacks>(Pointer);
+
+        public PropertyHandler(Action<IDataHandler, HandlerAccess, TypedValue, Key> openChannel, Action<IDataHandler, Key, TypedValue, TypedValue> updateValue, Action<IDataHandler, Key, TypedValue> closeChannel) : this()
+        {
+            OpenChannel = openChannel;
+            UpdateValue = updateValue;
+            CloseChannel = closeChannel;
+        }
+
+        /// <summary>A handler of the property at the path, opened by the action (tree, source, key).</summary>
+        public PropertyHandler(string path, IDataHandler.PropertyAccessMode access, Action<HandlerAccess, TypedValue, Key> openChannel) : this()
+        {
+            State.Path = path;
+            State.Access = access;
+            if (openChannel != null) OpenChannel = (handler, tree, source, key) => openChannel(tree, source, key);
+        }
+
+        /// <summary>The property path the handler was made for.</summary>
+        public string Path => State.Path;
+
+        public IDataHandler.PropertyAccessMode Access => State.Access;
+
+        /// <summary>Opens the property's channel for the key: (handler, tree, source, key).</summary>
+        public new Action<IDataHandler, HandlerAccess, TypedValue, Key> OpenChannel { get => State.Open; set => State.Open = value; }
+
+        /// <summary>Closes the key's channel: (handler, key, source).</summary>
+        public new Action<IDataHandler, Key, TypedValue> CloseChannel { get => State.Close; set => State.Close = value; }
+
+        /// <summary>Takes a value written to the key: (handler, key, old value, new value).</summary>
+        public new Action<IDataHandler, Key, TypedValue, TypedValue> UpdateValue { get => State.Update; set => State.Update = value; }
+
+        /// <summary>Adds the handler to the table under its path.</summary>
+        public static StringDictionary<PropertyHandler> operator +(StringDictionary<PropertyHandler> handlers, PropertyHandler handler)
+        {
+            handlers.Add(handler.Path, handler);
+            return handlers;
+        }
+
         public sealed partial class GetContext : Il2CppSystem.MulticastDelegate
         {
             static GetContext() { Il2CppClassPointerStore<GetContext>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PropertyHandler>.NativeClassPtr, "GetContext"); }
@@ -589,6 +638,12 @@ namespace BRARARIO.Bindable
         public IReadOnlySelection(IntPtr pointer) : base(pointer) { }
     }
 
+    public partial class BindingEvent : Il2CppSystem.Object
+    {
+        static BindingEvent() { Il2CppClassPointerStore<BindingEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "BindingEvent"); }
+        public BindingEvent(IntPtr pointer) : base(pointer) { }
+    }
+
     public partial class CompetitionDisplayData : Il2CppSystem.Object
     {
         static CompetitionDisplayData() { Il2CppClassPointerStore<CompetitionDisplayData>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "CompetitionDisplayData"); }
@@ -619,35 +674,58 @@ namespace BRARARIO.Bindable.Attributes
     }
 }
 
-namespace BRARARIO.Bindable.Bindings
+namespace BRARARIO.Bindable
 {
-    public partial class HandlerAccess
+    public partial class Bindings
     {
-        public sealed partial class ChangeCallback : Il2CppSystem.MulticastDelegate
+        public partial class HandlerAccess
         {
-            static ChangeCallback() { Il2CppClassPointerStore<ChangeCallback>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HandlerAccess>.NativeClassPtr, "ChangeCallback"); }
-            public ChangeCallback(IntPtr pointer) : base(pointer) { }
-            public void Invoke(BRARARIO.Bindable.BindingChange change) => ManagedDelegate?.DynamicInvoke(change);
+            /// <summary>Gives the key the value (wrapped in a TypedValue unless it is one).</summary>
+            public void SetValue<T>(Key key, T value)
+            {
+                object boxed = value;
+                key.SetValue(boxed as TypedValue ?? (boxed == null ? null : TypedValue.Of(boxed, typeof(T))));
+            }
+
+            /// <summary>The controller of the tree's keys.</summary>
+            public Controller controller => new Controller();
+
+            /// <summary>Drives the keys of a binding tree.</summary>
+            public sealed partial class Controller
+            {
+                /// <summary>Gives the key's value to its receivers again; with force also when it has none.</summary>
+                public void Sync(Key key, bool force)
+                {
+                    if (force || key.Value != null) key.SetValue(key.Value as TypedValue);
+                }
+            }
+
+            public sealed partial class ChangeCallback : Il2CppSystem.MulticastDelegate
+            {
+                static ChangeCallback() { Il2CppClassPointerStore<ChangeCallback>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HandlerAccess>.NativeClassPtr, "ChangeCallback"); }
+                public ChangeCallback(IntPtr pointer) : base(pointer) { }
+                public void Invoke(BRARARIO.Bindable.BindingChange change) => ManagedDelegate?.DynamicInvoke(change);
+            }
         }
-    }
 
-    public partial class Group : Il2CppSystem.ValueType
-    {
-        static Group() { Il2CppClassPointerStore<Group>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Bindings", "Group"); }
-        public Group(IntPtr pointer) : base(pointer) { }
-    }
+        public partial class Group : Il2CppSystem.ValueType
+        {
+            static Group() { Il2CppClassPointerStore<Group>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Bindings>.NativeClassPtr, "Group"); }
+            public Group(IntPtr pointer) : base(pointer) { }
+        }
 
-    [Flags]
-    public enum SetFlags
-    {
-        None = 0,
-        Force = 1
-    }
+        [Flags]
+        public enum SetFlags
+        {
+            None = 0,
+            Force = 1
+        }
 
-    public sealed partial class ValueChangedWithArgCallback : Il2CppSystem.MulticastDelegate
-    {
-        static ValueChangedWithArgCallback() { Il2CppClassPointerStore<ValueChangedWithArgCallback>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Bindings", "ValueChangedWithArgCallback"); }
-        public ValueChangedWithArgCallback(IntPtr pointer) : base(pointer) { }
-        public void Invoke(Key key, TypedValue value, Il2CppSystem.Object arg) => ManagedDelegate?.DynamicInvoke(key, value, arg);
+        public sealed partial class ValueChangedWithArgCallback : Il2CppSystem.MulticastDelegate
+        {
+            static ValueChangedWithArgCallback() { Il2CppClassPointerStore<ValueChangedWithArgCallback>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Bindings>.NativeClassPtr, "ValueChangedWithArgCallback"); }
+            public ValueChangedWithArgCallback(IntPtr pointer) : base(pointer) { }
+            public void Invoke(Key key, TypedValue value, Il2CppSystem.Object arg) => ManagedDelegate?.DynamicInvoke(key, value, arg);
+        }
     }
 }

@@ -14,7 +14,7 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Reference.Core;
 
 namespace BRARARIO.Bindable
@@ -76,12 +76,12 @@ namespace BRARARIO.Bindable
 
     public partial class FMUxmlInt
     {
-        sealed class State { public string Name; public int ImplementationID; }
+        sealed class State { public string Name; public ImplementationID ImplementationID; }
 
         /// <summary>A UXML attribute of the name whose value is the id of an implementation.</summary>
         public FMUxmlInt(string name) : this(NewNative<FMUxmlInt>()) { ManagedState.Of<State>(Pointer).Name = name; }
 
-        public int ImplementationID { get => ManagedState.Of<State>(Pointer).ImplementationID; set => ManagedState.Of<State>(Pointer).ImplementationID = value; }
+        public ImplementationID ImplementationID { get => ManagedState.Of<State>(Pointer).ImplementationID; set => ManagedState.Of<State>(Pointer).ImplementationID = value; }
     }
 
     public partial class LookupDataHandler
@@ -90,14 +90,17 @@ namespace BRARARIO.Bindable
     }
 }
 
-namespace BRARARIO.Bindable.Bindings
+namespace BRARARIO.Bindable
 {
-    public partial class HandlerAccess
+    public partial class Bindings
     {
-        public static readonly string key_IGE_Panel_ID = "IGE.Panel.ID";
-        public static readonly string key_IGE_Object_ID = "IGE.Object.ID";
-        public static readonly string key_IGE_Editor_ID = "IGE.Editor.ID";
-        public static readonly string key_IGE_Current_Index = "IGE.Current.Index";
+        public partial class HandlerAccess
+        {
+            public static readonly string key_IGE_Panel_ID = "IGE.Panel.ID";
+            public static readonly string key_IGE_Object_ID = "IGE.Object.ID";
+            public static readonly string key_IGE_Editor_ID = "IGE.Editor.ID";
+            public static readonly string key_IGE_Current_Index = "IGE.Current.Index";
+        }
     }
 }
 

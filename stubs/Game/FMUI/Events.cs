@@ -12,11 +12,6 @@ namespace BRARARIO.Bindable
         static ConfirmSelectedManagerEvent() { Il2CppClassPointerStore<ConfirmSelectedManagerEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "ConfirmSelectedManagerEvent"); }
         public ConfirmSelectedManagerEvent(IntPtr pointer) : base(pointer) { }
     }
-    public sealed partial class ConfirmTeamSelectionEvent : EventBase<ConfirmTeamSelectionEvent>
-    {
-        static ConfirmTeamSelectionEvent() { Il2CppClassPointerStore<ConfirmTeamSelectionEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "ConfirmTeamSelectionEvent"); }
-        public ConfirmTeamSelectionEvent(IntPtr pointer) : base(pointer) { }
-    }
     public sealed partial class GetManagerNonPlayingAttributesListEvent : EventBase<GetManagerNonPlayingAttributesListEvent>
     {
         static GetManagerNonPlayingAttributesListEvent() { Il2CppClassPointerStore<GetManagerNonPlayingAttributesListEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "GetManagerNonPlayingAttributesListEvent"); }
@@ -47,20 +42,10 @@ namespace BRARARIO.Bindable
         static MatchNavOptionEvent() { Il2CppClassPointerStore<MatchNavOptionEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "MatchNavOptionEvent"); }
         public MatchNavOptionEvent(IntPtr pointer) : base(pointer) { }
     }
-    public sealed partial class NewGameShowManagerSelectionEvent : EventBase<NewGameShowManagerSelectionEvent>
-    {
-        static NewGameShowManagerSelectionEvent() { Il2CppClassPointerStore<NewGameShowManagerSelectionEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "NewGameShowManagerSelectionEvent"); }
-        public NewGameShowManagerSelectionEvent(IntPtr pointer) : base(pointer) { }
-    }
     public sealed partial class OpenEditManagerCardEvent : EventBase<OpenEditManagerCardEvent>
     {
         static OpenEditManagerCardEvent() { Il2CppClassPointerStore<OpenEditManagerCardEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "OpenEditManagerCardEvent"); }
         public OpenEditManagerCardEvent(IntPtr pointer) : base(pointer) { }
-    }
-    public sealed partial class OpenNewsActionPanelEvent : EventBase<OpenNewsActionPanelEvent>
-    {
-        static OpenNewsActionPanelEvent() { Il2CppClassPointerStore<OpenNewsActionPanelEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "OpenNewsActionPanelEvent"); }
-        public OpenNewsActionPanelEvent(IntPtr pointer) : base(pointer) { }
     }
     public sealed partial class PanelHistoryBackEvent : EventBase<PanelHistoryBackEvent>
     {

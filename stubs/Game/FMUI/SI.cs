@@ -1,7 +1,8 @@
 // Stand-in for the game's SI.* classes that the FM.UI wrappers derive from or hand to the native
 // runtime: the interop reference base (its identifier, its properties and the id pairs it is made
 // from), translatable values, input action references, translation identifiers and formatters,
-// and the service locator. FM.UI also names some of these under BRARARIO.*; each stands here
+// and the service locator; the bindable identity of a type and reading the binding tree by path (the
+// global Bindable names FM.UI calls). FM.UI also names some of these under BRARARIO.*; each stands here
 // once and those callers name the SI.* type. Native objects of the runtime stand-in, each bound by name
 // and made through its IntPtr constructor; identifiers that the wrappers read in place are structs.
 using System;
@@ -95,12 +96,20 @@ namespace SI.Reflection
     }
 }
 
-namespace Bindable
+/// <summary>The bindable identity of a type: one id per type, made from its name.</summary>
+public static partial class Bindable<T>
 {
-    /// <summary>The bindable identity of a type: one id per type, made from its name.</summary>
-    public static partial class Bindable<T>
+    public static readonly uint UID = BRARARIO.Bindable.Reference.Core.ReferenceID.Hash(typeof(T).FullName);
+}
+
+/// <summary>Reads the binding tree by path.</summary>
+public static partial class Bindable
+{
+    /// <summary>The value held at the path (unwrapped from its TypedValue); null when nothing is there.</summary>
+    public static object Resolve(string path)
     {
-        public static readonly uint UID = BRARARIO.Bindable.Reference.Core.ReferenceID.Hash(typeof(T).FullName);
+        var key = BRARARIO.Bindable.Bindings.Key.FindByPath(path);
+        return key.IsValid ? (key.Value as BRARARIO.Core.TypedValue)?.Value : null;
     }
 }
 

@@ -122,10 +122,14 @@ namespace BRARARIO.Bindable
         public LookupDataHandler(IntPtr pointer) : base(pointer) { }
     }
 
-    public partial class PropertyHandler : Il2CppSystem.Object
+    /// <summary>
+    /// Holds PropertyHandler's native delegate types. They sit on this base because PropertyHandler's
+    /// callbacks carry the same names, and C# allows no member beside a nested type of its name;
+    /// PropertyHandler.OpenChannel and the rest still name these types.
+    /// </summary>
+    public abstract partial class PropertyHandlerDelegates : Il2CppSystem.Object
     {
-        static PropertyHandler() { Il2CppClassPointerStore<PropertyHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "PropertyHandler"); }
-        public PropertyHandler(IntPtr pointer) : base(pointer) { }
+        protected PropertyHandlerDelegates(IntPtr pointer) : base(pointer) { }
 
         public sealed partial class OpenChannel : Il2CppSystem.MulticastDelegate
         {
@@ -144,6 +148,12 @@ namespace BRARARIO.Bindable
             static UpdateValue() { Il2CppClassPointerStore<UpdateValue>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PropertyHandler>.NativeClassPtr, "UpdateValue"); }
             public UpdateValue(IntPtr pointer) : base(pointer) { }
         }
+    }
+
+    public partial class PropertyHandler : PropertyHandlerDelegates
+    {
+        static PropertyHandler() { Il2CppClassPointerStore<PropertyHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "PropertyHandler"); }
+        public PropertyHandler(IntPtr pointer) : base(pointer) { }
     }
 
     public partial class Panel : Il2CppSystem.Object
@@ -165,15 +175,18 @@ namespace BRARARIO.Bindable
     }
 }
 
-namespace BRARARIO.Bindable.Bindings
+namespace BRARARIO.Bindable
 {
-    public sealed partial class ValueChangedCallback : Il2CppSystem.MulticastDelegate
+    public partial class Bindings
     {
-        static ValueChangedCallback() { Il2CppClassPointerStore<ValueChangedCallback>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Bindings", "ValueChangedCallback"); }
-        public ValueChangedCallback(IntPtr pointer) : base(pointer) { }
+        public sealed partial class ValueChangedCallback : Il2CppSystem.MulticastDelegate
+        {
+            static ValueChangedCallback() { Il2CppClassPointerStore<ValueChangedCallback>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Bindings>.NativeClassPtr, "ValueChangedCallback"); }
+            public ValueChangedCallback(IntPtr pointer) : base(pointer) { }
 
-        public static ValueChangedCallback operator -(ValueChangedCallback source, ValueChangedCallback value) =>
-            (ValueChangedCallback)Il2CppSystem.Delegate.Remove(source, value)?.TryCast<ValueChangedCallback>();
+            public static ValueChangedCallback operator -(ValueChangedCallback source, ValueChangedCallback value) =>
+                (ValueChangedCallback)Il2CppSystem.Delegate.Remove(source, value)?.TryCast<ValueChangedCallback>();
+        }
     }
 }
 

@@ -1,6 +1,6 @@
 // Stand-in for the game's BRARARIO.* classes that the FM.GamePlugin, FMGame and VALMEBEX.Input wrappers
 // hand to the native runtime: typed values, pools, the device-info interface, the bindable data-handler
-// types, the subsystem bases, configuration data and providers, the exception handler, records and
+// types (the binding tree class Bindings, whose nested types they name), the subsystem bases, configuration data and providers, the exception handler, records and
 // the initialisation step state. Native objects of the runtime stand-in, each bound by name and made
 // through its IntPtr constructor; value types that the wrappers hold boxed derive from ValueType.
 using System;
@@ -47,22 +47,28 @@ namespace BRARARIO.Bindable
     }
 }
 
-namespace BRARARIO.Bindable.Bindings
+namespace BRARARIO.Bindable
 {
-    public sealed partial class HandlerAccess : Il2CppSystem.ValueType
+    public partial class Bindings : Il2CppSystem.Object
     {
-        static HandlerAccess() { Il2CppClassPointerStore<HandlerAccess>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Bindings", "HandlerAccess"); }
-        public HandlerAccess(IntPtr pointer) : base(pointer) { }
-    }
+        static Bindings() { Il2CppClassPointerStore<Bindings>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable", "Bindings"); }
+        public Bindings(IntPtr pointer) : base(pointer) { }
 
-    public sealed partial class Property : Il2CppSystem.ValueType
-    {
-        static Property() { Il2CppClassPointerStore<Property>.NativeClassPtr = IL2CPP.GetIl2CppClass("BRARARIO.Bindable.dll", "BRARARIO.Bindable.Bindings", "Property"); }
-        public Property(IntPtr pointer) : base(pointer) { }
-    }
+        public sealed partial class HandlerAccess : Il2CppSystem.ValueType
+        {
+            static HandlerAccess() { Il2CppClassPointerStore<HandlerAccess>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Bindings>.NativeClassPtr, "HandlerAccess"); }
+            public HandlerAccess(IntPtr pointer) : base(pointer) { }
+        }
 
-    public partial struct Key
-    {
+        public sealed partial class Property : Il2CppSystem.ValueType
+        {
+            static Property() { Il2CppClassPointerStore<Property>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Bindings>.NativeClassPtr, "Property"); }
+            public Property(IntPtr pointer) : base(pointer) { }
+        }
+
+        public partial struct Key
+        {
+        }
     }
 }
 

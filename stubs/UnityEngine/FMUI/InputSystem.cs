@@ -1,6 +1,6 @@
 // Stand-in for Unity's Input System (Unity.InputSystem) as FM.UI's wrappers name it: actions, maps,
 // assets, devices and the callback context, as native objects bound by name (the callback context, a
-// value type, held boxed as the wrappers hand it around).
+// value type, held boxed as the wrappers hand it around); and the observers of input state changes.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -78,6 +78,31 @@ namespace UnityEngine.InputSystem.LowLevel
     public partial struct InputEventPtr
     {
         IntPtr m_EventPtr;
+    }
+
+    /// <summary>Keeps the observers of input state changes; disposing what AddObserver gives removes the observer.</summary>
+    public static partial class InputStateChangeMonitor
+    {
+        static readonly System.Collections.Generic.List<Action<InputAction.CallbackContext>> Observers = new();
+
+        public static IDisposable AddObserver(Action<InputAction.CallbackContext> observer)
+        {
+            lock (Observers) Observers.Add(observer);
+            return new Subscription(observer);
+        }
+
+        sealed class Subscription : IDisposable
+        {
+            Action<InputAction.CallbackContext> m_observer;
+
+            public Subscription(Action<InputAction.CallbackContext> observer) { m_observer = observer; }
+
+            public void Dispose()
+            {
+                lock (Observers) Observers.Remove(m_observer);
+                m_observer = null;
+            }
+        }
     }
 }
 
