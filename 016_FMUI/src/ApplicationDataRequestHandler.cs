@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using BRARARIO.UI;
 

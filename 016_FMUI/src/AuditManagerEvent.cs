@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using FM.GamePlugin;
 using FM.Graphics;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using SI.Debug;
 using SI.Match;

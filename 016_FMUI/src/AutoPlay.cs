@@ -256,13 +256,13 @@ namespace FM.UI
             VisualElement? target = null;
             // The callback assigns target only when resolution succeeds, so target stays null for
             // a path that cannot be resolved.
-            yield return ResolveXpath(m_root!, step.param.xpath_, (VisualElement ve) => target = ve);
+            yield return ResolveXpath(m_root!, step.Path, (VisualElement ve) => target = ve);
             // Only elements that hold a string value receive text. Setting value this way notifies
             // change listeners, unlike SetValueWithoutNotify.
             if (target is INotifyValueChanged<string> textField)
             {
-                textField.value = step.param.text_;
-                ConsoleInfoFormat("AutoPlay: Set value to '{0}' for '{1}'", step.param.text_, step.param.xpath_);
+                textField.value = step.Value;
+                ConsoleInfoFormat("AutoPlay: Set value to '{0}' for '{1}'", step.Value, step.Path);
             }
         }
 
@@ -273,11 +273,11 @@ namespace FM.UI
         IEnumerator ResolveAndClick(ClickStep step)
         {
             VisualElement? target = null;
-            yield return ResolveXpath(m_root!, step.param.xpath_, (VisualElement ve) => target = ve);
+            yield return ResolveXpath(m_root!, step.Path, (VisualElement ve) => target = ve);
             if (target is not null)
             {
                 SimulateClick(target);
-                ConsoleInfoFormat("AutoPlay: Clicked '{0}'", step.param.xpath_);
+                ConsoleInfoFormat("AutoPlay: Clicked '{0}'", step.Path);
             }
         }
 

@@ -167,18 +167,28 @@ public class AutoPlayRun : Il2CppSystem.Object
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_settings, &value);
 			IntPtr intPtr = value;
 			// An unset settings field returns null rather than a default JsonSerializerSettings.
-			return (!(intPtr == IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JsonSerializerSettings>(intPtr) : null;
+			return (!(intPtr == IntPtr.Zero)) ? (JsonSerializerSettings)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(intPtr).Target : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_settings, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_s_settings, (void*)(value == null ? IntPtr.Zero : global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(value))));
 		}
+	}
+
+	public Il2CppSystem.Collections.Generic.List<AutoPlayStep> steps => m_recording.Steps;
+
+	public unsafe int pendingDelayMs
+	{
+		get => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingDelayMs));
+		set => *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingDelayMs)) = value;
 	}
 
 	//
 	// Class info
 	//
 	private static readonly IntPtr NativeFieldInfoPtr_FolderPath;
+
+	private static readonly IntPtr NativeFieldInfoPtr_pendingDelayMs;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_recording;
 
@@ -209,6 +219,7 @@ public class AutoPlayRun : Il2CppSystem.Object
 		NativeFieldInfoPtr_FolderPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoPlayRun>.NativeClassPtr, "FolderPath");
 		NativeFieldInfoPtr_m_recording = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoPlayRun>.NativeClassPtr, "m_recording");
 		NativeFieldInfoPtr_s_settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoPlayRun>.NativeClassPtr, "s_settings");
+		NativeFieldInfoPtr_pendingDelayMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AutoPlayRun>.NativeClassPtr, "pendingDelayMs");
 		// The two constructors share a name and are told apart only by their metadata tokens.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AutoPlayRun>.NativeClassPtr, 100681313);
 		NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AutoPlayRun>.NativeClassPtr, 100681314);

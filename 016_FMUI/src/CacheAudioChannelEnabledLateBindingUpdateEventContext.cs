@@ -1,7 +1,7 @@
 namespace FM.UI;
 
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 

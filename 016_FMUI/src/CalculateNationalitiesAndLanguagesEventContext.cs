@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.Object;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 

@@ -337,12 +337,12 @@ public sealed partial class ContinueManagerModule : global::UnityEngine.MonoBeha
 	/// The person reference is an object field. It is null when unset and stored through the write
 	/// barrier.
 	/// </summary>
-	public unsafe global::SI.Match.PersonReference m_humanStatusActionPersonRef
+	public unsafe PersonReference m_humanStatusActionPersonRef
 	{
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)(void*)((global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_humanStatusActionPersonRef)));
-			return (intPtr == (IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::SI.Match.PersonReference>(intPtr);
+			return (intPtr == (IntPtr)0) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PersonReference>(intPtr);
 		}
 		set
 		{

@@ -12,7 +12,7 @@ using BRARARIO;
 using BRARARIO.Core;
 using BRARARIO.Match;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using Newtonsoft.Json.Linq;
 using SI.VisualScripting;
 using Enum = System.Enum;

@@ -3,8 +3,9 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using static BRARARIO.Bindable.PropertyHandler;
-using BRARARIO.Bindable.Bindings;
+using OpenChannel = BRARARIO.Bindable.PropertyHandler.OpenChannel;
+using CloseChannel = BRARARIO.Bindable.PropertyHandler.CloseChannel;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable;
 
 namespace FM.UI

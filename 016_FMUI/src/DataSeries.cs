@@ -7,6 +7,7 @@ using BRARARIO.Bindable.Charts;
 using BRARARIO.Core;
 using FM.Graphics;
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
@@ -27,6 +28,12 @@ public class DataSeries
     public ResourceHandle<VisualTreeAsset> LabelTemplateHandle => AddressableUtility.GetResourceHandle(ref m_labelTemplate, LabelsTemplate);
 
     public BindingPath Binding;
+
+    public List<double> Value;
+
+    public string Name;
+
+    public string Operator;
 
     public Color FillColour;
 

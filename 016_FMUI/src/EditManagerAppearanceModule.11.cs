@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Core;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 namespace FM.UI;

@@ -1,4 +1,4 @@
-using global::BRARARIO.Bindable.Bindings;
+using static global::BRARARIO.Bindable.Bindings;
 using global::BRARARIO.Core;
 using global::Il2CppInterop.Common.Attributes;
 using global::Il2CppInterop.Runtime;

@@ -5,7 +5,7 @@ using FM.Graphics.CharacterBuilder.AppearanceController;
 using FM.Graphics.Environment;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using static BRARARIO.Core.EventDispatcher;
 

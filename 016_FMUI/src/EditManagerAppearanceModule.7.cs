@@ -2,7 +2,7 @@ using Il2CppSystem.Collections.Generic;
 using FM.Graphics.CharacterBuilder.AppearanceController;
 using FM.Graphics.CharacterBuilder.AssetRegistry;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using UnityEngine;
 using UnityEngine.UIElements;

@@ -3,7 +3,7 @@ using UnityEngine.AddressableAssets;
 using BRARARIO.UI;
 using BRARARIO.Bindable;
 using SI.Input;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 
 
 namespace FM.UI

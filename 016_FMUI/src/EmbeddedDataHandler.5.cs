@@ -1,14 +1,11 @@
 using System;
 using UnityEngine;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable;
 using SI.Input;
 using BRARARIO.UI;
 using FM.Match;
 using UnityEngine.UIElements;
-using Assets.Scripts.Runtime.Matches;
-using BRARARIO.Bindable.Nodes;
-using BRARARIO.Bindable.Utilities;
 using UnityEngine.AddressableAssets;
 using TypedValue = BRARARIO.Core.TypedValue;
 

@@ -1,7 +1,7 @@
 using FM.GamePlugin;
 using FM.Graphics;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using SI.Input;
 using BRARARIO.UI;

@@ -17,7 +17,7 @@ namespace FM.UI
     /// points.
     /// </summary>
     [Serializable]
-    public class FMPolarChartDataConfig : UnityEngine.ScriptableObject
+    public partial class FMPolarChartDataConfig : UnityEngine.ScriptableObject
     {
         private static readonly IntPtr NativeFieldInfoPtr_m_type;
         private static readonly IntPtr NativeFieldInfoPtr_m_dataPoints;

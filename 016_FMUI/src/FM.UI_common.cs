@@ -1028,7 +1028,15 @@ namespace FM.UI {
 		/// <summary>
 		/// The user must change a value in a UI input field (drop-down, slider, etc).
 		/// </summary>
-		TextValue = 2
+		TextValue = 2,
+		MouseDown = 3,
+		MouseUp = 4,
+		MouseMove = 5,
+		MouseClick = 6,
+		KeyDown = 7,
+		KeyUp = 8,
+		SetValue = 9,
+		ClickLegacy = 10
 	}
 
 	/// <summary>

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.UI;
-using BRARARIO.UI.Pitch;
 using Unity.Profiling;
 using UnityEngine.UIElements;
 

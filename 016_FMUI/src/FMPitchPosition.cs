@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using FM.Graphics;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UIElements;
-using Debug = SI.Debug;
+using Debug = UnityEngine.Debug;
 using TypedValue = BRARARIO.Core.TypedValue;
 
 namespace FM.UI

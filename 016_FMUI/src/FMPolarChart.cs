@@ -5,7 +5,6 @@ using System.Linq;
 using Newtonsoft.Json;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Charts;
-using BRARARIO.Bindable.HierarchyActions;
 using BRARARIO.Core;
 using SI.Services;
 using BRARARIO.UI;
@@ -116,13 +115,13 @@ namespace FM.UI
             SeriesConfigs = 
                     config.BindingDataConfigs.ConvertAll(
                         (FMPolarChartDataConfig.DataBinding p) 
-                            => BindingService.GetBindingReference(p.BindingReferenceID));
+                            => BindingService.GetBindingReference(p.data));
             // Built from the same list as SeriesConfigs; references that are not a RadiusAxis
             // become null entries, so the count always matches BindingDataConfigs.
             RadiusAxisConfigs =
                 config.BindingDataConfigs.ConvertAll(
                     (FMPolarChartDataConfig.DataBinding d) => 
-                        BindingService.GetBindingReference(d.BindingReferenceID) is RadiusAxis radiusAxis ? radiusAxis : null);
+                        (object)BindingService.GetBindingReference(d.data) is RadiusAxis radiusAxis ? radiusAxis : null);
             // Cannot have multiple axis configs but the SII UI use case might have something different
             // to say about this.
             Debuggers.SI.Assert(RadiusAxisConfigs.Count <= 1 || AngleAxisConfig == null,

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 using VALMEBEX.Input;
 using FM.UI;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using SI.Input;
 using UnityEngine;

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using BRARARIO.Core;

@@ -5,15 +5,8 @@ using Newtonsoft.Json;
 using BRARARIO.Bindable;
 using BRARARIO.Bindable.Extensions;
 using BRARARIO.Core;
-using BRARARIO.Core.AddressableAssets;
-using BRARARIO.Core.Debug;
 using BRARARIO.Core.Gameplay;
-using BRARARIO.Core.Input;
-using BRARARIO.Core.SaveSystem;
-using BRARARIO.Core.Services;
 using BRARARIO.Core.UI.Utils;
-using BRARARIO.Core.VisualScripting.BuiltInLibrary;
-using BRARARIO.Match.FM.Gameplay;
 using BRARARIO.UI;
 using SI.VisualScripting;
 using UnityEngine;
@@ -41,14 +34,14 @@ namespace FM.UI
 
         public void Init()
         {
-            m_callback = _ =>
+            m_callback = (System.Action<GameplayOptionEvent>)(_ =>
             {
                 // Every other option type is ignored here.
                 if (_.type == GameplayOptionEvent.Type.VISUAL_SETTINGS)
                 {
                     GameplayOptionsService.DisplayVisualSettings();
                 }
-            };
+            });
 
             this.EnableDispatcher<GameplayOptionEvent>(m_callback);
         }

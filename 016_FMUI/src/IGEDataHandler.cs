@@ -3,7 +3,7 @@ using UnityEngine.AddressableAssets;
 using UnityEngine;
 
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Reference;
 using BRARARIO.Bindable.Reference.Core;
 using BRARARIO.Core;

@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 
 namespace FM.UI;

@@ -1,6 +1,6 @@
 using System;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 
 namespace FM.UI

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using SI.Translation;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 
 namespace FM.UI
 {

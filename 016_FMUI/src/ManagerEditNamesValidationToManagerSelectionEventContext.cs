@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
 using Il2CppInterop.Runtime.InteropTypes;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using FM.GamePlugin;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

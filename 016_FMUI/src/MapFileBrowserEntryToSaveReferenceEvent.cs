@@ -1,4 +1,4 @@
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 
 namespace FM.UI;

@@ -1,9 +1,8 @@
 using FM.Graphics;
 using FM.Match;
 using BRARARIO.Bindable;
-using SI.Bindings.Unity;
+using static BRARARIO.Bindable.Bindings;
 using SI.Services;
-using SI.Timeline;
 using BRARARIO.UI;
 using SI.VisualScripting;
 using UnityEngine;

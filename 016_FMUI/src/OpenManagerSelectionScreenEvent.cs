@@ -2,7 +2,7 @@ using FM.Graphics;
 using VALMEBEX.Input;
 using Il2CppInterop.Runtime.Attributes;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 using SI.Input;

@@ -1,6 +1,6 @@
 using Il2CppInterop.Runtime.Attributes;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 using BRARARIO.UI;

@@ -26,7 +26,7 @@ using String = Il2CppSystem.String;
 using Type = Il2CppSystem.Type;
 using Il2CppSystem.Collections.Generic;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Core;
 using SI.Services;
 

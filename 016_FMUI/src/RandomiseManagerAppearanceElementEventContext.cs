@@ -1,7 +1,7 @@
 using System;
 using AOT;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 using Il2CppInterop.Common.Attributes;

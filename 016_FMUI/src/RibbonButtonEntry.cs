@@ -1,4 +1,3 @@
-using Bindable;
 using FM.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

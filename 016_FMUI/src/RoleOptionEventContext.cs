@@ -1,7 +1,7 @@
 #pragma warning disable CS0108
 #nullable enable
 using System;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Bindable.Reference;
 using BRARARIO.Bindable;

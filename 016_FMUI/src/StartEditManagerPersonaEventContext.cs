@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Runtime;
 using FM.GamePlugin;
 using FM.Graphics;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Events;
 using BRARARIO.Core;
 using SI.Debug;

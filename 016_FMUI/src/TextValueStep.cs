@@ -27,6 +27,13 @@ public class TextValueStep : AutoPlayStep
 		}
 	}
 
+	public TextValueStep(string xpath, string text)
+		: this()
+	{
+		Path = xpath;
+		Value = text;
+	}
+
 	//
 	// Gets & sets
 	//

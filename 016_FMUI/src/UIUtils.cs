@@ -16,6 +16,7 @@ public class UIUtils : Il2CppSystem.Object
         NativeMethodInfoPtr_ConsoleLog_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIUtils>.NativeClassPtr, 100684214);
         NativeMethodInfoPtr_ConsoleInfo_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIUtils>.NativeClassPtr, 100684215);
         NativeMethodInfoPtr_ConsoleWarning_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIUtils>.NativeClassPtr, 100684216);
+        NativeMethodInfoPtr_get_CurrentSceneController_Public_Static_get_SceneController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIUtils>.NativeClassPtr, 100684217);
     }
 
     public UIUtils(IntPtr pointer) : base(pointer)
@@ -78,6 +79,16 @@ public class UIUtils : Il2CppSystem.Object
     // the native call as one string.
     public static void ConsoleInfoFormat(string format, params object[] args) => ConsoleInfo(string.Format(format, args));
 
+    public unsafe static SceneController CurrentSceneController
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentSceneController_Public_Static_get_SceneController_0, IntPtr.Zero, null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SceneController>(result);
+        }
+    }
+
     public static void ConsoleWarningFormat(string format, params object[] args) => ConsoleWarning(string.Format(format, args));
 
     private static readonly IntPtr NativeMethodInfoPtr_TypeName_Public_Static_String_VisualElement_0;
@@ -91,4 +102,6 @@ public class UIUtils : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_ConsoleInfo_Public_Static_Void_String_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_ConsoleWarning_Public_Static_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CurrentSceneController_Public_Static_get_SceneController_0;
 }

@@ -37,6 +37,8 @@ public class AnimationData : ScriptableObject
 
 	private static readonly nint NativeFieldInfoPtr_Layers;
 
+	private static readonly nint NativeFieldInfoPtr_assetLoadingStatus;
+
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	public unsafe Il2CppSystem.Version Version
@@ -229,6 +231,7 @@ public class AnimationData : ScriptableObject
 		NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationData>.NativeClassPtr, "Name");
 		NativeFieldInfoPtr_Assets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationData>.NativeClassPtr, "Assets");
 		NativeFieldInfoPtr_Layers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationData>.NativeClassPtr, "Layers");
+		NativeFieldInfoPtr_assetLoadingStatus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimationData>.NativeClassPtr, "assetLoadingStatus");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnimationData>.NativeClassPtr, 100684707);
 	}
 
@@ -249,5 +252,11 @@ public class AnimationData : ScriptableObject
 	public AnimationData(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	public unsafe AssetLoadingStatus assetLoadingStatus
+	{
+		get => *(AssetLoadingStatus*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetLoadingStatus));
+		set => *(AssetLoadingStatus*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_assetLoadingStatus)) = value;
 	}
 }

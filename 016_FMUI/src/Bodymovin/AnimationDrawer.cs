@@ -198,6 +198,12 @@ namespace FM.UI.Bodymovin
 		{
 		}
 
+		/// <summary>A drawer with the textures of the animation's assets loading.</summary>
+		public AnimationDrawer(AnimationData data) : this()
+		{
+			LoadTextures(data.Assets);
+		}
+
         /// <summary>
         /// Set once by the static constructor and read-only afterwards. All field and method
         /// pointers below follow the same rule.

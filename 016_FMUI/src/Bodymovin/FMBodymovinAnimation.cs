@@ -18,6 +18,7 @@ public sealed class FMBodymovinAnimation : Il2CppSystem.Object
     private static readonly nint NativeFieldInfoPtr_m_context;
     private static readonly nint NativeFieldInfoPtr_m_currentFrame;
     private static readonly nint NativeFieldInfoPtr_m_forcedScale;
+    private static readonly nint NativeFieldInfoPtr_Playing;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_AnimationDrawer_0;
     private static readonly nint NativeMethodInfoPtr_Play_Public_Void_AnimationData_Int32_MeshGenerationContext_0;
     private static readonly nint NativeMethodInfoPtr_SetForcedScale_Public_Void_Single_0;
@@ -56,6 +57,7 @@ public sealed class FMBodymovinAnimation : Il2CppSystem.Object
         NativeFieldInfoPtr_m_context = IL2CPP.GetIl2CppField(classPtr, "m_context");
         NativeFieldInfoPtr_m_currentFrame = IL2CPP.GetIl2CppField(classPtr, "m_currentFrame");
         NativeFieldInfoPtr_m_forcedScale = IL2CPP.GetIl2CppField(classPtr, "m_forcedScale");
+        NativeFieldInfoPtr_Playing = IL2CPP.GetIl2CppField(classPtr, "Playing");
 
         // Methods are found by metadata token, not by name, so these numbers must match the loaded
         // FM.UI.dll exactly; a mismatch resolves the wrong method or none.
@@ -272,5 +274,36 @@ public sealed class FMBodymovinAnimation : Il2CppSystem.Object
         {
             *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forcedScale)) = value;
         }
+    }
+
+    public AnimationData Data { get => m_data; set => m_data = value; }
+
+    public unsafe bool Playing
+    {
+        get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Playing));
+        set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Playing)) = value;
+    }
+
+    /// <summary>Makes the frame the current one and returns it.</summary>
+    public int LoadFrame(int frame)
+    {
+        m_currentFrame = frame;
+        return frame;
+    }
+
+    /// <summary>Draws the frame of the animation's data with the drawer into the context.</summary>
+    public unsafe void Draw(AnimationDrawer drawer, BezierDrawTemplate template, int frame, UnityEngine.UIElements.MeshGenerationContext context)
+    {
+        m_drawer = drawer;
+        global::System.IntPtr* arguments = stackalloc global::System.IntPtr[3] { IL2CPP.Il2CppObjectBaseToPtr(m_data), (nint)(&frame), IL2CPP.Il2CppObjectBaseToPtr(context) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_AnimationData_Int32_MeshGenerationContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+    }
+
+    public unsafe void SetForcedScale(float scale)
+    {
+        global::System.IntPtr* arguments = stackalloc global::System.IntPtr[1] { (nint)(&scale) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetForcedScale_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out var exceptionPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 }

@@ -11,7 +11,7 @@ using SI.Match;
 
 namespace FM.UI.Bodymovin
 {
-    public class FMBodymovinWidget : PitchDrawing
+    public partial class FMBodymovinWidget : PitchDrawing
     {
         [Serializable]
         public class UxmlSerializedData : PitchDrawing.UxmlSerializedData
@@ -350,7 +350,7 @@ namespace FM.UI.Bodymovin
         {
             if (m_animation != null && m_drawer != null)
             {
-                int framesCount = m_animation.Data.Frames.Count;
+                int framesCount = (int)(m_animation.Data.OutPoint - m_animation.Data.InPoint);
                 int j = CurrentFrame;
                 // Negative frames clamp to 0 and larger ones wrap; with 120 frames, CurrentFrame
                 // 125 draws frame 5.

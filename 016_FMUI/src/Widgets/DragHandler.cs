@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using BRARARIO.Bindable;
-using BRARARIO.Bindable.Bindings;
+using static BRARARIO.Bindable.Bindings;
 using BRARARIO.Bindable.Reference.Core;
 using UnityEngine;
 using UnityEngine.UIElements;

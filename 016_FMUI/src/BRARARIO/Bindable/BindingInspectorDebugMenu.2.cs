@@ -3,7 +3,6 @@ namespace BRARARIO.Bindable
     using FM.UI;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using BRARARIO.Services;
     using BRARARIO.UI;
     using UnityEngine;
     using UnityEngine.UIElements;
