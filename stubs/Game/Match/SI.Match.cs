@@ -175,6 +175,8 @@ namespace SI.Match
     public partial struct StadiumColouringData
     {
         public uint HomeTeamUniqueID;
+        public uint AwayTeamUniqueID;
+        public uint CompetitionID;
     }
 
     /// <summary>
