@@ -1,10 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using BepInEx;
+using FM.Match.Animation;
 using FootyWeer;
 using Host;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Xunit;
 
@@ -22,6 +23,8 @@ public sealed class FootyWeerTests : IDisposable
         Paths.SetGameRootPath(_game);
         FootyWeerPlugin.PluginLog = BepInEx.Logging.Logger.CreateLogSource("FootyWeer.Tests");
         FootyWeerPlugin.Settings = new FootyWeerConfig { DebugEnabled = false };
+        // The game's FM.Match is loaded before the plug-ins, so their hooks find it.
+        RuntimeHelpers.RunClassConstructor(typeof(Match3DAnimation).TypeHandle);
     }
 
     public void Dispose()
@@ -194,18 +197,49 @@ public sealed class FootyWeerTests : IDisposable
         Assert.Equal((FootyWeatherMode.Snow, FootyWeatherMode.Snow), PlayDirector(FootyWeatherMode.Wet, snowOnly));
     }
 
+    [Fact]
+    public void WeatherOnTheMatchReachesTheHookAtKickOffAndSnowFalls()
+    {
+        // The resolver keeps the last match object it saw: one without weather stands before this match.
+        WeatherStateResolver.CaptureFromMatch3DAnimation(new Animation(), "no match yet");
+        WritePng("snow.png", 16, 16);
+        WriteFile("config.json", "{ \"forceWeather\": false, \"debugEnabled\": false }");
+
+        new FootyWeerPlugin().Load();
+        var match = new FMMatchPart();
+        var weather = new FootyWeerPart();
+        EngineHost.LoadScene("MatchPlayback", _ =>
+        {
+            MatchOptions options = MatchOptions.Parse(new[] { "--weather", "Snow" });
+            match.Build(options);
+            weather.Build(options);
+        });
+        for (int i = 0; i < 160; i++)
+        {
+            match.Frame();
+            EngineHost.Frame(0.05f);
+        }
+
+        Assert.Equal(FootyWeatherMode.Snow, WeatherStateResolver.ResolveMode());
+        Assert.InRange(LiveDrops(), 100, 2000);
+    }
+
+    /// <summary>The game's match component on MatchPlaybackController, its clock set as the host sets it.</summary>
+    private static global::FM.Match.Match MatchAt(int liveTimeSlice)
+    {
+        global::FM.Match.Match match = null;
+        EngineHost.LoadScene("MatchPlayback", _ => match = new GameObject("MatchPlaybackController").AddComponent<global::FM.Match.Match>());
+        match._LiveTimeSlice_k__BackingField = liveTimeSlice;
+        return match;
+    }
+
     [Theory]
     [InlineData(11520, 2700f)]
     [InlineData(23040, 5400f)]
     [InlineData(128, 30f)]
     public void MatchClockGivesMatchSecondsFromTheLiveTimeSlice(int liveTimeSlice, float seconds)
     {
-        if (!ClassInjector.IsTypeRegisteredInIl2Cpp<global::FM.Match.Match>())
-        {
-            ClassInjector.RegisterTypeInIl2Cpp<global::FM.Match.Match>();
-        }
-
-        EngineHost.LoadScene("MatchPlayback", _ => new GameObject("MatchPlaybackController").AddComponent<global::FM.Match.Match>().LiveTimeSlice = liveTimeSlice);
+        MatchAt(liveTimeSlice);
         EngineHost.Frame(3f);
         MatchClockService.ResetForScene("MatchPlayback");
 
@@ -216,15 +250,13 @@ public sealed class FootyWeerTests : IDisposable
     [Fact]
     public void MatchClockRunsOnRealTimeUntilTheSliceIsRunning()
     {
-        ClassInjector.RegisterTypeInIl2Cpp<global::FM.Match.Match>();
-        global::FM.Match.Match match = null;
-        EngineHost.LoadScene("MatchPlayback", _ => match = new GameObject("MatchPlaybackController").AddComponent<global::FM.Match.Match>());
+        global::FM.Match.Match match = MatchAt(0);
         MatchClockService.ResetForScene("MatchPlayback");
         EngineHost.Frame(4f);
 
         Assert.Equal(4f, MatchClockService.GetDirectorSeconds(new WeatherDirectorSettings { TimingMode = "Auto" }));
 
-        match.LiveTimeSlice = 256;
+        match._LiveTimeSlice_k__BackingField = 256;
         EngineHost.Frame(1f);
         Assert.Equal(60f, MatchClockService.GetDirectorSeconds(new WeatherDirectorSettings { TimingMode = "MatchTime" }));
     }

@@ -4,34 +4,11 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using BepInEx;
 using Host;
-using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.UIElements;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
-
-namespace FM.Match
-{
-    /// <summary>The game's match as the tick patch finds it by name: each tick hands over the current frame.</summary>
-    public sealed class Match : MonoBehaviour
-    {
-        static Match() { Il2CppClassPointerStore<Match>.NativeClassPtr = IL2CPP.GetIl2CppClass("FM.Match.dll", "FM.Match", "Match"); }
-        public Match(IntPtr pointer) : base(pointer) { }
-
-        public MatchFrame m_currentMatchFrame { get; set; }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public void TickComponents() { }
-    }
-
-    public struct MatchFrame
-    {
-        public int HomeGoals;
-        public int AwayGoals;
-        public float CurrentTime;
-    }
-}
 
 namespace Scoreboards.Tests
 {
@@ -43,6 +20,8 @@ namespace Scoreboards.Tests
         {
             EngineHost.Reset();
             Paths.SetGameRootPath(_game);
+            // The game's FM.Match is loaded before the plug-ins, so their patches find it.
+            RuntimeHelpers.RunClassConstructor(typeof(FM.Match.Match).TypeHandle);
         }
 
         public void Dispose()
@@ -66,13 +45,21 @@ namespace Scoreboards.Tests
             string background = Path.Combine(Paths.PluginPath, "FMScoreboards", "scoreboards", "transparent_base.png");
             Directory.CreateDirectory(Path.GetDirectoryName(background));
             File.Copy(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "007_part", "assets", "blank.png"), background);
+            WriteShortNames("1028:ARS\n", DateTime.UtcNow);
             var plugin = new FMScoreboards();
             plugin.Load();
 
+            var match = new FMMatchPart();
             var part = new ScoreboardsPart();
-            EngineHost.LoadScene("MatchPlayback", _ => part.Build(MatchOptions.Parse(new[] { "--competition", "11", "--score", "2-1", "--home-name", "Arsenal", "--away-name", "Chelsea" })));
+            EngineHost.LoadScene("MatchPlayback", _ =>
+            {
+                MatchOptions options = MatchOptions.Parse(new[] { "--competition", "11", "--score", "2-1", "--home", "1028", "--home-name", "Arsenal", "--away-name", "Chelsea", "--minute", "90", "--added-time", "4" });
+                match.Build(options);
+                part.Build(options);
+            });
             for (int frame = 0; frame < 110; frame++)
             {
+                match.Frame();
                 part.Frame();
                 EngineHost.Frame(0.02f);
             }
@@ -80,11 +67,12 @@ namespace Scoreboards.Tests
             VisualElement root = GameObject.Find(ScoreboardsPart.MatchUiPath).GetComponent<UIDocument>().rootVisualElement;
             VisualElement overlay = root.Q<VisualElement>("FMScoreboardsOverlay");
             Assert.NotNull(overlay);
-            Assert.Equal("Arsenal", overlay.Q<Label>("HOME_TEAM").text);
+            Assert.Equal("ARS", overlay.Q<Label>("HOME_TEAM").text);
             Assert.Equal("Chelsea", overlay.Q<Label>("AWAY_TEAM").text);
             Assert.Equal("2", overlay.Q<Label>("HOME_SCORE").text);
             Assert.Equal("1", overlay.Q<Label>("AWAY_SCORE").text);
-            Assert.Equal("00:02", overlay.Q<Label>("MATCH_TIME").text);
+            Assert.Equal("90:02", overlay.Q<Label>("MATCH_TIME").text);
+            Assert.Equal("+4", overlay.Q<Label>("ADDED_TIME").text);
             Assert.Equal(Visibility.Hidden, root.Q<VisualElement>("ScoreBug").parent.style.visibility.value);
         }
 
