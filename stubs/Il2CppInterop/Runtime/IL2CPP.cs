@@ -43,10 +43,19 @@ namespace Il2CppInterop.Runtime
             public string Name;
             public int Slot;
             public IntPtr StaticStorage;
+            Type managedType;
             int size;
-            bool isReference;
-            public int Size => size != 0 ? size : (size = FieldSize(this, out isReference));
-            public bool IsReference => Size > 0 && isReference;
+            /// <summary>The type of the wrapper's member of this name, or null where none is found.</summary>
+            public Type ManagedType { get { Look(); return managedType; } }
+            public int Size { get { Look(); return size; } }
+            public bool IsReference => ManagedType == null || !ManagedType.IsValueType;
+
+            void Look()
+            {
+                if (size != 0) return;
+                managedType = FindManagedType(this);
+                size = managedType == null ? IntPtr.Size : SizeOf(managedType);
+            }
         }
 
         internal sealed class MethodRec
@@ -54,7 +63,6 @@ namespace Il2CppInterop.Runtime
             public IntPtr Handle;
             public ClassRec Owner;
             public long Token;
-            public string Name;
             public MethodBody Body;
         }
 
@@ -185,18 +193,15 @@ namespace Il2CppInterop.Runtime
                 if (c.ManagedType != null) RuntimeHelpers.RunClassConstructor(c.ManagedType.TypeHandle);
         }
 
-        static int FieldSize(FieldRec f, out bool isReference)
+        static Type FindManagedType(FieldRec f)
         {
-            isReference = true;
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
             for (var t = f.Owner.ManagedType; t != null; t = t.BaseType)
             {
-                const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
                 Type ft = t.GetProperty(f.Name, all)?.PropertyType ?? t.GetField(f.Name, all)?.FieldType;
-                if (ft == null) continue;
-                isReference = !ft.IsValueType;
-                return SizeOf(ft);
+                if (ft != null) return ft;
             }
-            return IntPtr.Size;
+            return null;
         }
 
         public static int SizeOf(Type t)
@@ -270,11 +275,8 @@ namespace Il2CppInterop.Runtime
         {
             var f = FindField(field);
             byte* at = (byte*)obj + il2cpp_field_get_offset(field);
-            Type t = null;
-            for (var m = f.Owner.ManagedType; m != null && t == null; m = m.BaseType)
-                t = m.GetProperty(f.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)?.PropertyType;
-            if (t == null || !t.IsValueType) return *(IntPtr*)at;
-            return il2cpp_value_box(Il2CppClassPointerStore.GetNativeClassPointer(t), (IntPtr)at);
+            if (f.IsReference) return *(IntPtr*)at;
+            return il2cpp_value_box(Il2CppClassPointerStore.GetNativeClassPointer(f.ManagedType), (IntPtr)at);
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)

@@ -20,8 +20,6 @@ namespace Il2CppInterop.Runtime
             Type t = typeof(T);
             if (t.IsPrimitive || t == typeof(string) || t == typeof(void) || t == typeof(object) || t == typeof(decimal))
                 nativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", t == typeof(object) ? "Object" : t.Name);
-            else if (t.IsEnum && nativeClassPtr == IntPtr.Zero)
-                RuntimeHelpers.RunClassConstructor(t.TypeHandle);
             else
                 RuntimeHelpers.RunClassConstructor(t.TypeHandle);
             if (nativeClassPtr == IntPtr.Zero && t.IsEnum)
