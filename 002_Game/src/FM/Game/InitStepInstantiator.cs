@@ -84,7 +84,7 @@ namespace FM.Game
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __arg1 = IntPtr.Zero;
             void** __args = stackalloc void*[1];
-            __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            __arg1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             __args[0] = (void*)__arg1;
             IntPtr exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Run_b__5_0_Private_Void_byref_ResourceHandle_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exc);
