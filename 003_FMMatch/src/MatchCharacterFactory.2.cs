@@ -165,7 +165,7 @@ public sealed partial class MatchCharacterFactory : Il2CppSystem.Object
 		// One slot holds the single native argument. stackalloc keeps the array on the stack for
 		// the duration of the synchronous invoke, so no allocation escapes this call.
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+		*arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 		IntPtr exception;
 		// The argument array is cast to void** because the runtime invoke expects an array of
 		// pointers to arguments, one entry per parameter in declaration order.
