@@ -419,7 +419,7 @@ public override void MatchTick([System.Runtime.InteropServices.In] ref FM.Match.
         // One argument slot, allocated on the stack for the duration of the call; the native side
         // must not keep this pointer.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
         var returnedException = System.IntPtr.Zero;
         IntPtr intPtr3 =
  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out returnedException);
