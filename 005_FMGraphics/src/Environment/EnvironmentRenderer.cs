@@ -304,6 +304,11 @@ namespace FM.Graphics.Environment
 
             if (asyncOperation.Status == AsyncOperationStatus.Succeeded)
             {
+                if (m_managerCamera != null)
+                {
+                    Destroy(m_managerCamera.gameObject);
+                }
+                m_managerEnvironmentSceneCameraHandle.Release();
                 m_managerEnvironmentSceneCameraHandle = ResourceHandle<GameObject>.Create(asyncOperation);
                 // Each call instantiates a fresh camera under this transform, and m_managerCamera
                 // then points at the newest one.
@@ -432,9 +437,7 @@ namespace FM.Graphics.Environment
 
         public void HideManagerRenderTexture()
         {
-            // This toggles rather than forcing false, so a second call shows the manager render
-            // texture again.
-            m_showManagerRenderTexture.Value = !m_showManagerRenderTexture.Value;
+            m_showManagerRenderTexture.Value = false;
         }
 
         private void OnDestroy()
