@@ -175,6 +175,7 @@ public sealed class FootyWeerBehaviour : MonoBehaviour
 
         // Particles are ticked before the haze, and both run every frame, while the profile is
         // only refreshed on the config interval.
+        _precipitationStopped = false;
         TickWorldRainParticles(camera, Time.deltaTime);
         UpdateFieldHaze(camera);
     }
@@ -1827,8 +1828,8 @@ public sealed class FootyWeerBehaviour : MonoBehaviour
 
     private void StopPrecipitationOnly()
     {
-        // This runs once until ApplyProfile or a scene change clears the flag again, so repeated
-        // calls while dry cost nothing.
+        // This runs once until precipitation runs again or a scene change clears the flag, so
+        // repeated calls while dry cost nothing.
         if (_precipitationStopped)
         {
             return;
@@ -1863,6 +1864,7 @@ public sealed class FootyWeerBehaviour : MonoBehaviour
         // Clearing the profile makes the next refresh choose it again from settings.
         _activeProfile = null;
         StopPrecipitationOnly();
+        RestoreOriginalFogIfNeeded();
 
         for (int i = 0; i < _hazeQuads.Count; i++)
         {

@@ -87,6 +87,31 @@ public sealed class FootyWeerTests : IDisposable
     }
 
     [Fact]
+    public void DisablingTheModHandsBackTheFogAndAfterResumingDryStillStopsTheRain()
+    {
+        WritePng("rain.png", 8, 64);
+        WriteFile("config.json", "{ \"forceWeather\": true, \"mode\": \"rain\", \"debugEnabled\": false }");
+
+        RenderSettings.fog = false;
+        new FootyWeerPlugin().Load();
+        EngineHost.LoadScene("MatchPlayback", _ => new FootyWeerPart().Build(new MatchOptions()));
+        Frames(8f);
+        Assert.True(RenderSettings.fog);
+
+        FootyWeerPlugin.Settings.Enabled = false;
+        Frames(0.1f);
+        Assert.False(RenderSettings.fog);
+
+        FootyWeerPlugin.Settings.Enabled = true;
+        Frames(2f);
+        Assert.True(LiveDrops() > 0);
+
+        WriteFile("config.json", "{ \"forceWeather\": true, \"mode\": \"dry\", \"debugEnabled\": false }");
+        Frames(8f);
+        Assert.Equal(0, LiveDrops());
+    }
+
+    [Fact]
     public void LoadWritesDefaultsAndAHalfWrittenConfigKeepsTheSettingsInUse()
     {
         new FootyWeerPlugin().Load();
