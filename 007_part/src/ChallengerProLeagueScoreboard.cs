@@ -135,6 +135,10 @@ public class ChallengerProLeagueScoreboard : IScoreboardDefinition
 
         // A new texture is built on every call, so colour changes between matches show up on the
         // next UpdateTexts. The height is rounded up to whole pixels, so 29.5 gives 30 rows.
+        Texture2D oldTexture = bar.style.backgroundImage.value.texture;
+        if (oldTexture != null)
+            UnityEngine.Object.Destroy(oldTexture);
+
         bar.style.backgroundImage = new StyleBackground(
             MakeExactTwoColorTexture(Mathf.CeilToInt(height), leftColor, rightColor)
         );
@@ -390,7 +394,7 @@ public class ChallengerProLeagueScoreboard : IScoreboardDefinition
         );
 
         plugin.CreateOrUpdateLabel(overlay, "MATCH_TIME", 282f, -1f, 65f, 28f, 18, Color.black, TextAnchor.MiddleCenter, FontStyle.Normal);
-        plugin.CreateOrUpdateLabel(overlay, "ADDED_TIME", 126f, 14f, 49f, 30f, 16, Color.white, TextAnchor.MiddleCenter, FontStyle.Bold);
+        plugin.CreateOrUpdateLabel(overlay, "ADDED_TIME", 336f, 14f, 49f, 30f, 16, Color.white, TextAnchor.MiddleCenter, FontStyle.Bold);
         plugin.CreateOrUpdateLabel(overlay, "HOME_TEAM", 35f, -1f, 43f, 28f, 16, Color.white, TextAnchor.MiddleCenter, FontStyle.Normal);
         plugin.CreateOrUpdateLabel(overlay, "HOME_SCORE", 102f, -1f, 23f, 28f, 18, Color.black, TextAnchor.MiddleCenter, FontStyle.Normal);
         plugin.CreateOrUpdateLabel(overlay, "AWAY_SCORE", 162f, -1f, 23f, 28f, 18, Color.black, TextAnchor.MiddleCenter, FontStyle.Normal);
