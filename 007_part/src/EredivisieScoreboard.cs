@@ -131,12 +131,16 @@ public class EredivisieScoreboard : IScoreboardDefinition
 
         // The home bar runs dark to bright left to right, and the away bar is inverted to run
         // bright to dark, so both bars are brightest where they face the scores in the middle.
+        Texture2D oldTex = bar.style.backgroundImage.value.texture;
         Texture2D tex = invert
             ? MakeHorizontalGradient(baseColor, dark, 128, 8)
             : MakeHorizontalGradient(dark, baseColor, 128, 8);
 
         bar.style.backgroundImage = new StyleBackground(tex);
         bar.style.unityBackgroundImageTintColor = Color.white;
+
+        if (oldTex != null && oldTex != tex)
+            UnityEngine.Object.Destroy(oldTex);
     }
 
     private void UpdateGradientBar(VisualElement root, string name, Color baseColor, bool invert = false)
@@ -152,12 +156,17 @@ public class EredivisieScoreboard : IScoreboardDefinition
 
         Color dark = Darken(baseColor, 0.55f);
 
+        Texture2D oldTex = bar.style.backgroundImage.value.texture;
+
         Texture2D tex = invert
             ? MakeHorizontalGradient(baseColor, dark, 128, 8)
             : MakeHorizontalGradient(dark, baseColor, 128, 8);
 
         bar.style.backgroundImage = new StyleBackground(tex);
         bar.style.unityBackgroundImageTintColor = Color.white;
+
+        if (oldTex != null && oldTex != tex)
+            UnityEngine.Object.Destroy(oldTex);
     }
 
     private static Font _teamFont;
