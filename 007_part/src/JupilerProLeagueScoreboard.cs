@@ -138,6 +138,8 @@ public class JupilerProLeagueScoreboard : IScoreboardDefinition
         bar.style.width = 7f;
         bar.style.height = height;
 
+        Texture2D oldTexture = bar.style.backgroundImage.value.texture;
+
         // Texture also 7 px wide
         bar.style.backgroundImage =
             new StyleBackground(
@@ -145,6 +147,9 @@ public class JupilerProLeagueScoreboard : IScoreboardDefinition
                     Mathf.CeilToInt(height),
                     leftColor,
                     rightColor));
+
+        if (oldTexture != null)
+            UnityEngine.Object.Destroy(oldTexture);
 
         return bar;
     }
