@@ -258,6 +258,7 @@ public class LaLigaHypermotionScoreboard : IScoreboardDefinition
                 // The 16 offset moves ADDED_BG to y 76 to 96, so at most 4 pixels of it fall
                 // inside the 80 high card.
                 addedBg.style.translate = new UnityEngine.UIElements.Translate(0, 16, 0);
+                addedBg.style.display = DisplayStyle.None;
             }
         }
 
