@@ -121,8 +121,10 @@ public class Ligaportugal2Scoreboard : IScoreboardDefinition
             ? MakeHorizontalGradient(baseColor, dark, 128, 8)
             : MakeHorizontalGradient(dark, baseColor, 128, 8);
 
+        var oldTex = bar.style.backgroundImage.value.texture;
         bar.style.backgroundImage = new StyleBackground(tex);
         bar.style.unityBackgroundImageTintColor = Color.white;
+        if (oldTex != null) UnityEngine.Object.Destroy(oldTex);
     }
 
     /// <summary>
@@ -133,6 +135,7 @@ public class Ligaportugal2Scoreboard : IScoreboardDefinition
     {
         var bar = root.Q<VisualElement>(name);
         if (bar == null) return;
+        var oldTex = bar.style.backgroundImage.value.texture;
 
         bar.style.opacity = 1f;
         bar.style.backgroundColor = baseColor;
@@ -144,6 +147,7 @@ public class Ligaportugal2Scoreboard : IScoreboardDefinition
 
         bar.style.backgroundImage = new StyleBackground(tex);
         bar.style.unityBackgroundImageTintColor = Color.white;
+        if (oldTex != null) UnityEngine.Object.Destroy(oldTex);
     }
 
     /// <summary>

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using BepInEx;
@@ -39,12 +41,17 @@ namespace Scoreboards.Tests
             File.SetLastWriteTimeUtc(ShortNamesFile, writtenAt);
         }
 
-        [Fact]
-        public void MatchShowsTheCompetitionsOverlayWithTeamsScoreAndClockInsteadOfTheScoreBar()
+        private static void CopyBackground()
         {
             string background = Path.Combine(Paths.PluginPath, "FMScoreboards", "scoreboards", "transparent_base.png");
             Directory.CreateDirectory(Path.GetDirectoryName(background));
             File.Copy(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "..", "007_part", "assets", "blank.png"), background);
+        }
+
+        [Fact]
+        public void MatchShowsTheCompetitionsOverlayWithTeamsScoreAndClockInsteadOfTheScoreBar()
+        {
+            CopyBackground();
             WriteShortNames("1028:ARS\n", DateTime.UtcNow);
             var plugin = new FMScoreboards();
             plugin.Load();
@@ -74,6 +81,36 @@ namespace Scoreboards.Tests
             Assert.Equal("90:02", overlay.Q<Label>("MATCH_TIME").text);
             Assert.Equal("+4", overlay.Q<Label>("ADDED_TIME").text);
             Assert.Equal(Visibility.Hidden, root.Q<VisualElement>("ScoreBug").parent.style.visibility.value);
+        }
+
+        [Fact]
+        public void RefreshingTheColourBarsDuringTheMatchDestroysTheTexturesTheyReplace()
+        {
+            CopyBackground();
+            new FMScoreboards().Load();
+            var match = new FMMatchPart();
+            var part = new ScoreboardsPart();
+            EngineHost.LoadScene("MatchPlayback", _ =>
+            {
+                MatchOptions options = MatchOptions.Parse(new[] { "--competition", "61" });
+                match.Build(options);
+                part.Build(options);
+            });
+            List<Texture2D> Shown() => GameObject.Find(ScoreboardsPart.MatchUiPath).GetComponent<UIDocument>().rootVisualElement
+                .Q<VisualElement>("FMScoreboardsOverlay").Query<VisualElement>().ToList()
+                .Select(e => e.style.backgroundImage.value.texture).Where(t => t != null).ToList();
+            List<Texture2D> earlier = null;
+            for (int frame = 0; frame < 200; frame++)
+            {
+                if (frame == 100) earlier = Shown();
+                match.Frame();
+                part.Frame();
+                EngineHost.Frame(0.02f);
+            }
+
+            List<Texture2D> replaced = earlier.Except(Shown()).ToList();
+            Assert.NotEmpty(replaced);
+            Assert.All(replaced, texture => Assert.True(texture == null));
         }
 
         [Theory]
