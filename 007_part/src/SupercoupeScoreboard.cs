@@ -107,10 +107,12 @@ public class SupercoupeScoreboard: IScoreboardDefinition
         element.style.width = 7f;
         element.style.height = height;
         // A new texture is built on every call, including each UpdateTexts pass, so kit colour
-        // changes show up at once; the previous texture is not destroyed here.
+        // changes show up at once; the previous texture is destroyed once replaced.
+        Texture2D previousTexture = element.style.backgroundImage.value.texture;
         element.style.backgroundImage = new StyleBackground(
             MakeExactTwoColorTexture(Mathf.CeilToInt(height), leftColor, rightColor)
         );
+        if (previousTexture != null) UnityEngine.Object.Destroy(previousTexture);
 
         return element;
     }
