@@ -62,6 +62,7 @@ public sealed class StadiumInjectionTests : IDisposable
         Assert.Equal(1, stadium.Find("Stands/North").GetComponent<Renderer>().lightmapIndex);
         Assert.True(stadium.Find("FX/Rain").gameObject.activeSelf);
         Assert.False(stadium.Find("FX/Snow").gameObject.activeSelf);
+        Assert.NotNull(GameObject.Find("Surface_2"));
 
         EngineHost.LoadScene("GameMenu");
         Assert.Empty(AssetBundle.GetAllLoadedAssetBundles());

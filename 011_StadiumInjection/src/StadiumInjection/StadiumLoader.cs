@@ -955,6 +955,8 @@ namespace StadiumInjection
                 return;
             }
 
+            var surface2 = cityGen.transform.Find("CityComponentController/Surface/Surface_2");
+            if (surface2 != null) surface2.SetParent(cityGen.transform.parent, true);
             cityGen.SetActive(false);
             StadiumInjectionPlugin.Log.LogInfo($"  ✓ CityGeneratorComponent DISABLED");
         }
