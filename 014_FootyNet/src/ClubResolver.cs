@@ -74,14 +74,17 @@ internal static class ClubResolver
         {
             try
             {
-                // A cached getter that yields 0 or less is still returned as is and kept; only an
-                // exception drops it.
+                // A cached getter that yields 0 or less is dropped so a new search can run; an
+                // exception drops it too.
                 int cachedValue = _cachedResolver();
                 if (cachedValue > 0)
                 {
                     ReportResolvedClubId(cachedValue, "cached resolver (" + _resolverDescription + ")");
+                    return cachedValue;
                 }
-                return cachedValue;
+
+                _cachedResolver = null;
+                _resolverDescription = string.Empty;
             }
             catch (Exception ex)
             {
@@ -108,8 +111,8 @@ internal static class ClubResolver
             _cachedResolver = builtResolver;
             _resolverDescription = description;
 
-            // The resolver is cached even if its first read throws or gives 0, so later calls
-            // retry the same member rather than searching again.
+            // The resolver is cached even if its first read throws or gives 0, so the next call
+            // retries the same member before searching again.
             int resolved = 0;
             try
             {
