@@ -93,12 +93,10 @@ namespace FM.UI
         {
             // Only one session at a time: recording must start from Inactive.
             assert.AreEqual(CurrentState, AutoPlayState.Inactive);
-            // We use corutine for pacing the steps.
+            // Recording requires a scene controller.
             if (CurrentSceneController is not null)
             {
-                // The coroutine is hosted on the game manager, so it stops if that object is
-                // disabled or destroyed.
-                CurrentSceneController.GameManager.StartCoroutine(RunAutoPlayRecording(null));
+                // Recording does not start playback; playback is started through PlayRun.
             }
             else
             {
@@ -239,6 +237,7 @@ namespace FM.UI
                 }
             }
 
+            CurrentState = AutoPlayState.Inactive;
             ConsoleInfo("AutoPlay.RunAutoPlayRecording: finish");
         }
 
