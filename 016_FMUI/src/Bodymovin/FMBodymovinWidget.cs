@@ -120,6 +120,7 @@ namespace FM.UI.Bodymovin
         private FMBodymovinAnimation m_animation;
         private string m_lastLoadedAnimation;
         private VisualElement m_animationElement;
+        private IVisualElementScheduledItem m_playerLoopItem;
 
         #endregion Animation Management
 
@@ -195,7 +196,14 @@ namespace FM.UI.Bodymovin
             RegisterCallback<GeometryChangedEvent>(OnGeometryChanged);
             generateVisualContent += OnGenerateVisualContent;
             // Every(0) runs the player loop on each scheduler tick.
-            schedule.Execute(PlayerLoop).Every(0);
+            if (m_playerLoopItem == null)
+            {
+                m_playerLoopItem = schedule.Execute(PlayerLoop).Every(0);
+            }
+            else
+            {
+                m_playerLoopItem.Resume();
+            }
 
             // Reattaching with a name set reruns UpdateStyle, which reloads if the name changed
             // while detached.
@@ -265,7 +273,7 @@ namespace FM.UI.Bodymovin
         {
             // Reload only when a different name was requested after a completed load. While
             // nothing has loaded yet, initialise and repaint instead.
-            if (!string.IsNullOrEmpty(m_lastLoadedAnimation) && m_lastLoadedAnimation != m_animationName)
+            if (m_bindingHandler != null && !string.IsNullOrEmpty(m_lastLoadedAnimation) && m_lastLoadedAnimation != m_animationName)
             {
                 LoadAndParseData();
                 return;
@@ -282,9 +290,10 @@ namespace FM.UI.Bodymovin
         private void OnDetach(DetachFromPanelEvent evt)
         {
             // A detached widget stops reacting to resizes and stops drawing. The player loop is
-            // not removed here.
+            // paused here and resumed on reattach.
             UnregisterCallback<GeometryChangedEvent>(OnGeometryChanged);
             generateVisualContent -= OnGenerateVisualContent;
+            m_playerLoopItem?.Pause();
         }
 
         private void OnGeometryChanged(GeometryChangedEvent evt)

@@ -171,11 +171,13 @@ namespace UnityEngine.UIElements
 
     public partial class IVisualElementScheduledItem
     {
-        internal sealed class Item { public Action Action; public VisualElement Element; public long IntervalMs = -1; }
+        internal sealed class Item { public Action Action; public VisualElement Element; public long IntervalMs = -1; public bool Paused; }
 
         internal Item Scheduled => ManagedState.Of<Item>(Pointer);
 
         public IVisualElementScheduledItem Every(long intervalMs) { Scheduled.IntervalMs = intervalMs; return this; }
+        public void Pause() => Scheduled.Paused = true;
+        public void Resume() => Scheduled.Paused = false;
     }
 
     /// <summary>The style sheets attached to an element, kept beside the native element.</summary>
