@@ -167,7 +167,8 @@ namespace FM.UI
         {
             // The out value carries any exception from the native constructor. If it is raised,
             // the allocated native object stays without its constructor having completed.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)FM.UI.DebugTeamAnalysisSellingTeamWageContributionReference.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**)(void*)global::System.IntPtr.Zero, out var exc));
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((global::System.IntPtr)FM.UI.DebugTeamAnalysisSellingTeamWageContributionReference.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**)(void*)global::System.IntPtr.Zero, out var exc);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         /// <summary>
