@@ -157,8 +157,8 @@ namespace FM.UI
     }
 
     /// <summary>
-    /// Although the handle is passed by ref, only its object pointer is sent, so any reassignment
-    /// made on the native side is not copied back into the caller's variable.
+    /// The handle is passed by ref as the address of its data inside the wrapper's box, so changes
+    /// made on the native side reach the caller's handle.
     /// </summary>
     public unsafe void OnAssetsLoaded(ref ResourceHandle<Il2CppSystem.Collections.Generic.IList<Il2CppSystem.Object>> handle)
     {
@@ -166,7 +166,7 @@ namespace FM.UI
       IntPtr* args = stackalloc IntPtr[1];
       // Unlike the other arguments, the handle must not be null, because this conversion throws on
       // null before the call is made.
-      args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+      args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
       IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAssetsLoaded_Private_Void_byref_ResourceHandle_1_IList_1_Object_0, instance, (void**)args, out IntPtr exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
