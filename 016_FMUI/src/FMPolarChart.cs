@@ -328,7 +328,7 @@ namespace FM.UI
                             });
                     Polar.Series
                         .PublicArrayGet(datasetsIndex)
-                        .Values.PublicRemoveAt(0);
+                        .Values.PublicRemoveAt(pointIndex);
                     // With a value in the 0.0 to 1.0 range, 0.25 gives an angle of 90 degrees and
                     // a radius of a quarter of radiusMax.
                     Polar.Series
