@@ -352,7 +352,7 @@ namespace FM.UI
                 int thisMask = 1 << i;
 
                 // Compare the masks
-                if((((int)posMask) & thisMask) > 0)
+                if((((int)posMask) & thisMask) != 0)
                 {
                     // Bits are scanned from 0 upward, so the lowest set bit wins. A mask of 20
                     // (bits 2 and 4) returns DR (2), and a mask with bit 0 set returns None.
