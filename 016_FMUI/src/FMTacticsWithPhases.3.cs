@@ -70,11 +70,10 @@ public partial class FMTacticsWithPhases : PitchDrawing
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr val = default(IntPtr);
 		// Arguments go to the runtime as an array of pointers. A by-ref handle is passed as the
-		// handle's own object pointer, so the native side sees the object, not a reference to this
-		// local.
+		// address of its data inside the wrapper's box, so native changes reach the caller's handle.
 		void** ptr = stackalloc void*[1]
 		{
-			(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)handle)
+			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)handle))
 		};
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnAttachToPanel_b__111_2_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
