@@ -25,7 +25,7 @@ public static class FMUtilities
 		// (case-insensitive) counts as a match.
 		return InterfaceUtilities.CurrentCountry is not null && InterfaceUtilities.CurrentSand is not null &&
 			((!InterfaceUtilities.CurrentSand.GetConfigValue<string>("destination")?.ToLower().Contains("hub") ?? true)
-				|| (!(InterfaceUtilities.CurrentSand.GetConfigValue<string>("function")?.ToLower().Contains("hub") ?? true)));
+				|| (!InterfaceUtilities.CurrentSand.GetConfigValue<string>("function")?.ToLower().Contains("hub") ?? true));
 	}
 
 	/// <summary>
