@@ -148,7 +148,8 @@ public sealed class FormationOptionEntryDataHandler : LookupDataHandler
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FormationOptionEntryDataHandler>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
