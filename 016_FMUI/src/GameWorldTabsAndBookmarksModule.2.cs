@@ -84,15 +84,15 @@ namespace FM.UI
     }
 
     /// <summary>
-    /// The handle must not be null, because it is converted with the not-null check. This wrapper
-    /// never assigns to handle, so the ref parameter is never updated from the native side.
+    /// The handle must not be null, because it is converted with the not-null check. It is passed as
+    /// the address of its data inside the wrapper's box, so native changes reach the caller's handle.
     /// </summary>
     public unsafe void OnOpenBookmarkPanelLoaded(ref ResourceHandle<PanelID> handle)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception;
       IntPtr* arguments = stackalloc IntPtr[1];
-      *arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) handle);
+      *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) handle));
       IL2CPP.il2cpp_runtime_invoke(GameWorldTabsAndBookmarksModule.NativeMethodInfoPtr__OnOpenBookmarkEvent_b__128_0_Private_Void_byref_ResourceHandle_1_PanelID_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) arguments, out exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
