@@ -31,7 +31,7 @@ namespace FM.UI
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception;
 				nint* arguments = stackalloc nint[2];
-				arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(provideHandle);
+				arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(provideHandle));
 				// entry is passed by value, so it is unboxed. Either argument having no native
 				// object throws before the call.
 				arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
