@@ -418,7 +418,7 @@ namespace FM.UI
                 var __params = stackalloc IntPtr[2]; 
                 // The value-type argument is passed unboxed, as a pointer to its fields, because
                 // the native method takes UpdateGridData by value rather than as an object.
-                __params[0] =  IL2CPP.Il2CppObjectBaseToPtrNotNull(handle); __params[1] =  IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+                __params[0] =  IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle)); __params[1] =  IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
                 IntPtr exc;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__TryUpdatePortalMessageTool_b__60_0_Internal_Void_byref_ResourceHandle_1_VisualTreeAsset_UpdateGridData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
