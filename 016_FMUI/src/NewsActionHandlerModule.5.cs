@@ -227,7 +227,7 @@ public sealed partial class NewsActionHandlerModule : UnityEngine.ScriptableObje
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			System.IntPtr intPtr = default(System.IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
-			*ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+			*ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 			System.IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass80_1.NativeMethodInfoPtr__OpenPanelWithParameters_b__1_Internal_Void_byref_ResourceHandle_1_PanelID_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// The native method returns nothing, so the only result to handle is a possible
 			// exception carried back in intPtr.
