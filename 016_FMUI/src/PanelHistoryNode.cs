@@ -77,7 +77,7 @@ namespace FM.UI {
             if (m_arguments == null && other.m_arguments == null)
                 return m_panelID == other.m_panelID
                        && m_identifier == other.m_identifier
-                       && Title.Equals(other.Title);
+                       && object.Equals(Title, other.Title);
 
             // If only one side has a list, the nodes differ. Two lists of different length also
             // differ, without comparing any elements.
@@ -101,7 +101,7 @@ namespace FM.UI {
             }
             return m_panelID == other.m_panelID
                    && m_identifier == other.m_identifier
-                   && Title.Equals(other.Title);
+                   && object.Equals(Title, other.Title);
         }
 
         public bool IsOpen() => m_panelID.Layer.IsOpen(m_identifier);

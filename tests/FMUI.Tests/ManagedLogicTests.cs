@@ -71,6 +71,7 @@ public class ManagedLogicTests
         var b = new PanelHistoryNode.Argument { Name = "player", Value = value, Parent = 0 };
 
         Assert.True(Node(title).Equals(Node(title)));
+        Assert.True(Node(null).Equals(Node(null)));
         Assert.True(Node(title, a, b).Equals(Node(title, a, b)));
         Assert.False(Node(title, a, b).Equals(Node(title, b, a)));
         Assert.False(Node(title, a).Equals(Node(title, a, b)));
