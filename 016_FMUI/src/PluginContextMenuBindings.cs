@@ -966,9 +966,9 @@ namespace FM.UI
         {
             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* args = stackalloc nint[1];
-            // The handle is passed as its wrapper's native object pointer. A handle without one is
-            // rejected before the native call.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            // The handle is passed by the address of its data inside the wrapper's box, so native
+            // writes land in that box. A handle without a native object is rejected before the call.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IntPtr exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__BindToData_b__52_0_Private_Void_byref_ResourceHandle_1_ActionGroupings_0, instance, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
