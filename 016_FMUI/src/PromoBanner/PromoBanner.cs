@@ -399,7 +399,7 @@ public sealed class PromoBanner : MonoBehaviour
   {
     nint* arguments = stackalloc nint[1];
     // Unlike the other wrappers, this one throws on a null handle before making the native call.
-    arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+    arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
     Invoke(NativeMethodInfoPtr_OnStartVideoLoaded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments);
   }
 
