@@ -394,7 +394,7 @@ public class ScreenSettingsManager : BRARARIO.Core.ManualSingleton<ScreenSetting
     {
         nint self = Self;
         nint* arguments = stackalloc nint[1];
-        arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+        arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
         Invoke(OnResolutionConfigLoadedMethod, self, (void**)arguments);
     }
 
