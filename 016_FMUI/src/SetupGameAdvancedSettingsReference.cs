@@ -13,9 +13,10 @@ public class SetupGameAdvancedSettingsReference : global::Il2CppSystem.Object
         {
             IntPtr returnValue;
             // Static member, so the instance argument is IntPtr.Zero. The boxed ReferenceID result
-            // is copied out before the exception check below.
-            var __result0 = *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out returnValue));
+            // is copied out after the exception check below.
+            var __boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Identifier_Public_Static_get_ReferenceID_0, IntPtr.Zero, null, out returnValue);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+            var __result0 = *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__boxed);
             return __result0;
         }
     }
@@ -33,10 +34,11 @@ public class SetupGameAdvancedSettingsReference : global::Il2CppSystem.Object
             // The method is looked up on the object's own native class, so an override in a native
             // subclass is the one that runs. The native result comes back boxed; unboxing and
             // dereferencing copies the ReferenceID value out of it.
-            var __result0 = *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue));
+            var __boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_New_get_ReferenceID_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out returnValue);
             // A native exception is reported through returnValue, not through the call's result.
             // It is rethrown as a managed exception here.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+            var __result0 = *(global::BRARARIO.Bindable.Reference.Core.ReferenceID*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__boxed);
             return __result0;
         }
     }
@@ -85,8 +87,9 @@ public class SetupGameAdvancedSettingsReference : global::Il2CppSystem.Object
     public static unsafe int GetPropertyCountInternal()
     {
         IntPtr returnValue;
-        var __result0 = *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out returnValue));
+        var __boxed = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPropertyCountInternal_Public_Static_Int32_0, IntPtr.Zero, null, out returnValue);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        var __result0 = *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__boxed);
         return __result0;
     }
     
