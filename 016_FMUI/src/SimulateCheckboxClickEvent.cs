@@ -21,7 +21,8 @@ namespace FM.UI
 
             public override void FillEvent(SimulateCheckboxClickEvent evt)
             {
-                this.m_optionalCheckboxName = evt.OptionalCheckboxName;
+                base.FillEvent(evt);
+                evt.OptionalCheckboxName = this.m_optionalCheckboxName;
             }
 
             public override EventContextBase Copy()
