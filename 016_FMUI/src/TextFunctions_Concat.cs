@@ -111,11 +111,11 @@ public sealed class TextFunctions_Concat : Node {
 
         this.m_dataOutString.AssignAccessors(() => this.m_dataOutString, (obj) => this.m_dataOutString = (OutputDataSocket<string>) obj);
 
-        for (int i = 0; i < this.m_outputExecutes.Count; i++) this.m_outputExecutes[i].AssignAccessors(() => this.m_outputExecutes[i], (obj) => this.m_outputExecutes[i] = (OutputExecSocket) obj);
-        for (int i = 0; i < this.m_asyncExecutes.Count; i++) this.m_asyncExecutes[i].AssignAccessors(() => this.m_asyncExecutes[i], (obj) => this.m_asyncExecutes[i] = (OutputAsyncExecSocket) obj);
-        for (int i = 0; i < this.m_outputDelegates.Count; i++) this.m_outputDelegates[i].AssignAccessors(() => this.m_outputDelegates[i], (obj) => this.m_outputDelegates[i] = (OutputDelegateSocket) obj);
-        for (int i = 0; i < this.m_dataInputs.Count; i++) this.m_dataInputs[i].AssignAccessors(() => this.m_dataInputs[i], (obj) => this.m_dataInputs[i] = (InputDataSocket) obj);
-        for (int i = 0; i < this.m_dataOutputs.Count; i++) this.m_dataOutputs[i].AssignAccessors(() => this.m_dataOutputs[i], (obj) => this.m_dataOutputs[i] = (OutputDataSocket) obj);
+        for (int i = 0; i < this.m_outputExecutes.Count; i++) { int idx = i; this.m_outputExecutes[idx].AssignAccessors(() => this.m_outputExecutes[idx], (obj) => this.m_outputExecutes[idx] = (OutputExecSocket) obj); }
+        for (int i = 0; i < this.m_asyncExecutes.Count; i++) { int idx = i; this.m_asyncExecutes[idx].AssignAccessors(() => this.m_asyncExecutes[idx], (obj) => this.m_asyncExecutes[idx] = (OutputAsyncExecSocket) obj); }
+        for (int i = 0; i < this.m_outputDelegates.Count; i++) { int idx = i; this.m_outputDelegates[idx].AssignAccessors(() => this.m_outputDelegates[idx], (obj) => this.m_outputDelegates[idx] = (OutputDelegateSocket) obj); }
+        for (int i = 0; i < this.m_dataInputs.Count; i++) { int idx = i; this.m_dataInputs[idx].AssignAccessors(() => this.m_dataInputs[idx], (obj) => this.m_dataInputs[idx] = (InputDataSocket) obj); }
+        for (int i = 0; i < this.m_dataOutputs.Count; i++) { int idx = i; this.m_dataOutputs[idx].AssignAccessors(() => this.m_dataOutputs[idx], (obj) => this.m_dataOutputs[idx] = (OutputDataSocket) obj); }
     }
 
     public override void ExecuteInternal(Blackboard<DataID> context) {
