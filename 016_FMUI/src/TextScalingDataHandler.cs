@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using BRARARIO.Bindable;
 using BRARARIO.Core;
@@ -12,6 +13,18 @@ namespace FM.UI
         /// the handler argument.
         /// </summary>
         public static StringDictionary<PropertyHandler> s_handlers = CreatePropertyLookup();
+
+        private static readonly Dictionary<(object, object), (TextScalingDataHandler, Action<int>)> s_listeners =
+            new Dictionary<(object, object), (TextScalingDataHandler, Action<int>)>();
+
+        private static void RemoveListener(object tree, object key)
+        {
+            if (s_listeners.TryGetValue((tree, key), out var entry))
+            {
+                entry.Item1.m_textScalingCallback -= entry.Item2;
+                s_listeners.Remove((tree, key));
+            }
+        }
 
         public FontManager m_fontManager;
         public Action<int> m_textScalingCallback;
@@ -32,11 +45,14 @@ namespace FM.UI
                     new PropertyHandler(
                         (handler, tree, value, key) =>
                         {
-                            ((TextScalingDataHandler)handler).m_textScalingCallback += _ => tree.controller.Sync(key,true);
+                            RemoveListener(tree, key);
+                            Action<int> listener = _ => tree.controller.Sync(key,true);
+                            ((TextScalingDataHandler)handler).m_textScalingCallback += listener;
+                            s_listeners[(tree, key)] = ((TextScalingDataHandler)handler, listener);
                         },
                         (tree, key, oldValue, newValue) => tree.controller.UpdateController<TextScalingController>(key,
                             (s, _) => { s.m_percentage = ((IntReference)newValue.value).value; }),
-                        (tree,key,_) => tree.controller.CloseAllChannels(key))
+                        (tree,key,_) => { RemoveListener(tree, key); tree.controller.CloseAllChannels(key); })
                 }
             };
         }
