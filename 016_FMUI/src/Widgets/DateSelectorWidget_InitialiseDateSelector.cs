@@ -134,10 +134,7 @@ namespace FM.UI.Widgets
             this.m_dataInputs.Add(this.m_dataInUpperDate);
 
             this.m_execOutExecOutput = new OutputExecSocket(this, GetType().GetField("m_execOutExecOutput"), null, true);
-            this.m_dataOutputs.Add(this.m_execOutExecOutput);
             this.m_outputExecutes.Add(this.m_execOutExecOutput);
-            this.m_asyncExecutes.Add(this.m_execOutExecOutput);
-            this.m_outputDelegates.Add(this.m_execOutExecOutput);
         }
 
         /// <summary>
