@@ -25,7 +25,7 @@ public sealed partial class FMCombobox : VisualElement
     private string m_migrateLowerValueEvent;
 
     /// <summary>
-    /// Has a private setter and is assigned from markup only under the WasOverridden check in
+    /// Has a private setter and is assigned from markup only under the WasUsed check in
     /// Deserialize.
     /// </summary>
     public bool AllowsQuickChangeShortcut { get; private set; }
@@ -296,10 +296,8 @@ public sealed partial class FMCombobox : VisualElement
             {
                 field.SelectionValueBinding = SelectionValueBinding;
             }
-            // Unlike every other attribute here, this one is copied only when its flag carries
-            // WasOverridden rather than WasUsed, so a value that is used but not overridden leaves
-            // the element's current AllowsQuickChangeShortcut unchanged.
-            if (AllowsQuickChangeShortcut_UxmlAttributeFlags.HasFlag(Il2CppUxmlSerializedData.UxmlAttributeFlags.WasOverridden))
+            // Like every other attribute here, this one is copied when its flag carries WasUsed.
+            if (AllowsQuickChangeShortcut_UxmlAttributeFlags.HasFlag(Il2CppUxmlSerializedData.UxmlAttributeFlags.WasUsed))
             {
                 field.AllowsQuickChangeShortcut = AllowsQuickChangeShortcut;
             }
