@@ -170,9 +170,9 @@ namespace FM.Match
             // One slot per native parameter, in the native signature's order; the buffer lives
             // only for this call.
             var __args = stackalloc IntPtr[1];
-            // The setup is passed as its object pointer; a null setup throws here before the
-            // native method runs.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+            // The setup is passed as the address of its data in the box; a null setup throws here
+            // before the native method runs.
+            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 
             var __result = IntPtr.Zero;
             var __temp1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureDoctors_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __result);
@@ -190,7 +190,7 @@ namespace FM.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             var __args = stackalloc IntPtr[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 
             var __result = IntPtr.Zero;
             var __temp1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureReferee_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __result);
@@ -205,7 +205,7 @@ namespace FM.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             var __args = stackalloc IntPtr[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 
             var __result = IntPtr.Zero;
             var __temp1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureManager_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __result);
@@ -220,7 +220,7 @@ namespace FM.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
             var __args = stackalloc IntPtr[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup);
+            __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(characterSetup));
 
             var __result = IntPtr.Zero;
             var __temp1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfigureDefault_Private_Void_byref_MatchCharacterSetup_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __result);

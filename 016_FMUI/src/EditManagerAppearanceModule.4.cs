@@ -199,7 +199,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     // The handle must wrap a native object. A null handle throws here and the native callback
     // never runs. The same rule holds for every _LoadShapeRegistries_b__215_ callback below.
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadManagerEnvironmentWithManagerPrefab_b__214_0_Private_Void_byref_ResourceHandle_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -216,7 +216,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_0_Private_Void_byref_ResourceHandle_1_ShapeRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -228,7 +228,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_1_Private_Void_byref_ResourceHandle_1_ShapeRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -240,7 +240,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_2_Private_Void_byref_ResourceHandle_1_ShapeRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -252,7 +252,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_3_Private_Void_byref_ResourceHandle_1_ShapeRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -264,7 +264,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_4_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -276,7 +276,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_5_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -288,7 +288,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_6_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
@@ -300,7 +300,7 @@ public partial class EditManagerAppearanceModule : ManualSingleton<EditManagerAp
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exc = default;
     var intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)a));
     IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadShapeRegistries_b__215_7_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }

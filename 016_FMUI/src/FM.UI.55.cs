@@ -351,7 +351,7 @@ public class NewGenPortraitManager : ManualSingleton<NewGenPortraitManager>
         IntPtr num;
         // A null resourceHandle throws here before the native call is made, unlike the plain
         // reference arguments elsewhere in this class, which pass null through.
-        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle) };
+        IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(resourceHandle)) };
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Initialise_b__40_0_Private_Void_byref_ResourceHandle_1_ComputeShader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
@@ -1312,7 +1312,7 @@ public class NewGenPortraitManager : ManualSingleton<NewGenPortraitManager>
             IntPtr num;
             // As with the compute shader variant, the handle must be non-null or the conversion
             // throws before the invoke.
-            IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtrNotNull(handle) };
+            IntPtr* parameters = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle)) };
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr__Initialise_b__1_Internal_Void_byref_ResourceHandle_1_GameObject_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out num);

@@ -98,7 +98,7 @@ namespace FM.UI {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr ptr;
             System.IntPtr* ptrRef = stackalloc System.IntPtr[1];
-            *ptrRef = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *ptrRef = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             // Invoked directly, not through the virtual table, so subclasses cannot redirect this
             // callback.
             System.IntPtr returnVal = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FMEmbeddedDataStylingManager.NativeMethodInfoPtr_OnEmbeddedDataHandlerLoaded_Private_Void_byref_ResourceHandle_1_EmbeddedDataHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)(ptrRef)), out ptr);

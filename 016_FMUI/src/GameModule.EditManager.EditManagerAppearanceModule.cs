@@ -400,10 +400,9 @@ namespace FM.UI
             // The native invoke takes an array of argument pointers. One slot holds the single
             // argument, and it lives only for the duration of this call.
             IntPtr* array = stackalloc IntPtr[1];
-            *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
-            // The handle is passed as its native object pointer, even though the parameter is
-            // declared by ref. Any change the native side makes to the handle's fields is seen
-            // through the same object, but the managed variable is never reassigned.
+            *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
+            // The by-ref handle is passed as the address of its data inside the box, so any change
+            // the native side makes to the handle's fields is seen through the same object.
             IL2CPP.il2cpp_runtime_invoke(EditManagerAppearanceModule.NativeMethodInfoPtr__LoadShapeRegistries_b__215_8_Private_Void_byref_ResourceHandle_1_PresetAppearanceRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             // The native call reports failure through the out pointer rather than by throwing.
             // This line rethrows that failure as a managed exception, so nothing after the invoke
@@ -418,7 +417,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* array = stackalloc IntPtr[1];
-            *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
+            *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
             IL2CPP.il2cpp_runtime_invoke(EditManagerAppearanceModule.NativeMethodInfoPtr__LoadShapeRegistries_b__215_9_Private_Void_byref_ResourceHandle_1_PresetAppearanceRegistry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -435,7 +434,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* array = stackalloc IntPtr[1];
-            *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
+            *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
             IL2CPP.il2cpp_runtime_invoke(EditManagerAppearanceModule.NativeMethodInfoPtr__LoadShapeRegistries_b__215_10_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -447,7 +446,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* array = stackalloc IntPtr[1];
-            *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
+            *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
             IL2CPP.il2cpp_runtime_invoke(EditManagerAppearanceModule.NativeMethodInfoPtr__LoadShapeRegistries_b__215_11_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -459,7 +458,7 @@ namespace FM.UI
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
             IntPtr* array = stackalloc IntPtr[1];
-            *array = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
+            *array = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
             IL2CPP.il2cpp_runtime_invoke(EditManagerAppearanceModule.NativeMethodInfoPtr__LoadShapeRegistries_b__215_12_Private_Void_byref_ResourceHandle_1_DataCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -156,7 +156,7 @@ namespace FM.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception;
 			nint* arguments = stackalloc nint[2];
-			arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(provideHandle);
+			arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(provideHandle));
 			// entry is passed by value, so its box is unboxed in the same way as the handle in
 			// Provide.
 			arguments[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(entry));
@@ -600,7 +600,7 @@ namespace FM.UI
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception;
 				nint* arguments = stackalloc nint[1];
-				arguments[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+				arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_byref_ResourceHandle_1_AppearanceDataSourceAssets_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}

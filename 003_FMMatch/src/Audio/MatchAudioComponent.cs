@@ -1700,7 +1700,7 @@ namespace FM.Match.Audio
             // argument values through these slots, and the buffer is only valid until this method
             // returns.
             var intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSoundDataLoaded_Private_Void_byref_ResourceHandle_1_AudioDatabase_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
@@ -1832,7 +1832,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             var intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr3);
@@ -1926,7 +1926,7 @@ namespace FM.Match.Audio
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             var intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             *(IntPtr*)((long)intPtr2 + (long)sizeof(IntPtr) * 1L) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoopEventLoadedHome_Private_Void_byref_ResourceHandle_1_AudioEvent_PlaySoundParams_0,
@@ -1947,7 +1947,7 @@ namespace FM.Match.Audio
             // and unboxed play parameters in the second.
             IntPtr intPtr = default(IntPtr);
             var intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             *(IntPtr*)((long)intPtr2 + (long)sizeof(IntPtr) * 1L) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLoopEventLoadedAway_Private_Void_byref_ResourceHandle_1_AudioEvent_PlaySoundParams_0,
@@ -2092,7 +2092,7 @@ namespace FM.Match.Audio
             // Handle and play parameters follow the same two-slot layout as OnLoopEventLoadedHome.
             // Both must be non-null.
             var intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            *intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             *(IntPtr*)((long)intPtr2 + (long)sizeof(IntPtr) * 1L) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(playParams));
             IntPtr intPtr3 = default(IntPtr);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnthemOnPlayOnceLoaded_Private_Void_byref_ResourceHandle_1_AudioEvent_PlaySoundParams_0,

@@ -498,7 +498,7 @@ namespace FM.Match.PlayerBillboard
             void** ptr = stackalloc void*[1];
             // The handle wrapper must not be null. Il2CppObjectBaseToPtrNotNull throws before the
             // call if it is.
-            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            ptr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             // The handle is passed by reference to the native callback. Any exception the callback
             // raises comes back through exc.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayerBillboardLayoutLoaded_Private_Void_byref_ResourceHandle_1_VisualTreeAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
@@ -512,7 +512,7 @@ namespace FM.Match.PlayerBillboard
             IntPtr exc;
             void** ptr = stackalloc void*[1];
             // Throws if handle is null, before any native call.
-            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+            ptr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPanelSettingsLoaded_Private_Void_byref_ResourceHandle_1_PanelSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -554,7 +554,7 @@ namespace FM.Match.PlayerBillboard
             IntPtr exc;
             void** ptr = stackalloc void*[1];
             // frame must not be null. Il2CppObjectBaseToPtrNotNull throws if it is.
-            ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(frame);
+            ptr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(frame));
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchTick_Public_Virtual_Void_byref_MatchFrame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -326,7 +326,7 @@ namespace FM.UI.Bodymovin
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint* args = stackalloc nint[1];
-				*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(loadedHandle);
+				*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(loadedHandle));
 				IntPtr exception;
 				IL2CPP.il2cpp_runtime_invoke(AnimationDrawer.LoadTexturesClosure.NativeMethodInfoPtr_OnHandleLoaded, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);

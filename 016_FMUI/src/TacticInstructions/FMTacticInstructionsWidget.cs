@@ -474,7 +474,7 @@ public sealed class FMTacticInstructionsWidget : PitchDrawing
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         var intPtr = default(IntPtr);
         var array = stackalloc void*[1];
-        *array = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)handle);
+        *array = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)handle));
         var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnFileLoaded_Private_Void_byref_ResourceHandle_1_TextAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)array, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }

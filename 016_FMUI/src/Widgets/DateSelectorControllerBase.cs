@@ -442,9 +442,8 @@ public class DateSelectorControllerBase : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		// The handle is converted with the not-null check, so a null handle throws here before the
-		// native call. Only the object pointer is passed, even though the parameter is by
-		// reference.
-		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(handle);
+		// native call. The by-ref handle is passed as the address of its data inside the box.
+		IntPtr intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(handle));
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(DateSelectorControllerBase.NativeMethodInfoPtr__CreateAllMonthsCollection_b__45_0_Private_Void_byref_ResourceHandle_1_DateSelectorDataConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
