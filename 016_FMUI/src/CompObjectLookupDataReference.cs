@@ -74,7 +74,8 @@ namespace FM.UI
             IntPtr intPtr3 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetProperties_Public_Virtual_New_Void_List_1_PropertyID_0);
             IntPtr intPtr4 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr5 = intPtr2;
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr4, (void**)intPtr5, out intPtr));
+            IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr4, (void**)intPtr5, out intPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         [CallerCount(1)]
@@ -86,7 +87,8 @@ namespace FM.UI
             IntPtr* intPtr3 = stackalloc IntPtr[1];
             *intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(properties);
             // Static, so there is no instance pointer and the list is the only argument.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(intPtr2, IntPtr.Zero, (void**)intPtr3, out intPtr));
+            IL2CPP.il2cpp_runtime_invoke(intPtr2, IntPtr.Zero, (void**)intPtr3, out intPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         [CallerCount(8)]
