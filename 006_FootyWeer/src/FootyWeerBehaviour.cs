@@ -1047,7 +1047,7 @@ public sealed class FootyWeerBehaviour : MonoBehaviour
         RainAreaSettings area = _settings.RainArea;
         float scanInterval = Math.Max(0.5f, area?.ScanIntervalSeconds ?? 3f);
 
-        // Nieuwe fix 43: cache wordt niet permanent op Config gezet.
+        // De cache wordt niet permanent op Config gezet.
         // Zodra er later een geschikte PitchBounds-renderer beschikbaar is, schakelen we alsnog om.
         if (_rainAreaResolved && _rainAreaSource.StartsWith("PitchBounds", StringComparison.OrdinalIgnoreCase))
         {
@@ -1346,7 +1346,7 @@ public sealed class FootyWeerBehaviour : MonoBehaviour
             return _activeProfile.Haze;
         }
 
-        // Fase C: geen globale haze meer vanuit settings.Haze.
+        // Geen globale haze meer vanuit settings.Haze.
         // Haze komt enkel nog uit een expliciet mode-profiel.
         return null;
     }
@@ -1577,7 +1577,7 @@ public sealed class FootyWeerBehaviour : MonoBehaviour
         }
         else
         {
-            // Fase C.3: tijdens director/hold->clear/rainWait wordt stopDrizzle/stopRain
+            // Tijdens director/hold->clear/rainWait wordt stopDrizzle/stopRain
             // aangeroepen. Dan willen we haze blijven uitfaden in plaats van meteen af-> alpha,
             // want dan jump je zichtbaar van 0.75 naar 0.
             fadeSeconds = Math.Max(0.1f, _lastHazeFadeSeconds);
