@@ -900,8 +900,8 @@ public sealed class FootyWeerBehaviour : MonoBehaviour
         float centerZ = GetRainAreaCenterZ();
         float groundY = GetGroundY();
 
-        float localX = (float)UnityEngine.Random.Range(centerX - width * 0.5f, centerX + width * 0.5f);
-        float localZ = (float)UnityEngine.Random.Range(centerZ - depth * 0.5f, centerZ + depth * 0.5f);
+        float localX = UnityEngine.Random.Range(centerX - width * 0.5f, centerX + width * 0.5f);
+        float localZ = UnityEngine.Random.Range(centerZ - depth * 0.5f, centerZ + depth * 0.5f);
 
         // The lowest spawn height is at least 1 above the ground, and the highest is at least
         // min+0.25. Min 10 with max 5 gives a range of 10..10.25.
