@@ -845,7 +845,7 @@ public sealed class PlayerLoader : MonoBehaviour
 		/// Reads the current value through the native generic Current getter. A zero result maps to
 		/// null.
 		/// </summary>
-		public unsafe Il2CppSystem.Object c
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(98)]
 			[CachedScanResults(RefRangeStart = 2202, RefRangeEnd = 2300, XrefRangeStart = 2202, XrefRangeEnd = 2300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -881,7 +881,7 @@ public sealed class PlayerLoader : MonoBehaviour
 		/// Reads the current value through the native non-generic Current getter. A zero result
 		/// maps to null.
 		/// </summary>
-		public unsafe Il2CppSystem.Object d
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(98)]
 			[CachedScanResults(RefRangeStart = 2202, RefRangeEnd = 2300, XrefRangeStart = 2202, XrefRangeEnd = 2300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1110,7 +1110,7 @@ public sealed class PlayerLoader : MonoBehaviour
 		/// <summary>
 		/// Current value read through the native generic getter. A zero result maps to null.
 		/// </summary>
-		public unsafe Il2CppSystem.Object e
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(98)]
 			[CachedScanResults(RefRangeStart = 2202, RefRangeEnd = 2300, XrefRangeStart = 2202, XrefRangeEnd = 2300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -1142,7 +1142,7 @@ public sealed class PlayerLoader : MonoBehaviour
 		/// <summary>
 		/// Current value read through the native non-generic getter. A zero result maps to null.
 		/// </summary>
-		public unsafe Il2CppSystem.Object f
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(98)]
 			[CachedScanResults(RefRangeStart = 2202, RefRangeEnd = 2300, XrefRangeStart = 2202, XrefRangeEnd = 2300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
