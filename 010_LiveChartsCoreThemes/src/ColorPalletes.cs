@@ -24,13 +24,13 @@ namespace LiveChartsCore.Themes
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 832357, RefRangeEnd = 832358, XrefRangeStart = 832355, XrefRangeEnd = 832357, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                nint objectPointer;
+                nint exception;
                 // Static getter on the native side, so no instance pointer and no arguments are
                 // passed; the second out value receives any native exception object.
-                var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaterialDesign500_Public_Static_get_Il2CppStructArray_1_LvcColor_0, IntPtr.Zero, (void**)null, out objectPointer);
+                var intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaterialDesign500_Public_Static_get_Il2CppStructArray_1_LvcColor_0, IntPtr.Zero, (void**)null, out exception);
                 // Must run before the result is used, so a native failure surfaces as a managed
                 // exception instead of a zero or dangling pointer.
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 var intPtr2 = intPtr;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<LiveChartsCore.Drawing.LvcColor> result;
                 // A zero pointer means the native getter returned no array, which maps to null
