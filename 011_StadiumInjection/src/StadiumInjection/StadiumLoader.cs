@@ -161,8 +161,8 @@ namespace StadiumInjection
             float scaleY = 1f;
             float scaleZ = 1f;
             // These are only used for logging. They keep these values unless measurement succeeds,
-            // in which case they hold the measured length and width, not a vertical value.
-            float detectedVertical = 105f;
+            // in which case they hold the measured length and width.
+            float detectedLength = 105f;
             float detectedWidth = 68f;
 
             string orientationDesc = "fallback";
@@ -296,33 +296,33 @@ namespace StadiumInjection
                     }
 
                     // Store detected dimensions
-                    detectedVertical = lengthExtent;
+                    detectedLength = lengthExtent;
                     detectedWidth = widthExtent;
 
                     // The divisors are the measured mesh size the asset is expected to have, not
                     // the game's nominal 105 x 68. For example, with a 105 m game length, 105 /
                     // 105.16 gives about 0.9985. Note that the scale is applied to the local axis,
                     // not derived from the extent that was actually measured.
-                    float scaleHoriz = pitchLength / 105.16f; // FM length -> mesh length axis
-                    float scaleVert = pitchWidth / 68.16f;    // FM width -> mesh width axis
+                    float lengthScale = pitchLength / 105.16f; // FM length -> mesh length axis
+                    float widthScale = pitchWidth / 68.16f;    // FM width -> mesh width axis
 
                     string[] axisNames = new string[] { "localX", "localY", "localZ" };
 
                     // Only the length and width axes get a factor. The vertical axis keeps its
                     // initial value of 1, so the height of the pitch mesh is never changed.
-                    if (lengthIdx == 0) scaleX = scaleHoriz;
-                    else if (lengthIdx == 1) scaleY = scaleHoriz;
-                    else scaleZ = scaleHoriz;
+                    if (lengthIdx == 0) scaleX = lengthScale;
+                    else if (lengthIdx == 1) scaleY = lengthScale;
+                    else scaleZ = lengthScale;
 
-                    if (widthIdx == 0) scaleX = scaleVert;
-                    else if (widthIdx == 1) scaleY = scaleVert;
-                    else scaleZ = scaleVert;
+                    if (widthIdx == 0) scaleX = widthScale;
+                    else if (widthIdx == 1) scaleY = widthScale;
+                    else scaleZ = widthScale;
 
                     orientationDesc = string.Format("vertical={0}, length={1}({2:F1}m), width={3}({4:F1}m)",
-                        vertName, axisNames[lengthIdx], detectedVertical, axisNames[widthIdx], detectedWidth);
+                        vertName, axisNames[lengthIdx], detectedLength, axisNames[widthIdx], detectedWidth);
 
                     StadiumInjectionPlugin.Log.LogInfo($"  Detected: {orientationDesc}");
-                    StadiumInjectionPlugin.Log.LogInfo($"  Scale factors: length={scaleHoriz:F4}, width={scaleVert:F4}");
+                    StadiumInjectionPlugin.Log.LogInfo($"  Scale factors: length={lengthScale:F4}, width={widthScale:F4}");
                 }
                 else
                 {
@@ -408,7 +408,7 @@ namespace StadiumInjection
 
             StadiumInjectionPlugin.Log.LogInfo($"═══════════════════════════════════════════════════");
             StadiumInjectionPlugin.Log.LogInfo($"PITCH SCALING TO FM DIMENSIONS");
-            StadiumInjectionPlugin.Log.LogInfo($"  Measured mesh: {detectedVertical:F1}m x {detectedWidth:F1}m ({orientationDesc})");
+            StadiumInjectionPlugin.Log.LogInfo($"  Measured mesh: {detectedLength:F1}m x {detectedWidth:F1}m ({orientationDesc})");
             StadiumInjectionPlugin.Log.LogInfo($"  FM pitch: {pitchLength}m x {pitchWidth}m");
             StadiumInjectionPlugin.Log.LogInfo($"  Applied scale: X={scaleX:F4}, Y={scaleY:F4}, Z={scaleZ:F4}");
             StadiumInjectionPlugin.Log.LogInfo($"═══════════════════════════════════════════════════");
