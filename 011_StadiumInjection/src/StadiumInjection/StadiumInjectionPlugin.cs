@@ -132,8 +132,7 @@ namespace StadiumInjection
                 LoadTeamMappingsCache();
             }
 
-            bool found = _cachedTeamIds.Contains(teamId);
-            return found;
+            return _cachedTeamIds.Contains(teamId);
         }
 
         /// <summary>
