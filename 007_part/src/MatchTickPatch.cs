@@ -82,15 +82,10 @@ public static class MatchTickPatch
             // hide the added-time badge.
             FMScoreboards.LiveAddedTime = addedValue > 0 ? addedValue.ToString() : "";
 
-            string killHome = FMScoreboards.LiveHomeScore ?? "";
-            string killAway = FMScoreboards.LiveAwayScore ?? "";
-            string killTime = FMScoreboards.LiveMatchTime ?? "";
-            string killAdded = FMScoreboards.LiveAddedTime ?? "";
-
-            _lastHome = killHome;
-            _lastAway = killAway;
-            _lastTime = killTime;
-            _lastAdded = killAdded;
+            _lastHome = FMScoreboards.LiveHomeScore ?? "";
+            _lastAway = FMScoreboards.LiveAwayScore ?? "";
+            _lastTime = FMScoreboards.LiveMatchTime ?? "";
+            _lastAdded = FMScoreboards.LiveAddedTime ?? "";
         }
         catch (Exception ex)
         {
