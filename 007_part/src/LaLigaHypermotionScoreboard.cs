@@ -181,12 +181,12 @@ public class LaLigaHypermotionScoreboard : IScoreboardDefinition
             // Both unityFontDefinition and unityFont are set from the same font, so the label uses
             // it whichever of the two the UI Toolkit version reads.
             FontDefinition laligaFontDef = FontDefinition.FromFont(_ligaFont);
-            var homeTeam   = overlay.Q<Label>("HOME_TEAM");   if (homeTeam != null)   { homeTeam.style.unityFontDefinition = (StyleFontDefinition)laligaFontDef; homeTeam.style.unityFont = (StyleFont)_ligaFont; }
-            var awayTeam   = overlay.Q<Label>("AWAY_TEAM");   if (awayTeam != null)   { awayTeam.style.unityFontDefinition = (StyleFontDefinition)laligaFontDef; awayTeam.style.unityFont = (StyleFont)_ligaFont; }
-            var homeScore  = overlay.Q<Label>("HOME_SCORE");  if (homeScore != null)  { homeScore.style.unityFontDefinition = (StyleFontDefinition)laligaFontDef; homeScore.style.unityFont = (StyleFont)_ligaFont; }
-            var awayScore  = overlay.Q<Label>("AWAY_SCORE");  if (awayScore != null)  { awayScore.style.unityFontDefinition = (StyleFontDefinition)laligaFontDef; awayScore.style.unityFont = (StyleFont)_ligaFont; }
-            var matchTime  = overlay.Q<Label>("MATCH_TIME");  if (matchTime != null)  { matchTime.style.unityFontDefinition = (StyleFontDefinition)laligaFontDef; matchTime.style.unityFont = (StyleFont)_ligaFont; }
-            var addedTime  = overlay.Q<Label>("ADDED_TIME");  if (addedTime != null)  { addedTime.style.unityFontDefinition = (StyleFontDefinition)laligaFontDef; addedTime.style.unityFont = (StyleFont)_ligaFont; } 
+            var homeTeam   = overlay.Q<Label>("HOME_TEAM");   if (homeTeam != null)   { homeTeam.style.unityFontDefinition = laligaFontDef; homeTeam.style.unityFont = _ligaFont; }
+            var awayTeam   = overlay.Q<Label>("AWAY_TEAM");   if (awayTeam != null)   { awayTeam.style.unityFontDefinition = laligaFontDef; awayTeam.style.unityFont = _ligaFont; }
+            var homeScore  = overlay.Q<Label>("HOME_SCORE");  if (homeScore != null)  { homeScore.style.unityFontDefinition = laligaFontDef; homeScore.style.unityFont = _ligaFont; }
+            var awayScore  = overlay.Q<Label>("AWAY_SCORE");  if (awayScore != null)  { awayScore.style.unityFontDefinition = laligaFontDef; awayScore.style.unityFont = _ligaFont; }
+            var matchTime  = overlay.Q<Label>("MATCH_TIME");  if (matchTime != null)  { matchTime.style.unityFontDefinition = laligaFontDef; matchTime.style.unityFont = _ligaFont; }
+            var addedTime  = overlay.Q<Label>("ADDED_TIME");  if (addedTime != null)  { addedTime.style.unityFontDefinition = laligaFontDef; addedTime.style.unityFont = _ligaFont; } 
         }
     }
     public void UpdateTexts(VisualElement overlay, FMScoreboards plugin)

@@ -75,7 +75,7 @@ public class Ligaportugal2Scoreboard : IScoreboardDefinition
         {
             // Maps column 0 to t=0 and the last column to t=1, so both end colours appear exactly.
             // With width 1 this divides by zero and yields a non-finite t.
-            float t = (float)x / (float)(width - 1);
+            float t = (float)x / (width - 1);
             Color c = Color.Lerp(left, right, t);
             for (int y = 0; y < height; y++)
                 tex.SetPixel(x, y, c);
