@@ -5,7 +5,7 @@ using UnityEngine.UIElements;
 
 public class Bundesliga2Scoreboard : IScoreboardDefinition
 {
-    private static Font _ligaportugalFont;
+    private static Font _dataFont;
     private DateTime _addedClockStart;
 
     public string BackgroundFile => "transparent_base.png";
@@ -239,7 +239,7 @@ public class Bundesliga2Scoreboard : IScoreboardDefinition
 
         // A failed load leaves the font null, so the attempt and its log line repeat on later
         // calls. The labels then keep whatever font CreateOrUpdateLabel gives them.
-        if (_ligaportugalFont == null)
+        if (_dataFont == null)
         {
             string fontPath = Path.Combine(BepInEx.Paths.PluginPath, "FMScoreboards", "fonts", "pldata.ttf");
             FMScoreboards._log?.LogInfo($"[LaLiga] Font path = {fontPath}");
@@ -247,7 +247,7 @@ public class Bundesliga2Scoreboard : IScoreboardDefinition
             {
                 try
                 {
-                    _ligaportugalFont = new Font(fontPath);
+                    _dataFont = new Font(fontPath);
                     FMScoreboards._log?.LogInfo("[LaLiga] ligaportugal.ttf loaded");
                 }
                 catch (Exception ex)
@@ -352,11 +352,11 @@ public class Bundesliga2Scoreboard : IScoreboardDefinition
         if (addedTime != null) addedTime.style.display = DisplayStyle.None;
         if (addedClock != null) addedClock.style.display = DisplayStyle.None;
 
-        if (_ligaportugalFont != null)
+        if (_dataFont != null)
         {
             // Both the font definition and the legacy font are set, so the custom font applies
             // whichever one the UI Toolkit version reads.
-            FontDefinition fontDefObj = FontDefinition.FromFont(_ligaportugalFont);
+            FontDefinition fontDefObj = FontDefinition.FromFont(_dataFont);
             Label homeTeam = overlay.Q<Label>("HOME_TEAM");
             Label awayTeam = overlay.Q<Label>("AWAY_TEAM");
             Label homeScore = overlay.Q<Label>("HOME_SCORE");
@@ -366,14 +366,14 @@ public class Bundesliga2Scoreboard : IScoreboardDefinition
             Label aTime = overlay.Q<Label>("ADDED_TIME");
             Label aClock = overlay.Q<Label>("ADDED_CLOCK");
 
-            if (homeTeam != null) { homeTeam.style.unityFontDefinition = fontDefObj; homeTeam.style.unityFont = _ligaportugalFont; }
-            if (awayTeam != null) { awayTeam.style.unityFontDefinition = fontDefObj; awayTeam.style.unityFont = _ligaportugalFont; }
-            if (homeScore != null) { homeScore.style.unityFontDefinition = fontDefObj; homeScore.style.unityFont = _ligaportugalFont; }
-            if (awayScore != null) { awayScore.style.unityFontDefinition = fontDefObj; awayScore.style.unityFont = _ligaportugalFont; }
-            if (matchTime != null) { matchTime.style.unityFontDefinition = fontDefObj; matchTime.style.unityFont = _ligaportugalFont; }
-            if (bTime != null) { bTime.style.unityFontDefinition = fontDefObj; bTime.style.unityFont = _ligaportugalFont; }
-            if (aTime != null) { aTime.style.unityFontDefinition = fontDefObj; aTime.style.unityFont = _ligaportugalFont; }
-            if (aClock != null) { aClock.style.unityFontDefinition = fontDefObj; aClock.style.unityFont = _ligaportugalFont; }
+            if (homeTeam != null) { homeTeam.style.unityFontDefinition = fontDefObj; homeTeam.style.unityFont = _dataFont; }
+            if (awayTeam != null) { awayTeam.style.unityFontDefinition = fontDefObj; awayTeam.style.unityFont = _dataFont; }
+            if (homeScore != null) { homeScore.style.unityFontDefinition = fontDefObj; homeScore.style.unityFont = _dataFont; }
+            if (awayScore != null) { awayScore.style.unityFontDefinition = fontDefObj; awayScore.style.unityFont = _dataFont; }
+            if (matchTime != null) { matchTime.style.unityFontDefinition = fontDefObj; matchTime.style.unityFont = _dataFont; }
+            if (bTime != null) { bTime.style.unityFontDefinition = fontDefObj; bTime.style.unityFont = _dataFont; }
+            if (aTime != null) { aTime.style.unityFontDefinition = fontDefObj; aTime.style.unityFont = _dataFont; }
+            if (aClock != null) { aClock.style.unityFontDefinition = fontDefObj; aClock.style.unityFont = _dataFont; }
         }
     }
 

@@ -9,7 +9,7 @@ public class BundesligaScoreboard : IScoreboardDefinition
     private bool _wasInAddedTime = false;
     private int _addedClockBaseMinutes = 0;
     private DateTime _addedClockStart;
-    private static Font _ligaportugalFont;
+    private static Font _dataFont;
     private static Texture2D _timeBgTexture = null;
 
     public string BackgroundFile => "transparent_base.png";
@@ -259,7 +259,7 @@ public class BundesligaScoreboard : IScoreboardDefinition
         }
 
         // Load font
-        if (_ligaportugalFont == null)
+        if (_dataFont == null)
         {
             string fontPath = Path.Combine(Paths.PluginPath, "FMScoreboards", "fonts", "pldata.ttf");
             FMScoreboards._log?.LogInfo("[LaLiga] Font path = " + fontPath);
@@ -268,7 +268,7 @@ public class BundesligaScoreboard : IScoreboardDefinition
             {
                 try
                 {
-                    _ligaportugalFont = new Font(fontPath);
+                    _dataFont = new Font(fontPath);
                     FMScoreboards._log?.LogInfo("[LaLiga] ligaportugal.ttf loaded");
                 }
                 catch (Exception ex)
@@ -432,11 +432,11 @@ public class BundesligaScoreboard : IScoreboardDefinition
         if (addedClockLabel != null) addedClockLabel.style.display = DisplayStyle.None;
 
         // Apply font
-        if (_ligaportugalFont != null)
+        if (_dataFont != null)
         {
             // Both the font definition and the legacy font are set so the label renders with this
             // face whichever property takes effect.
-            FontDefinition font = FontDefinition.FromFont(_ligaportugalFont);
+            FontDefinition font = FontDefinition.FromFont(_dataFont);
 
             Label homeTeam = overlay.Q<Label>("HOME_TEAM");
             Label awayTeam = overlay.Q<Label>("AWAY_TEAM");
@@ -447,14 +447,14 @@ public class BundesligaScoreboard : IScoreboardDefinition
             Label addedTime = overlay.Q<Label>("ADDED_TIME");
             Label addedClock = overlay.Q<Label>("ADDED_CLOCK");
 
-            if (homeTeam != null) { homeTeam.style.unityFontDefinition = font; homeTeam.style.unityFont = _ligaportugalFont; }
-            if (awayTeam != null) { awayTeam.style.unityFontDefinition = font; awayTeam.style.unityFont = _ligaportugalFont; }
-            if (homeScore != null) { homeScore.style.unityFontDefinition = font; homeScore.style.unityFont = _ligaportugalFont; }
-            if (awayScore != null) { awayScore.style.unityFontDefinition = font; awayScore.style.unityFont = _ligaportugalFont; }
-            if (matchTimeLabel != null) { matchTimeLabel.style.unityFontDefinition = font; matchTimeLabel.style.unityFont = _ligaportugalFont; }
-            if (baseTime != null) { baseTime.style.unityFontDefinition = font; baseTime.style.unityFont = _ligaportugalFont; }
-            if (addedTime != null) { addedTime.style.unityFontDefinition = font; addedTime.style.unityFont = _ligaportugalFont; }
-            if (addedClock != null) { addedClock.style.unityFontDefinition = font; addedClock.style.unityFont = _ligaportugalFont; }
+            if (homeTeam != null) { homeTeam.style.unityFontDefinition = font; homeTeam.style.unityFont = _dataFont; }
+            if (awayTeam != null) { awayTeam.style.unityFontDefinition = font; awayTeam.style.unityFont = _dataFont; }
+            if (homeScore != null) { homeScore.style.unityFontDefinition = font; homeScore.style.unityFont = _dataFont; }
+            if (awayScore != null) { awayScore.style.unityFontDefinition = font; awayScore.style.unityFont = _dataFont; }
+            if (matchTimeLabel != null) { matchTimeLabel.style.unityFontDefinition = font; matchTimeLabel.style.unityFont = _dataFont; }
+            if (baseTime != null) { baseTime.style.unityFontDefinition = font; baseTime.style.unityFont = _dataFont; }
+            if (addedTime != null) { addedTime.style.unityFontDefinition = font; addedTime.style.unityFont = _dataFont; }
+            if (addedClock != null) { addedClock.style.unityFontDefinition = font; addedClock.style.unityFont = _dataFont; }
         }
     }
 

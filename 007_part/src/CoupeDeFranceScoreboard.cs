@@ -8,9 +8,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public class CoupeDeFranceScoreboard : IScoreboardDefinition
 {
-    private static Font _superligteamFont;
-    private static Font _superligtimeFont;
-    private static Font _superligscoreFont;
+    private static Font _teamFont;
+    private static Font _timeFont;
+    private static Font _scoreFont;
     private static Texture2D _addedTimeBg;
 
     public string BackgroundFile
@@ -178,14 +178,14 @@ public class CoupeDeFranceScoreboard : IScoreboardDefinition
 
         // All three fonts come from the same file but are cached separately, so each role can be
         // pointed at a different file later.
-        if (_superligteamFont == null)
-            _superligteamFont = LoadFont("coupedefrance.ttf", "Team font");
+        if (_teamFont == null)
+            _teamFont = LoadFont("coupedefrance.ttf", "Team font");
 
-        if (_superligtimeFont == null)
-            _superligtimeFont = LoadFont("coupedefrance.ttf", "Time font");
+        if (_timeFont == null)
+            _timeFont = LoadFont("coupedefrance.ttf", "Time font");
 
-        if (_superligscoreFont == null)
-            _superligscoreFont = LoadFont("coupedefrance.ttf", "Score font");
+        if (_scoreFont == null)
+            _scoreFont = LoadFont("coupedefrance.ttf", "Score font");
 
         // ─────────────────────────────────────────────
         // 1. OVERLAY: fixed absolute position
@@ -349,41 +349,41 @@ public class CoupeDeFranceScoreboard : IScoreboardDefinition
         // ─────────────────────────────────────────────
         // APPLY FONTS
         // ─────────────────────────────────────────────
-        if (matchTimeLabel != null && _superligtimeFont != null)
+        if (matchTimeLabel != null && _timeFont != null)
         {
             // Both the font definition and the legacy font are set. The font definition takes
             // precedence in UI Toolkit when both are present.
-            var fd = FontDefinition.FromFont(_superligtimeFont);
+            var fd = FontDefinition.FromFont(_timeFont);
             matchTimeLabel.style.unityFontDefinition = fd;
-            matchTimeLabel.style.unityFont = _superligtimeFont;
+            matchTimeLabel.style.unityFont = _timeFont;
         }
 
-        if (homeTeamLabel != null && _superligteamFont != null)
+        if (homeTeamLabel != null && _teamFont != null)
         {
-            var fd = FontDefinition.FromFont(_superligteamFont);
+            var fd = FontDefinition.FromFont(_teamFont);
             homeTeamLabel.style.unityFontDefinition = fd;
-            homeTeamLabel.style.unityFont = _superligteamFont;
+            homeTeamLabel.style.unityFont = _teamFont;
         }
 
-        if (awayTeamLabel != null && _superligteamFont != null)
+        if (awayTeamLabel != null && _teamFont != null)
         {
-            var fd = FontDefinition.FromFont(_superligteamFont);
+            var fd = FontDefinition.FromFont(_teamFont);
             awayTeamLabel.style.unityFontDefinition = fd;
-            awayTeamLabel.style.unityFont = _superligteamFont;
+            awayTeamLabel.style.unityFont = _teamFont;
         }
 
-        if (homeScoreLabel != null && _superligscoreFont != null)
+        if (homeScoreLabel != null && _scoreFont != null)
         {
-            var fd = FontDefinition.FromFont(_superligscoreFont);
+            var fd = FontDefinition.FromFont(_scoreFont);
             homeScoreLabel.style.unityFontDefinition = fd;
-            homeScoreLabel.style.unityFont = _superligscoreFont;
+            homeScoreLabel.style.unityFont = _scoreFont;
         }
 
-        if (awayScoreLabel != null && _superligscoreFont != null)
+        if (awayScoreLabel != null && _scoreFont != null)
         {
-            var fd = FontDefinition.FromFont(_superligscoreFont);
+            var fd = FontDefinition.FromFont(_scoreFont);
             awayScoreLabel.style.unityFontDefinition = fd;
-            awayScoreLabel.style.unityFont = _superligscoreFont;
+            awayScoreLabel.style.unityFont = _scoreFont;
         }
     }
 

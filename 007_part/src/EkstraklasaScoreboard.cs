@@ -7,9 +7,9 @@ using UnityEngine.UIElements;
 
 public class EkstraklasaScoreboard : IScoreboardDefinition
 {
-    private static Font _superligteamFont;
-    private static Font _superligtimeFont;
-    private static Font _superligscoreFont;
+    private static Font _teamFont;
+    private static Font _timeFont;
+    private static Font _scoreFont;
     private static readonly Dictionary<string, Texture2D> _logoCache = new();
 
     public string BackgroundFile => "ekstraklasa_base.png";
@@ -210,14 +210,14 @@ public class EkstraklasaScoreboard : IScoreboardDefinition
     {
         // Fonts are static and loaded once per process; a null result (missing or failed file) is
         // retried on each ApplyLabels call.
-        if (_superligteamFont == null)
-            _superligteamFont = LoadFont("ekstraklasa.ttf", "Team font");
+        if (_teamFont == null)
+            _teamFont = LoadFont("ekstraklasa.ttf", "Team font");
 
-        if (_superligtimeFont == null)
-            _superligtimeFont = LoadFont("ekstraklasa.ttf", "Time font");
+        if (_timeFont == null)
+            _timeFont = LoadFont("ekstraklasa.ttf", "Time font");
 
-        if (_superligscoreFont == null)
-            _superligscoreFont = LoadFont("ekstraklasa.ttf", "Score font");
+        if (_scoreFont == null)
+            _scoreFont = LoadFont("ekstraklasa.ttf", "Score font");
 
         overlay.style.position = Position.Absolute;
         overlay.style.left = 80;
@@ -252,41 +252,41 @@ public class EkstraklasaScoreboard : IScoreboardDefinition
         var awayscoreLabel = overlay.Q<Label>("AWAY_SCORE");
         var awayLabel = overlay.Q<Label>("AWAY_TEAM");
 
-        if (timeLabel != null && _superligtimeFont != null)
+        if (timeLabel != null && _timeFont != null)
         {
             // Both the font definition and the legacy font are set so the label uses this font
             // whichever property the panel resolves.
-            FontDefinition fd = FontDefinition.FromFont(_superligtimeFont);
+            FontDefinition fd = FontDefinition.FromFont(_timeFont);
             timeLabel.style.unityFontDefinition = new StyleFontDefinition(fd);
-            timeLabel.style.unityFont = new StyleFont(_superligtimeFont);
+            timeLabel.style.unityFont = new StyleFont(_timeFont);
         }
 
-        if (homeLabel != null && _superligteamFont != null)
+        if (homeLabel != null && _teamFont != null)
         {
-            FontDefinition fd = FontDefinition.FromFont(_superligteamFont);
+            FontDefinition fd = FontDefinition.FromFont(_teamFont);
             homeLabel.style.unityFontDefinition = new StyleFontDefinition(fd);
-            homeLabel.style.unityFont = new StyleFont(_superligteamFont);
+            homeLabel.style.unityFont = new StyleFont(_teamFont);
         }
 
-        if (awayLabel != null && _superligteamFont != null)
+        if (awayLabel != null && _teamFont != null)
         {
-            FontDefinition fd = FontDefinition.FromFont(_superligteamFont);
+            FontDefinition fd = FontDefinition.FromFont(_teamFont);
             awayLabel.style.unityFontDefinition = new StyleFontDefinition(fd);
-            awayLabel.style.unityFont = new StyleFont(_superligteamFont);
+            awayLabel.style.unityFont = new StyleFont(_teamFont);
         }
 
-        if (homescoreLabel != null && _superligscoreFont != null)
+        if (homescoreLabel != null && _scoreFont != null)
         {
-            FontDefinition fd = FontDefinition.FromFont(_superligscoreFont);
+            FontDefinition fd = FontDefinition.FromFont(_scoreFont);
             homescoreLabel.style.unityFontDefinition = new StyleFontDefinition(fd);
-            homescoreLabel.style.unityFont = new StyleFont(_superligscoreFont);
+            homescoreLabel.style.unityFont = new StyleFont(_scoreFont);
         }
 
-        if (awayscoreLabel != null && _superligscoreFont != null)
+        if (awayscoreLabel != null && _scoreFont != null)
         {
-            FontDefinition fd = FontDefinition.FromFont(_superligscoreFont);
+            FontDefinition fd = FontDefinition.FromFont(_scoreFont);
             awayscoreLabel.style.unityFontDefinition = new StyleFontDefinition(fd);
-            awayscoreLabel.style.unityFont = new StyleFont(_superligscoreFont);
+            awayscoreLabel.style.unityFont = new StyleFont(_scoreFont);
         }
     }
 

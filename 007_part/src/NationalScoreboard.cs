@@ -35,9 +35,9 @@ public class NationalScoreboard : IScoreboardDefinition
         return box;
     }
 
-    private static Font _superligteamFont;
-    private static Font _superligtimeFont;
-    private static Font _superligscoreFont;
+    private static Font _teamFont;
+    private static Font _timeFont;
+    private static Font _scoreFont;
 
     private static Font LoadFont(string fileName, string logName)
     {
@@ -128,14 +128,14 @@ public class NationalScoreboard : IScoreboardDefinition
         
         // All three font slots load the same file, but each keeps its own cached Font instance and
         // its own log name.
-        if (_superligteamFont == null)
-            _superligteamFont = LoadFont("coupedefrance.ttf", "Team font");
+        if (_teamFont == null)
+            _teamFont = LoadFont("coupedefrance.ttf", "Team font");
 
-        if (_superligtimeFont == null)
-            _superligtimeFont = LoadFont("coupedefrance.ttf", "Time font");
+        if (_timeFont == null)
+            _timeFont = LoadFont("coupedefrance.ttf", "Time font");
 
-        if (_superligscoreFont == null)
-            _superligscoreFont = LoadFont("coupedefrance.ttf", "Score font");
+        if (_scoreFont == null)
+            _scoreFont = LoadFont("coupedefrance.ttf", "Score font");
 
         overlay.style.position = Position.Absolute;
         overlay.style.left = 80f;
@@ -181,39 +181,39 @@ public class NationalScoreboard : IScoreboardDefinition
 
         // Each font is applied to its label only if both the label and the font exist. Otherwise
         // the label keeps whatever font CreateOrUpdateLabel gave it.
-        if (matchTimeLabel != null && _superligtimeFont != null)
+        if (matchTimeLabel != null && _timeFont != null)
         {
-            var matchTimeDef = FontDefinition.FromFont(_superligtimeFont);
+            var matchTimeDef = FontDefinition.FromFont(_timeFont);
             matchTimeLabel.style.unityFontDefinition = matchTimeDef;
-            matchTimeLabel.style.unityFont = _superligtimeFont;
+            matchTimeLabel.style.unityFont = _timeFont;
         }
 
-        if (homeTeamLabel != null && _superligteamFont != null)
+        if (homeTeamLabel != null && _teamFont != null)
         {
-            var homeTeamDef = FontDefinition.FromFont(_superligteamFont);
+            var homeTeamDef = FontDefinition.FromFont(_teamFont);
             homeTeamLabel.style.unityFontDefinition = homeTeamDef;
-            homeTeamLabel.style.unityFont = _superligteamFont;
+            homeTeamLabel.style.unityFont = _teamFont;
         }
 
-        if (awayTeamLabel != null && _superligteamFont != null)
+        if (awayTeamLabel != null && _teamFont != null)
         {
-            var awayTeamDef = FontDefinition.FromFont(_superligteamFont);
+            var awayTeamDef = FontDefinition.FromFont(_teamFont);
             awayTeamLabel.style.unityFontDefinition = awayTeamDef;
-            awayTeamLabel.style.unityFont = _superligteamFont;
+            awayTeamLabel.style.unityFont = _teamFont;
         }
 
-        if (homeScoreLabel != null && _superligscoreFont != null)
+        if (homeScoreLabel != null && _scoreFont != null)
         {
-            var homeScoreDef = FontDefinition.FromFont(_superligscoreFont);
+            var homeScoreDef = FontDefinition.FromFont(_scoreFont);
             homeScoreLabel.style.unityFontDefinition = homeScoreDef;
-            homeScoreLabel.style.unityFont = _superligscoreFont;
+            homeScoreLabel.style.unityFont = _scoreFont;
         }
 
-        if (awayScoreLabel != null && _superligscoreFont != null)
+        if (awayScoreLabel != null && _scoreFont != null)
         {
-            var awayScoreDef = FontDefinition.FromFont(_superligscoreFont);
+            var awayScoreDef = FontDefinition.FromFont(_scoreFont);
             awayScoreLabel.style.unityFontDefinition = awayScoreDef;
-            awayScoreLabel.style.unityFont = _superligscoreFont;
+            awayScoreLabel.style.unityFont = _scoreFont;
         }
     }
 
