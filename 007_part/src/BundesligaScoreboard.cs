@@ -58,17 +58,17 @@ public class BundesligaScoreboard : IScoreboardDefinition
             parent.style.position = Position.Absolute;
             root.Add(parent);
 
-            VisualElement topElement = new VisualElement();
-            topElement.name = name + "_LEFT";
-            topElement.pickingMode = PickingMode.Ignore;
-            topElement.style.position = Position.Absolute;
-            parent.Add(topElement);
+            VisualElement leftElement = new VisualElement();
+            leftElement.name = name + "_LEFT";
+            leftElement.pickingMode = PickingMode.Ignore;
+            leftElement.style.position = Position.Absolute;
+            parent.Add(leftElement);
 
-            VisualElement bottomElement = new VisualElement();
-            bottomElement.name = name + "_RIGHT";
-            bottomElement.pickingMode = PickingMode.Ignore;
-            bottomElement.style.position = Position.Absolute;
-            parent.Add(bottomElement);
+            VisualElement rightElement = new VisualElement();
+            rightElement.name = name + "_RIGHT";
+            rightElement.pickingMode = PickingMode.Ignore;
+            rightElement.style.position = Position.Absolute;
+            parent.Add(rightElement);
         }
 
         parent.style.left = left;
