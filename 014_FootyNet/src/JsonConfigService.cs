@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace FootyNet;
 
 /// <summary>
-/// Reads config.json into NetMappings, writing defaults when the file is missing or unreadable.
+/// Reads config.json into NetMappings, writing defaults when the file is missing.
 /// </summary>
 internal static class JsonConfigService
 {
@@ -33,11 +33,10 @@ internal static class JsonConfigService
         }
         catch (Exception ex)
         {
-            // An unreadable or malformed file is replaced on disk by defaults, so the user's
-            // broken settings are lost.
+            // An unreadable or malformed file gives defaults for this session and is left on disk
+            // as it is, so the user can mend it.
             FootyNetPlugin.PluginLog.LogWarning($"config.json kon niet gelezen worden, defaults gebruikt. Fout: {ex.Message}");
             NetMappings defaults = CreateDefaultConfig();
-            Save(filePath, defaults);
             return defaults;
         }
     }

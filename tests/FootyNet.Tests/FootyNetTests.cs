@@ -108,6 +108,7 @@ public sealed class FootyNetTests : IDisposable
         Assert.Equal("HuckGoalNet_01_BCOP", FootyNetPlugin.Settings.TextureNameInGame);
         Assert.Equal(1028, FootyNetPlugin.Settings.DebugClubId);
         Assert.Contains(_log, e => e.Level == LogLevel.Warning && e.Data.ToString().Contains("config.json"));
+        Assert.Equal("{ \"debugClubId\": ", File.ReadAllText(Path.Combine(PluginFolder, "config.json")));
     }
 
     [Fact]
