@@ -188,10 +188,15 @@ internal static class ClubResolver
                 continue;
             }
 
+            // The array hands back game components as base wrappers, so the wrapper of the
+            // object's own class is found by its full name and made over the same native object.
             // The captured instance is held by the getter; if that object goes away, reads yield 0
             // through SafeGet instead of throwing.
-            Type type = obj.GetType();
-            if (TryBuildInstanceResolver(obj, type, out ResolverCandidate candidate))
+            string ownTypeName = obj.GetIl2CppType().FullName;
+            Type ownType = AppDomain.CurrentDomain.GetAssemblies().Select(assembly => assembly.GetType(ownTypeName, false)).FirstOrDefault(found => found != null);
+            object instance = ownType != null && ownType != obj.GetType() && obj.GetType().IsAssignableFrom(ownType) ? Activator.CreateInstance(ownType, obj.Pointer) : obj;
+            Type type = instance.GetType();
+            if (TryBuildInstanceResolver(instance, type, out ResolverCandidate candidate))
             {
                 bestCandidate = PickBetter(bestCandidate, candidate);
             }
