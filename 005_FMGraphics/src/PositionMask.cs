@@ -3,7 +3,7 @@ using System;
 namespace FM.Graphics;
 
 [Flags]
-public enum PositionMask
+public enum PositionMask : ulong
 {
     None = 0
 }

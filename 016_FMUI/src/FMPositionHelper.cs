@@ -349,10 +349,10 @@ namespace FM.UI
             for(int i = 0; i != (int)PositionID.Count; ++i)
             {
                 // Grab the mask value for this position
-                int thisMask = 1 << i;
+                ulong thisMask = 1UL << i;
 
                 // Compare the masks
-                if((((int)posMask) & thisMask) != 0)
+                if((((ulong)posMask) & thisMask) != 0)
                 {
                     // Bits are scanned from 0 upward, so the lowest set bit wins. A mask of 20
                     // (bits 2 and 4) returns DR (2), and a mask with bit 0 set returns None.
@@ -376,7 +376,7 @@ namespace FM.UI
             }
 
             // The mask is one bit at the position's value, so DC (4) gives 16 and GK (1) gives 2.
-            return (PositionMask)(1 << (int)posID);
+            return (PositionMask)(1UL << (int)posID);
         }
     }
 }

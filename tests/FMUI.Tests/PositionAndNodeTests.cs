@@ -35,6 +35,7 @@ public unsafe class PositionAndNodeTests
         Assert.Equal(PositionID.DR, PosMaskToPosID((PositionMask)20));
         Assert.Equal(PositionID.DC, PosMaskToPosID(PosIDToPosMask(PositionID.DC)));
         Assert.Equal(PositionID.S7, PosMaskToPosID(PosIDToPosMask(PositionID.S7)));
+        Assert.Equal(PositionID.S12, PosMaskToPosID(PosIDToPosMask(PositionID.S12)));
         Assert.Equal((PositionMask)16, PosIDToPosMask(PositionID.DC));
         Assert.Throws<ArgumentException>(() => PosMaskToPosID(PositionMask.None));
         Assert.Throws<ArgumentException>(() => PosIDToPosMask(PositionID.Count));
