@@ -25,4 +25,23 @@ public unsafe class WrapperTests
         IntPtr field = IL2CPP.GetIl2CppField(cls, "<Index>k__BackingField");
         Assert.Equal(42, *(int*)(club.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field)));
     }
+
+    [Fact]
+    public void SetButtonStyleHandsTheNativeSideTheCellsDataByReference()
+    {
+        IntPtr cls = Il2CppClassPointerStore<FMTacticsWithAnalysis>.NativeClassPtr;
+        var panel = new FMTacticsWithAnalysis(IL2CPP.il2cpp_object_new(cls));
+        var cell = new FMTacticsWithAnalysis.AnalysisCell { Row = 4 };
+        int row = (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FMTacticsWithAnalysis.AnalysisCell>.NativeClassPtr, "Row")) - IL2CPP.ObjectHeaderSize;
+        int seen = -1;
+        IL2CPP.RegisterMethodBody(IL2CPP.GetIl2CppMethodByToken(cls, 100683490u), (self, args) =>
+        {
+            seen = *(int*)((byte*)args[0] + row);
+            return IntPtr.Zero;
+        });
+
+        panel.SetButtonStyle(ref cell);
+
+        Assert.Equal(4, seen);
+    }
 }
