@@ -80,4 +80,26 @@ public class ManagedLogicTests
         other.m_identifier = 8;
         Assert.False(Node(title, a, b).Equals(other));
     }
+
+    static T Event<T>() where T : UnityEngine.UIElements.EventBase =>
+        (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    [Fact]
+    public void DragHandlerFromMarkupMovesByEachPointerMoveWhileDragged()
+    {
+        var handler = new DragHandler();
+        new DragHandler.UxmlSerializedData
+        {
+            DragDeltaFieldPath = "Panel.DragDelta",
+            DragDeltaFieldPath_UxmlAttributeFlags = UnityEngine.UIElements.UxmlSerializedData.UxmlAttributeFlags.OverriddenInUxml
+        }.Deserialize((object)handler);
+        handler.SendEvent(Event<UnityEngine.UIElements.AttachToPanelEvent>());
+        handler.SendEvent(Event<UnityEngine.UIElements.PointerDownEvent>());
+        var move = Event<UnityEngine.UIElements.PointerMoveEvent>();
+        move.deltaPosition = new UnityEngine.Vector3(10f, 5f, 0f);
+
+        handler.SendEvent(move);
+
+        Assert.Equal((10f, 5f), (handler.resolvedStyle.left, handler.resolvedStyle.top));
+    }
 }

@@ -141,11 +141,14 @@ public sealed class DragHandler : VisualElement
         public EventList? AttachEvents;
         [SerializeField, HideInInspector, UxmlIgnore, UxmlObjectReference("DetachEvents")]
         public EventList? DetachEvents;
+        [SerializeField, UxmlAttribute("drag-delta-field-path")]
+        public string? DragDeltaFieldPath;
 
         #region UXML Attribute Flags
         public UxmlAttributeFlags DragEvents_UxmlAttributeFlags;
         public UxmlAttributeFlags AttachEvents_UxmlAttributeFlags;
         public UxmlAttributeFlags DetachEvents_UxmlAttributeFlags;
+        public UxmlAttributeFlags DragDeltaFieldPath_UxmlAttributeFlags;
         #endregion
         #endregion
         
@@ -163,6 +166,8 @@ public sealed class DragHandler : VisualElement
                 element.AttachEvents = AttachEvents!;
             if (ShouldWriteAttributeValue(DetachEvents_UxmlAttributeFlags))
                 element.DetachEvents = DetachEvents!;
+            if (ShouldWriteAttributeValue(DragDeltaFieldPath_UxmlAttributeFlags))
+                element.m_dragDeltaFieldPath = DragDeltaFieldPath;
         }
         #endregion
     }
