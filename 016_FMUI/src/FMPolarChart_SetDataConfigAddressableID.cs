@@ -83,8 +83,7 @@ namespace FM.UI
 
 		public override void ExecuteInternal(BRARARIO.Core.Blackboard<DataID> context)
 		{
-			// The identifier is passed on as read, and the chart is asked to update its properties
-			// from it once, not on every later change.
+			// The identifier is passed on as read; the chart loads the data config it names.
 			m_target.Value.SetDataConfigAddressableID(m_dataInAddressableID.Value);
 		}
 		#endregion

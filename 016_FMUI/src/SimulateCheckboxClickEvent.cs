@@ -27,10 +27,12 @@ namespace FM.UI
 
             public override EventContextBase Copy()
             {
-                return new SimulateCheckboxClickEventContext()
+                var context = new SimulateCheckboxClickEventContext()
                 {
                     m_optionalCheckboxName = m_optionalCheckboxName,
                 };
+                base.Copy(context);
+                return context;
             }
 
             public override void Serialize(SerializationStream stream)
