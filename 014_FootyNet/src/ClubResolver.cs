@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Il2CppInterop.Runtime;
@@ -154,6 +155,8 @@ internal static class ClubResolver
     private static bool TryBuildResolver(out Func<int> resolver, out string description)
     {
         ResolverCandidate bestCandidate = null;
+        // Every listed type by full name, first assembly first, for the component pass below.
+        var typesByName = new Dictionary<string, Type>();
 
         foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
         {
@@ -172,6 +175,7 @@ internal static class ClubResolver
             // Static class-level properties/fields.
             for (int index = 0; index < types.Length; index++)
             {
+                typesByName.TryAdd(types[index].FullName, types[index]);
                 if (TryBuildStaticResolver(types[index], out ResolverCandidate candidate))
                 {
                     bestCandidate = PickBetter(bestCandidate, candidate);
@@ -192,10 +196,14 @@ internal static class ClubResolver
             // object's own class is found by its full name and made over the same native object.
             // The captured instance is held by the getter; if that object goes away, reads yield 0
             // through SafeGet instead of throwing.
-            string ownTypeName = obj.GetIl2CppType().FullName;
-            Type ownType = AppDomain.CurrentDomain.GetAssemblies().Select(assembly => assembly.GetType(ownTypeName, false)).FirstOrDefault(found => found != null);
-            object instance = ownType != null && ownType != obj.GetType() && obj.GetType().IsAssignableFrom(ownType) ? Activator.CreateInstance(ownType, obj.Pointer) : obj;
-            Type type = instance.GetType();
+            Type type = obj.GetType();
+            object instance = obj;
+            if (typesByName.TryGetValue(obj.GetIl2CppType().FullName, out Type ownType) && ownType != type && type.IsAssignableFrom(ownType))
+            {
+                instance = Activator.CreateInstance(ownType, obj.Pointer);
+                type = ownType;
+            }
+
             if (TryBuildInstanceResolver(instance, type, out ResolverCandidate candidate))
             {
                 bestCandidate = PickBetter(bestCandidate, candidate);
